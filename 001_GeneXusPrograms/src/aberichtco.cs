@@ -4,6 +4,7 @@ using GeneXus.Application;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public class aberichtco : GXProcedure
@@ -535,6 +536,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public class aberichtco__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def ;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
 			AV18Nombre = "";
 			AV13ArchivoMetodo = "";
 			/* GeneXus formulas. */
-			AV16ArchivoCountry = "CL";
+			AV16ArchivoCountry = AV11tbcountry;
 			scmdbuf = "";
 			P00092_A250ArchivoCountry = new string[] {""} ;
 			P00092_n250ArchivoCountry = new bool[] {false} ;

@@ -1,5 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Cache;
+using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

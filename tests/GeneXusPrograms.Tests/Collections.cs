@@ -1,0 +1,5 @@
+using Xunit;
+
+// Tests that share the database run one after another.
+[CollectionDefinition("database", DisableParallelization = true)]
+public class DatabaseCollection { }
