@@ -5,6 +5,7 @@ ROOT="$(cd "$(dirname "$0")" && pwd)"
 cd "$ROOT"
 [ -f bin/GxRun.exe ] || scripts/build.sh
 scripts/db.sh start
+scripts/services.sh start
 . scripts/settings.sh
 echo "database: 127.0.0.1:$(setting DB.Port)"
 echo "batch programs: ./run.sh NAME ARGS..."

@@ -5,4 +5,5 @@ ROOT="$(cd "$(dirname "$0")" && pwd)"
 cd "$ROOT"
 scripts/build.sh
 scripts/db.sh reset
+scripts/services.sh start
 dotnet test tests/GeneXusPrograms.Tests/GeneXusPrograms.Tests.csproj -nologo "$@"

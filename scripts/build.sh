@@ -3,3 +3,12 @@
 set -euo pipefail
 ROOT="$(cd "$(dirname "$0")/.." && pwd)"
 dotnet build "$ROOT/stubs/GxRun/GxRun.csproj" -c Release -o "$ROOT/bin" -nologo -v q -clp:ErrorsOnly "$@"
+# The stand-ins of outside servers, each a program of its own in stubs/NAME/ (with a service.sh).
+for svc in "$ROOT"/stubs/*/service.sh; do
+  [ -e "$svc" ] || continue
+  dir="$(dirname "$svc")"
+  for proj in "$dir"/*.csproj; do
+    [ -e "$proj" ] || continue
+    dotnet build "$proj" -c Release -o "$ROOT/bin/stubs/$(basename "$dir")" -nologo -v q -clp:ErrorsOnly
+  done
+done

@@ -79,7 +79,7 @@ namespace GeneXus.Application
       }
    }
 
-   public class GxContext : IGxContext
+   public partial class GxContext : IGxContext
    {
       public GxContext() { }
 

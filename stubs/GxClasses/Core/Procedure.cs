@@ -6,7 +6,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
-   public abstract class GXProcedure
+   public abstract partial class GXProcedure
    {
       public IGxContext context;
       /// <summary>True when the procedure owns its context (a batch program's entry, or a web

@@ -45,7 +45,7 @@ namespace GeneXus.Utils
       }
    }
 
-   public class GxDirectory
+   public partial class GxDirectory
    {
       readonly string basePath;
       public string Source { get; set; } = "";
@@ -89,7 +89,7 @@ namespace GeneXus.Utils
       public string GetAbsoluteName() { return Full; }
    }
 
-   public class GxFile
+   public partial class GxFile
    {
       readonly string basePath;
       public string Source { get; set; } = "";
@@ -156,7 +156,7 @@ namespace GeneXus.Utils
       public GxFile Item(int i) { return this[i - 1]; }
    }
 
-   public class GxDirectoryCollection : List<GxDirectory>
+   public partial class GxDirectoryCollection : List<GxDirectory>
    {
       public int ItemCount { get { return Count; } }
       public GxDirectory Item(int i) { return this[i - 1]; }
@@ -165,7 +165,7 @@ namespace GeneXus.Utils
    /// <summary>The delimited-file functions (dfr* read, dfw* write). A record is a line; fields
    /// are split by the field delimiter (none: the whole line is one field) and may be enclosed in
    /// the string delimiter. Calls return 0 on success, -1 on error; dfrnext returns 1 at the end.</summary>
-   public class GxFileIO
+   public partial class GxFileIO
    {
       StreamReader reader;
       List<string> fields;

@@ -12,7 +12,7 @@ namespace GeneXus.Utils
 {
    /// <summary>Dates are day/month/year, as the application's users write them; numbers use the
    /// separators each call names.</summary>
-   public class LocalUtil
+   public partial class LocalUtil
    {
       static readonly CultureInfo inv = CultureInfo.InvariantCulture;
 
@@ -168,7 +168,7 @@ namespace GeneXus.Utils
       }
    }
 
-   public static class GXUtil
+   public static partial class GXUtil
    {
       static readonly object logLock = new object();
 

@@ -8,7 +8,7 @@ using System.Text;
 
 namespace GeneXus.Utils
 {
-   public static class StringUtil
+   public static partial class StringUtil
    {
       static readonly CultureInfo inv = CultureInfo.InvariantCulture;
 
@@ -140,7 +140,7 @@ namespace GeneXus.Utils
       public static string HTMLEncode(string s) { return System.Web.HttpUtility.HtmlEncode(s ?? ""); }
    }
 
-   public static class NumberUtil
+   public static partial class NumberUtil
    {
       /// <summary>The number at the start of s (blanks skipped); 0 when there is none.</summary>
       public static decimal Val(string s, string decSep)
@@ -171,7 +171,7 @@ namespace GeneXus.Utils
       public static decimal Random() { lock (random) return (decimal)random.NextDouble(); }
    }
 
-   public static class DateTimeUtil
+   public static partial class DateTimeUtil
    {
       public static DateTime ResetTime(DateTime d) { return d.Date; }
       public static DateTime Today(GeneXus.Application.IGxContext context) { return DateTime.Today; }

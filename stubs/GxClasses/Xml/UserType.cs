@@ -94,7 +94,7 @@ namespace GeneXus.Utils
    }
 
    /// <summary>The base of a structured data type: its gxTpr_ properties are its members.</summary>
-   public abstract class GxUserType : IGxSerializable
+   public abstract partial class GxUserType : IGxSerializable
    {
       protected IGxContext context;
 
