@@ -112,5 +112,19 @@ namespace GeneXus.Configuration
          }
          return target;
       }
+
+      /// <summary>An absolute URL of the code whose host is pointed elsewhere by setting
+      /// `Host.NAME` (value `http://127.0.0.1:PORT` or `127.0.0.1:PORT`) goes there instead.</summary>
+      public static string MapUrl(string url)
+      {
+         Uri u;
+         if (!Uri.TryCreate(url, UriKind.Absolute, out u)) return url;
+         string target = Get("Host." + u.Host, null);
+         if (string.IsNullOrEmpty(target)) return url;
+         if (!target.Contains("://")) target = u.Scheme + "://" + target;
+         Uri t = new Uri(target);
+         var b = new UriBuilder(u) { Scheme = t.Scheme, Host = t.Host, Port = t.Port };
+         return b.Uri.ToString();
+      }
    }
 }
