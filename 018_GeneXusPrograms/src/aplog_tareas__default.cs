@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.ADO;
-using GeneXus.Data.GxProperties;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>
