@@ -546,7 +546,7 @@ namespace GeneXus.Programs
 				while ( AV190j <= 16 )
 				{
 					AV56i = context.FileIOInstance.dfrgtxt(out AV157paso, 100);
-					AV190j = (int)(AV190j+1);
+					AV190j = (short)(AV190j+1);
 				}
 				AV56i = context.FileIOInstance.dfrgtxt(out AV189VFABFAB, 2);
 				// The row counter goes up for every data row, including rows skipped below for a

@@ -221,7 +221,7 @@ namespace GeneXus.Utils
          string file = cmd.Split(' ')[0];
          if (file.EndsWith(".bat", StringComparison.OrdinalIgnoreCase) || file.EndsWith(".cmd", StringComparison.OrdinalIgnoreCase))
          {
-            string path = GeneXus.Configuration.Config.MapPath(file);
+            string path = GxPath.IgnoreCase(GeneXus.Configuration.Config.MapPath(file));
             int rc = 0;
             if (!File.Exists(path)) return 1;
             foreach (string line in File.ReadAllLines(path))
@@ -236,11 +236,11 @@ namespace GeneXus.Utils
    }
 
    /// <summary>Runs one command line of the code on this machine: `ftp -s:FILE` goes to the FTP
-   /// side of the stand-in (stubs/FtpClient, when present); other commands run through sh with
-   /// their Windows paths mapped.</summary>
+   /// side of the stand-in (FtpScript); other commands run through sh with their Windows paths
+   /// mapped.</summary>
    public static class ShellCommand
    {
-      public static Func<string, int> Ftp;
+      public static Func<string, int> Ftp = FtpScript.Run;
 
       public static int Run(string line)
       {
