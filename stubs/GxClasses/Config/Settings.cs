@@ -72,7 +72,8 @@ namespace GeneXus.Configuration
                string candidate = Path.Combine(dir, "settings.conf");
                if (File.Exists(candidate))
                   return candidate;
-               dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+               string trimmed = dir.TrimEnd(Path.DirectorySeparatorChar);
+               dir = trimmed.Length == 0 ? null : Path.GetDirectoryName(trimmed);
             }
          }
          return null;

@@ -17,4 +17,3 @@ namespace GeneXus.Data.Types { public static class GxDataTypesNamespace { } }
 namespace GeneXus.SOAP { public static class GxSoapNamespace { } }
 namespace GeneXus.Http.Server { public static class GxHttpServerNamespace { } }
 namespace GxClasses.Web { public static class GxClassesWebNamespace { } }
-namespace GeneXus.Mail { public static class GxMailNamespace { } }
