@@ -76,10 +76,10 @@ namespace GeneXus.Programs {
       void executePrivate( )
       {
          string path = "bin";
-         string path2 = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-         // CodeBase is a file URI, so the directory taken from it is in URI form. Uri.LocalPath
-         // turns it back into an ordinary local path before the suffix is cut.
-         path2 = new Uri(path2).LocalPath;
+         // CodeBase is a file URI: Uri.LocalPath turns it into an ordinary local path first (the
+         // folder of the URI text is no URI on every platform), then its folder is taken.
+         string path2 = new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath;
+         path2 = System.IO.Path.GetDirectoryName(path2);
          // This assumes the assembly sits in a folder whose name ends in "bin". The code always
          // cuts the last three characters, so "C:\app\bin" becomes "C:\app\" and keeps the
          // trailing separator that callers append to. A folder not ending in "bin" would still

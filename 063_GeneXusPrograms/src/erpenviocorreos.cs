@@ -1,7 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;
@@ -323,11 +325,17 @@ namespace GeneXus.Programs {
          // The definitions are static and built once for all instances.
          if ( def == null )
          {
-            // NOLOCK reads rows without taking shared locks, so rows still being changed by
-            // another transaction can be read. FAST 1 favours returning the first row quickly,
-            // which fits the procedure using only one row.
+            Object[] prmP00022;
+            // The parameter order must match the placeholders in the query: country first, then
+            // code.
+            prmP00022 = new Object[] {
+            new ParDef("@AV12tbCountry",GXType.AnsiString,3,0) ,
+            new ParDef("@AV11CorreosCodigo",GXType.Int16,4,0)
+            };
+            // The server settings of a mail code are read from the mail table ERPCorreos, by
+            // country and code.
             def= new CursorDef[] {
-                new CursorDef("P00022", "SELECT t1.CorreosCodigo, t2.tbCountry, t1.CorreosDeMail, t1.CorreosDeName, t1.CorreosSecurity, t1.CorreosAutentificacion, t1.CorreosUser, t1.CorreosPassword, t1.CorreosServidor, t1.CorreosPort FROM ([tbcountry] t2 WITH (NOLOCK) INNER JOIN [Correos] t1 WITH (NOLOCK) ON t1.[tbCountry] = t2.[tbCountry]) WHERE t2.[tbCountry] = ( ? ) and t1.[CorreosCodigo] = ? ORDER BY t2.[tbCountry], t1.[CorreosCodigo]  OPTION (FAST 1)",false, GxErrorMask.GX_NOMASK , false, this,1,0,false,false )
+                new CursorDef("P00022", "SELECT [CorreosCodigo], [tbCountry], [CorreosDeMail], [CorreosDeName], [CorreosSecurity], [CorreosAutentificacion], [CorreosUser], [CorreosPassword], [CorreosServidor], [CorreosPort] FROM [ERPCorreos] WITH (NOLOCK) WHERE [tbCountry] = @AV12tbCountry and [CorreosCodigo] = @AV11CorreosCodigo ORDER BY [CorreosCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00022,100, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -344,7 +352,7 @@ namespace GeneXus.Programs {
          {
                case 0 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
-                  ((string[]) buf[1])[0] = rslt.getString(2, 2);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 3);
                   ((string[]) buf[2])[0] = rslt.getString(3, 100);
                   ((bool[]) buf[3])[0] = rslt.wasNull();
                   ((string[]) buf[4])[0] = rslt.getString(4, 80);
