@@ -21,7 +21,7 @@ namespace GeneXus.Procedure
 
       /// <summary>Runs the procedure on a thread of its own, like the runtime's submit. The thread
       /// is a foreground one, so a batch program ends only when the submitted run ends.</summary>
-      protected void Submit(WaitCallback body, object state)
+      protected void Submit(Action<object> body, object state)
       {
          var thread = new Thread(() => body(state));
          thread.IsBackground = false;

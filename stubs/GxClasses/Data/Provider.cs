@@ -1,7 +1,8 @@
 // Stand-in for the runtime's cursor layer (GeneXus.Data.NTier): the cursor definitions of the
 // generated data helpers, and the provider that runs them on the helper's data store — it maps
 // the SQL (SqlDialect), binds the parameters in ParDef order, fills the caller's buffers through
-// the helper's getResults and reports status 101 at the end of a query, 1 on a duplicate key.
+// the helper's getResults and reports status 101 at the end of a query or when a statement
+// changes no row, 1 on a duplicate key.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,7 +16,7 @@ using MySqlConnector;
 
 namespace GeneXus.Data.NTier.ADO
 {
-   public class CursorDef
+   public partial class CursorDef
    {
       public string Name, SQL;
       public bool ForUpdate;
@@ -281,6 +282,10 @@ namespace GeneXus.Data.NTier
             Markers = Markers(mapped.Text),
          };
          helper.setParameters(cursor, cmd, parms);
+         // A helper whose setParameters binds only some cursors leaves the others to the
+         // definitions: their values are bound in ParDef order.
+         if (cmd.Command.Parameters.Count == 0 && def.ParDefs != null && def.ParDefs.Length > 0)
+            cmd.BindInOrder(parms);
          if (mapped.PagingTo != null)
          {
             object to = cmd.Command.Parameters.Contains(mapped.PagingTo) ? cmd.Command.Parameters[mapped.PagingTo].Value : null;
@@ -309,10 +314,7 @@ namespace GeneXus.Data.NTier
                Deliver(cursor, rs);
             }
             else
-            {
-               cmd.Command.ExecuteNonQuery();
-               status[cursor] = 0;
-            }
+               status[cursor] = (short)(cmd.Command.ExecuteNonQuery() == 0 ? 101 : 0);
          }
          catch (MySqlException e) when (e.ErrorCode == MySqlErrorCode.DuplicateKeyEntry)
          {

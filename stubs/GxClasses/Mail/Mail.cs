@@ -58,7 +58,7 @@ namespace GeneXus.Mail
       public short Authentication;
       public string UserName = "";
       public string Password = "";
-      public short Secure;
+      public int Secure;
       public int Timeout = 30;
       public short ErrCode;
       public string ErrDescription = "";

@@ -196,7 +196,7 @@ namespace GeneXus.Utils
 
       public static void SaveToEventLog(string source, string message) { Console.Error.WriteLine(source + ": " + message); Log("ERROR", message); }
 
-      public static int Sleep(int seconds)
+      public static short Sleep(int seconds)
       {
          System.Threading.Thread.Sleep(Math.Max(0, seconds) * 1000);
          return 0;

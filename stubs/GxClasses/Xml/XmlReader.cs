@@ -1,6 +1,7 @@
 // Stand-in for the runtime's XML reader (GeneXus.XML.GXXMLReader): the document is walked node
-// by node in document order. A start element whose content is only text gives that text as its
-// Value. Node types: 1 start element, 2 end element, 4 text.
+// by node in document order. An element whose content is only text is a simple element: one
+// node, whose Value is that text, with no end node (as the runtime's SimpleElements reading does).
+// Node types: 1 start element, 2 end element, 4 text.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -70,8 +71,9 @@ namespace GeneXus.XML
             foreach (XmlNode c in n.ChildNodes)
                if (c is XmlElement) simple = false;
             nodes.Add(new Node { Type = ElementType, Name = n.LocalName, Value = simple ? n.InnerText : "" });
+            if (simple) return;
             foreach (XmlNode c in n.ChildNodes)
-               if (c is XmlElement || !simple && (c is XmlText || c is XmlCDataSection)) Walk(c);
+               if (c is XmlElement || c is XmlText || c is XmlCDataSection) Walk(c);
             nodes.Add(new Node { Type = EndTagType, Name = n.LocalName, Value = "" });
          }
          else if (n is XmlText || n is XmlCDataSection)
