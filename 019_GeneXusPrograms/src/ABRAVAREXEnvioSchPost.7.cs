@@ -347,7 +347,7 @@ namespace GeneXus.Programs {
 				{
 					// In local mode nothing is sent. Each vehicle is listed with its code and
 					// description, and the parsed list itself is kept as XML.
-					AV181linea.Add((String)(AV176ArchivosLinea), 0);
+					AV181linea.Add(AV176ArchivosLinea, 0);
 					AV109SchVI_Det = new SdtschVI_Det(context);
 					AV214GXV18 = 1;
 					while ( AV214GXV18 <= AV27cSchVI_Det.Count )

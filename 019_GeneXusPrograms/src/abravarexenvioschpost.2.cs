@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Core.genexus.common;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -465,7 +464,7 @@ namespace GeneXus.Programs
                               AV118txt = GeneXus.Utils.LVCharUtil.GetLineWrap( AV117TextoXmlArc, (int)(AV40j), 250);
                               AV39i = context.FileIOInstance.dfwptxt( AV118txt, 250);
                               AV39i = context.FileIOInstance.dfwnext();
-                              AV40j = (long)(AV40j+1);
+                              AV40j = (short)(AV40j+1);
                            }
                            AV39i = context.FileIOInstance.dfwclose();
                            AV179ArchivoEventoMotivo = "Genera txt "+StringUtil.Trim( AV12archivoXML);

@@ -321,35 +321,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      private static string JsonText( string s )
-      {
-         if ( s == null )
-         {
-            return "";
-         }
-         System.Text.StringBuilder sb = new System.Text.StringBuilder(s.Length);
-         foreach ( char c in s )
-         {
-            if ( c == '"' )
-            {
-               sb.Append("\\\"");
-            }
-            else if ( c == '\\' )
-            {
-               sb.Append("\\\\");
-            }
-            else if ( c < ' ' )
-            {
-               sb.Append("\\u" + ((int)c).ToString("x4"));
-            }
-            else
-            {
-               sb.Append(c);
-            }
-         }
-         return sb.ToString();
-      }
-
    }
 
 }

@@ -353,7 +353,7 @@ public partial class abravarexenvioschpost : GXProcedure
                AV216GXV20 = (int)(AV216GXV20+1);
             }
             AV41Json = AV41Json + "]" + StringUtil.NewLine( );
-            AV163sumac = (int)(AV163sumac+1);
+            AV163sumac = (short)(AV163sumac+1);
             if ( AV163sumac == AV162cantidadc )
             {
                // Only the last vehicle closes without a comma. With three vehicles AV163sumac

@@ -7,7 +7,6 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GxClasses.Helpers;
 using GxClasses.Web;
 using System;
 using System.Xml.Serialization;

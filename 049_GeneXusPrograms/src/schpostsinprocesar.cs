@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Metadata;
@@ -18,7 +17,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XML.Xsd;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using System;
 using GeneXus.Http.Client;
 using System.Net;
-using GeneXus.Webserver;
 namespace GeneXus.Programs {
     /// <summary>
     /// Procedure that reads a country's remote-service settings, gets a token from that service,

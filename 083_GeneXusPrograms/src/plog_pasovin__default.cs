@@ -1,5 +1,6 @@
 using GeneXus.Utils;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Reorg;
 using GeneXus.Data.NTier.ADO;

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using System;
-using GeneXus.Webserver;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that moves one vehicle log record to a new state and records a "Cerrar" event for

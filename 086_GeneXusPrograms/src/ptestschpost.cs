@@ -3,6 +3,8 @@ using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	using GeneXus.Data;
+	using GeneXus.Data.NTier;
+	using GeneXus.Procedure;
 	using GeneXus.Utils;
 	using System.Web.Services;
 
