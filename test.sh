@@ -6,4 +6,5 @@ cd "$ROOT"
 scripts/build.sh
 scripts/db.sh reset
 scripts/services.sh start
+scripts/web.sh start
 dotnet test tests/GeneXusPrograms.Tests/GeneXusPrograms.Tests.csproj -nologo "$@"

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.IO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;

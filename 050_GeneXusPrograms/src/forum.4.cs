@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    /// <summary>
    /// GeneXus.Programs.forum

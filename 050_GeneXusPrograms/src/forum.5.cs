@@ -14,7 +14,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
 public partial class forum : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -15,7 +15,6 @@ using GeneXus.Services;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;

@@ -13,7 +13,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;

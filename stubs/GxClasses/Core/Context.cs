@@ -92,7 +92,7 @@ namespace GeneXus.Application
    }
 
    /// <summary>The message list of a program: what it tells the user.</summary>
-   public class msglist : List<msglist.Item>
+   public partial class msglist : List<msglist.Item>
    {
       public class Item
       {

@@ -41,17 +41,18 @@ namespace GeneXus.Utils
          return day == DateTime.MinValue ? day : day.AddHours(h).AddMinutes(mi).AddSeconds(s);
       }
 
-      static string Order(int fmt) { return fmt == 2 ? "YMD" : fmt == 1 ? "MDY" : "DMY"; }
+      /// <summary>The order of the numbers of a date text: the code passes 2 for the users' date
+      /// format (the one of the pictures, day first) and 0 for the values of hidden fields.</summary>
+      static string Order(int fmt) { return fmt == 1 ? "MDY" : "DMY"; }
 
-      /// <summary>A date as text in the order of fmt (0 day/month/year, 1 month/day/year,
-      /// 2 year/month/day) with the given separator; the empty date gives blanks.</summary>
+      /// <summary>A date as text in the order of fmt (see Order) with the given separator; the
+      /// empty date gives blanks.</summary>
       public string DToC(DateTime d, int fmt, string sep)
       {
          if (d == DateTime.MinValue) return "  " + sep + "  " + sep + "    ";
          string dd = d.Day.ToString("00"), mm = d.Month.ToString("00"), yy = d.Year.ToString("0000");
          switch (Order(fmt))
          {
-            case "YMD": return yy + sep + mm + sep + dd;
             case "MDY": return mm + sep + dd + sep + yy;
             default: return dd + sep + mm + sep + yy;
          }
@@ -75,7 +76,6 @@ namespace GeneXus.Utils
          if (!int.TryParse(p[0], out a) || !int.TryParse(p[1], out b) || !int.TryParse(p[2], out c)) return DateTime.MinValue;
          switch (Order(fmt))
          {
-            case "YMD": return YMDToD(Year(a), b, c);
             case "MDY": return YMDToD(Year(c), a, b);
             default: return YMDToD(Year(c), b, a);
          }
@@ -83,11 +83,11 @@ namespace GeneXus.Utils
 
       static int Year(int y) { return y < 100 ? (y < 50 ? 2000 + y : 1900 + y) : y; }
 
-      /// <summary>True when s is empty or a valid date in the order of fmt.</summary>
-      public bool VCDate(string s, int fmt)
+      /// <summary>1 when s is empty or a valid date in the order of fmt, else 0.</summary>
+      public int VCDate(string s, int fmt)
       {
-         if (string.IsNullOrWhiteSpace(s) || Regex.IsMatch(s, @"^[\s/\-.]*$")) return true;
-         return CToD(s, fmt) != DateTime.MinValue;
+         if (string.IsNullOrWhiteSpace(s) || Regex.IsMatch(s, @"^[\s/\-.]*$")) return 1;
+         return CToD(s, fmt) != DateTime.MinValue ? 1 : 0;
       }
 
       public DateTime CToT(string s, int fmt)

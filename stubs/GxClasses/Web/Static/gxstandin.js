@@ -1,0 +1,62 @@
+// Stand-in for the maker's browser scripts that the pages load (gxgral.js, gxcfg.js, jquery.js,
+// messages, calendar, the pages' own NAME.js, ...; the web host serves this one file for each of
+// them): the gx.* functions the rendered HTML calls. A button or image posts the whole form with
+// its event in _EventName, as the page's Process/EVT code reads it; grids that the page sent as
+// JSON (NAMEContainerData) are written into their div; the page is shown and the focus set.
+(function () {
+  if (window.gx) return;
+  var gx = window.gx = {};
+  var gridEvt = '';
+  function form() { return document.forms['MAINFORM'] || document.forms[0]; }
+  function set(f, name, value) { if (f.elements[name]) f.elements[name].value = value; }
+  function noop() { return true; }
+
+  gx.evt = {
+    // execEvt(control, validate, 'EEVENT.' or 'EGRID.EVENT.0001', element): post the form.
+    execEvt: function (ctrl, validate, evt, el) {
+      var f = form();
+      if (!f || f.getAttribute('data-gx-posting')) return false;
+      f.setAttribute('data-gx-posting', '1');
+      set(f, '_EventName', evt);
+      set(f, '_EventGridId', gridEvt);
+      var row = /\.(\d{4})$/.exec(evt);
+      set(f, '_EventRowId', row ? row[1] : '');
+      f.submit();
+      return false;
+    },
+    setGridEvt: function (gridId) { gridEvt = String(gridId); },
+    onfocus: noop, onblur: noop, onchange: noop, onkeypress: noop
+  };
+  gx.num = { valid_integer: noop, valid_decimal: noop };
+  gx.date = { valid_date: noop };
+  gx.fn = { checkboxClick: noop, setCtrlProperty: noop };
+
+  // A grid sent as JSON: {Props, Columns, Rows: [{Cells: [html...]}]} into NAMEContainerDiv.
+  function fillGrids() {
+    var inputs = document.querySelectorAll('input[name$="ContainerData"]');
+    for (var i = 0; i < inputs.length; i++) {
+      var div = document.getElementById(inputs[i].name.replace(/Data$/, 'Div'));
+      if (!div) continue;
+      var grid = JSON.parse(inputs[i].value || '{}'), html = '<table class="' + ((grid.Props || {}).Class || 'Grid') + '">';
+      var cols = grid.Columns || [], titles = '';
+      for (var c = 0; c < cols.length; c++) titles += '<th>' + (cols[c].Title || '') + '</th>';
+      if (titles.replace(/<\/?th>/g, '')) html += '<tr>' + titles + '</tr>';
+      var rows = grid.Rows || [];
+      for (var r = 0; r < rows.length; r++) html += '<tr><td>' + (rows[r].Cells || []).join('</td><td>') + '</td></tr>';
+      div.innerHTML = html + '</table>';
+    }
+  }
+
+  document.addEventListener('DOMContentLoaded', function () {
+    fillGrids();
+    document.body.style.opacity = 1;
+    var f = form(), focus = f && f.elements['GX_FocusControl'] && f.elements['GX_FocusControl'].value;
+    var el = focus && document.getElementById(focus);
+    if (el && el.focus) el.focus();
+    // Enter in a field confirms the form of a page that has an Enter event.
+    if (f && document.body.getAttribute('data-hasenter') === 'true')
+      f.addEventListener('keydown', function (e) {
+        if (e.key === 'Enter' && e.target.tagName === 'INPUT') { e.preventDefault(); gx.evt.execEvt('', false, 'EENTER.', e.target); }
+      });
+  });
+})();

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using GeneXus.Configuration;
+
+namespace GeneXusPrograms.Tests
+{
+   /// <summary>A browser of the running web host (scripts/web.sh, address from setting Web.Port):
+   /// it keeps its cookies, and posts a page's form with all its fields, as the page's script does.</summary>
+   class Browser
+   {
+      public static string Address { get { return "http://127.0.0.1:" + Config.Get("Web.Port") + "/"; } }
+
+      readonly HttpClient http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
+      public HttpResponseMessage Response;
+      public string Html = "";
+
+      public string Get(string page)
+      {
+         Response = http.GetAsync(Address + page).Result;
+         return Html = Response.Content.ReadAsStringAsync().Result;
+      }
+
+      /// <summary>Posts the form of the last page with the fields it holds, changed by the given
+      /// ones, and the event in _EventName (what a click on a button or image does).</summary>
+      public string Post(string page, string eventName, Dictionary<string, string> changes = null)
+      {
+         var fields = Fields();
+         if (changes != null)
+            foreach (var c in changes) fields[c.Key] = c.Value;
+         fields["_EventName"] = eventName;
+         Response = http.PostAsync(Address + page, new FormUrlEncodedContent(fields)).Result;
+         return Html = Response.Content.ReadAsStringAsync().Result;
+      }
+
+      /// <summary>The named inputs of the page's form and their values.</summary>
+      public Dictionary<string, string> Fields()
+      {
+         var fields = new Dictionary<string, string>();
+         foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
+         {
+            var name = Regex.Match(m.Value, "name=\"([^\"]*)\"");
+            var value = Regex.Match(m.Value, "value=\"([^\"]*)\"");
+            if (name.Success && !m.Value.Contains("type=\"button\""))
+               fields[WebUtility.HtmlDecode(name.Groups[1].Value)] = WebUtility.HtmlDecode(value.Groups[1].Value);
+         }
+         return fields;
+      }
+
+      public string Value(string name) { string v; return Fields().TryGetValue(name, out v) ? v : null; }
+
+      /// <summary>The texts of the page's message list.</summary>
+      public List<string> Messages()
+      {
+         var list = new List<string>();
+         foreach (Match m in Regex.Matches(Html, "<div class=\"gx-(error|warning)-message\"[^>]*>([^<]*)</div>"))
+            list.Add(WebUtility.HtmlDecode(m.Groups[2].Value));
+         return list;
+      }
+   }
+}
