@@ -6,29 +6,8 @@ using GeneXus.XML;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-   public class abravarexenvioxmlsch : GXProcedure
+   public partial class abravarexenvioxmlsch : GXProcedure
    {
-      private int AV33Errsoap ;
-      private int AV147GXV15 ;
-      private int AV148GXV16 ;
-      private string AV14codCliente ;
-      private string AV61ParUsaWS ;
-      private string AV53ParLocHost ;
-      private string AV29Destino ;
-      private string AV62Paso ;
-      private string AV36Filename ;
-      private bool returnInSub ;
-      private string AV115TextoXml ;
-      private string AV116TextoXmlArc ;
-      private SdtBravarex AV10Bravarex ;
-      private GXXMLReader AV118XMLReader ;
-      private GxLocation AV39location ;
-      private GXBaseCollection<SdtschIR_Invs> AV25cSchIR_Invs ;
-      private SdtschIR AV88SchIR ;
-      private SdtschIR_Invs AV93SchIR_Invs ;
-      private SdtschIR_Items AV94SchIR_Items ;
-      private SdtschIR_Services AV95SchIR_Services ;
-
       protected void S201( )
       {
          /* 'ENVIO_XML' Routine */

@@ -217,7 +217,6 @@ namespace GeneXus.Programs {
          return true;
       }
 
-      private short AV8ArchivoProcesado ;
    }
 
 }

@@ -209,7 +209,7 @@ namespace GeneXus.Utils
       public static DateTime NullDate() { return DateTime.MinValue; }
    }
 
-   public static class LVCharUtil
+   public static partial class LVCharUtil
    {
       /// <summary>How many lines of at most width characters the text takes.</summary>
       public static int LinesWrap(string text, int width)
