@@ -1,160 +1,18 @@
-using System;
-using System.Web;
-using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Data.NTier;
-using GeneXus.Http;
-using GeneXus.Metadata;
-using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The master page of the logistics pages (log_ccsgrupo, tlog_ccsgrupo): it runs the page
-   /// given as its data area (start, then the posted event) and writes it inside its frame, a title
-   /// bar over the page's content.
+   /// The master page of the logistics pages (log_ccsgrupo, tlog_ccsgrupo): the same frame as masterhome, a title bar over the page's content.
    /// </summary>
-   public class wlog_master : GXMasterPage, System.Web.SessionState.IRequiresSessionState
+   public class wlog_master : masterhome
    {
-      public wlog_master( )
-      {
-         context = new GxContext( );
-         DataStoreUtil.LoadDataStores( context);
-         IsMain = true;
-         context.SetDefaultTheme("MACOCSS");
-      }
-
-      public wlog_master( IGxContext context )
-      {
-         this.context = context;
-         IsMain = false;
-      }
-
-      public void execute( )
-      {
-         executePrivate();
-      }
-
-      private void executePrivate( )
-      {
-         isStatic = false;
-         webExecute();
-      }
-
-      protected override void createObjects( )
+      public wlog_master( ) : base( )
       {
       }
 
-      protected void INITWEB( )
+      public wlog_master( IGxContext context ) : base( context )
       {
-         initialize_properties( ) ;
-         context.SetDefaultTheme("MACOCSS");
       }
 
-      public override void webExecute( )
-      {
-         if ( initialized == 0 )
-         {
-            createObjects();
-            initialize();
-         }
-         INITWEB( ) ;
-         if ( ! isAjaxCallMode( ) )
-         {
-            WS0C2( ) ;
-            if ( ! isAjaxCallMode( ) )
-            {
-               WE0C2( ) ;
-            }
-         }
-         cleanup();
-      }
-
-      /// <summary>
-      /// The data area's start (which reads the posted form); its event only when the start did
-      /// not handle it already, as a transaction does.
-      /// </summary>
-      protected void WS0C2( )
-      {
-         if ( getDataAreaObject().ExecuteStartEvent() != 0 )
-         {
-            setAjaxCallMode();
-         }
-         if ( ! isAjaxCallMode( ) && ( context.wbHandled == 0 ) )
-         {
-            getDataAreaObject().DispatchEvents();
-         }
-      }
-
-      /// <summary>
-      /// Writes the page, or redirects when the data area asked to go elsewhere.
-      /// </summary>
-      protected void WE0C2( )
-      {
-         if ( ! GxWebStd.gx_redirect( context) )
-         {
-            getDataAreaObject().RenderHtmlHeaders();
-            getDataAreaObject().RenderHtmlOpenForm();
-            WB0C0( ) ;
-            getDataAreaObject().RenderHtmlCloseForm();
-            context.WriteHtmlTextNl( "</body>") ;
-            context.WriteHtmlTextNl( "</html>") ;
-         }
-      }
-
-      protected void WB0C0( )
-      {
-         sStyleString = "";
-         GxWebStd.gx_table_start( context, tblTablemp_Internalname, tblTablemp_Internalname, "", "TableMasterPage", 0, "", "", 0, 0, sStyleString, "", "", 0);
-         context.WriteHtmlText( "<tbody>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td class='MasterPageHeader'>") ;
-         GxWebStd.gx_label_ctrl( context, lblTitlemp_Internalname, getDataAreaObject().GetPgmdesc(), "", "", lblTitlemp_Jsonclick, "'"+""+"'"+",false,"+"''", "", "Title", 0, "", 1, 1, 0, 0, "HLP_WLOG_Master.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         getDataAreaObject().RenderHtmlContent();
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "</tbody>") ;
-         context.WriteHtmlText( "</table>") ;
-      }
-
-      public override void master_styles( )
-      {
-         define_styles( ) ;
-      }
-
-      protected void define_styles( )
-      {
-         AddThemeStyleSheetFile("", context.GetTheme( )+".css", "?"+GetCacheInvalidationToken( ));
-      }
-
-      public override void initialize_properties( )
-      {
-         tblTablemp_Internalname = "TABLEMP_MPAGE";
-         lblTitlemp_Internalname = "TITLEMP_MPAGE";
-      }
-
-      public override void cleanup( )
-      {
-         if ( IsMain )
-         {
-            context.CloseConnections();
-         }
-      }
-
-      public override void initialize( )
-      {
-         sStyleString = "";
-         lblTitlemp_Jsonclick = "";
-         initialized = 1;
-      }
-
-      private short initialized ;
-      private string sStyleString ;
-      private string tblTablemp_Internalname ;
-      private string lblTitlemp_Internalname ;
-      private string lblTitlemp_Jsonclick ;
    }
 
 }

@@ -17,20 +17,3 @@ CREATE TABLE IF NOT EXISTS ERPCorreos (
   PRIMARY KEY (tbCountry, CorreosCodigo)
 );
 
-CREATE TABLE IF NOT EXISTS ERPLineasCorreos (
-  tbCountry VARCHAR(3) NOT NULL,
-  tbFabrikat VARCHAR(2) NOT NULL,
-  CorreosCodigo SMALLINT NOT NULL,
-  CorreosParaName VARCHAR(80) NULL,
-  CorreosParaMail VARCHAR(100) NULL,
-  CorreosCopiaUno VARCHAR(100) NULL,
-  CorreosCopiaUnoN VARCHAR(100) NULL,
-  CorreosCopiaDos VARCHAR(100) NULL,
-  CorreosCopiaDosN VARCHAR(100) NULL,
-  CorreosCopiaTres VARCHAR(100) NULL,
-  CorreosCopiaTresN VARCHAR(100) NULL,
-  CorreosAsunto VARCHAR(100) NULL,
-  CorreosBody LONGTEXT NULL,
-  CorreosPie LONGTEXT NULL,
-  PRIMARY KEY (tbCountry, tbFabrikat, CorreosCodigo)
-);
