@@ -524,6 +524,7 @@ namespace GeneXus.Programs {
 
    public class apbrownepeina__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def ;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

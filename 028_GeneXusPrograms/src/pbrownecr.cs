@@ -1,5 +1,4 @@
 using System;
-using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

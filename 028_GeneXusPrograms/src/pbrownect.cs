@@ -145,7 +145,7 @@ namespace GeneXus.Programs
 				}
 				// The data file is built from the same JSON that is stored as the body, so the
 				// stored record and the file match.
-				new pbrownedsfile(context ).execute(  AV10CTFenvatro.ToJSonString(false, true), out  AV11archivo) ;
+				new pbrownectfile(context ).execute(  AV10CTFenvatro.ToJSonString(false, true), out  AV11archivo) ;
 				// An empty name means no file was made; the call still counts as success, with
 				// code 0 and a different message.
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV11archivo)) )

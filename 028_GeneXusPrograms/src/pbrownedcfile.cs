@@ -1,6 +1,5 @@
 using System;
 using System.Security;
-using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

@@ -61,10 +61,10 @@ public class getpathapp: GXProcedure
    void executePrivate( )
    {
       string binFolder = "bin";
-      // The assembly location is used instead of the process working directory.
-      string appPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-      // CodeBase is a file URI, so LocalPath turns it back into a plain file-system path.
-      appPath = new Uri(appPath).LocalPath;
+      // The assembly location is used instead of the process working directory. CodeBase is a
+      // file URI, so LocalPath turns it back into a plain file-system path before the folder is
+      // taken from it.
+      string appPath = System.IO.Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
       // Drops the trailing "bin" folder name by length and keeps the separator before it:
       // "C:\app\bin" gives "C:\app\". This only gives the application root when the assembly sits
       // in a folder named bin.

@@ -1,7 +1,6 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Artech;
 using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
@@ -12,7 +11,6 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.XML;
@@ -204,7 +202,7 @@ namespace GeneXus.Programs
 			AV20i = (short)(GXUtil.Shell("c:\\bmt\\CpySch.bat", 1, 0));
 			// The pause gives the started batch a moment to run before the procedure returns. It
 			// does not wait for the transfer to finish.
-			AV20i = GXUtil.Sleep(1);
+			AV20i = (short)(GXUtil.Sleep(1));
 		}
 
 		public override void cleanup( )

@@ -28,6 +28,7 @@ namespace GeneXus.Data
       static readonly Regex colonParm = new Regex(@"(?<![\w:@]):(?=[A-Za-z_])", I);
       static readonly Regex top = new Regex(@"^\s*SELECT\s+(?<d>DISTINCT\s+)?TOP\s*\(?\s*(?<n>\d+)\s*\)?\s+", I);
       static readonly Regex paging = new Regex(@"\s*OFFSET\s+(?<f>@\w+)\s+ROWS\s+FETCH\s+NEXT\s+CAST\s*\(\s*\(\s*SELECT\s+CASE\s+WHEN\s+(?<t>@\w+)\s*>\s*0\s+THEN\s+@\w+\s+ELSE\s+[\d.eE+]+\s+END\s*\)\s+AS\s+INTEGER\s*\)\s+ROWS\s+ONLY", I);
+      static readonly Regex unionNull = new Regex(@"SELECT\s+DISTINCT\s+NULL\s*,(?<rest>(?:(?!\bUNION\b).)*)\bUNION\s+SELECT\s+(?<c>\w+)\s*,", I);
       static readonly Regex db2EmptyDate = new Regex(@"cast\s*\(\s*(?<c>\w+)\s+as\s+double\s*\)\s*\+\s*53690\s*=\s*CAST\s*\(\s*0\s+AS\s+FLOAT\s*\)", I);
 
       public static MappedSql ToMariaDb(string sql)
@@ -54,6 +55,9 @@ namespace GeneXus.Data
             code = optimize.Replace(code, "");
             code = schema.Replace(code, "");
             code = colonParm.Replace(code, "@");
+            // A union read as a derived table names its columns after its first SELECT: the NULL
+            // there takes the name of the column it stands for in the next one.
+            code = unionNull.Replace(code, m => "SELECT DISTINCT NULL AS " + m.Groups["c"].Value + "," + m.Groups["rest"].Value + "UNION SELECT " + m.Groups["c"].Value + ",");
             return code;
          });
          s = Concatenation(s);

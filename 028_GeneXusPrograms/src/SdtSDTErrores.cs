@@ -1,0 +1,44 @@
+// Structured data type SDTErrores: the answer of the fenvatro service, a code (0 = done) and a
+// text.
+using System;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   [XmlRoot(ElementName = "SDTErrores")]
+   [Serializable]
+   public class SdtSDTErrores : GxUserType
+   {
+      public SdtSDTErrores( )
+      {
+         initialize();
+      }
+
+      public SdtSDTErrores( IGxContext context ) : base(context)
+      {
+         initialize();
+      }
+
+      [XmlElement(ElementName = "ErrorCode")]
+      public short gxTpr_Errorcode
+      {
+         get { return gxTv_SdtSDTErrores_Errorcode; }
+         set { gxTv_SdtSDTErrores_Errorcode = value; }
+      }
+
+      [XmlElement(ElementName = "ErrorMsg")]
+      public string gxTpr_Errormsg
+      {
+         get { return gxTv_SdtSDTErrores_Errormsg; }
+         set { gxTv_SdtSDTErrores_Errormsg = value; }
+      }
+
+      public override void initialize( )
+      {
+         gxTv_SdtSDTErrores_Errormsg = "";
+      }
+
+      protected short gxTv_SdtSDTErrores_Errorcode ;
+      protected string gxTv_SdtSDTErrores_Errormsg ;
+   }
+}
