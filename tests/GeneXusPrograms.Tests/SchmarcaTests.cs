@@ -9,10 +9,15 @@ namespace GeneXusPrograms.Tests
    public class SchmarcaTests
    {
       [Fact]
-      public void MarksTheFileProcessedAndWritesTheFtpRenameScript()
+      public void MarksTheFileProcessedAndMovesItOnTheFtpServer()
       {
+         string server = Path.Combine(Config.Folder, Config.Get("FtpServer.Root"), "ftpserver");
+         Directory.CreateDirectory(Path.Combine(server, "up"));
+         Directory.CreateDirectory(Path.Combine(server, "data", "in"));
+         File.WriteAllText(Path.Combine(server, "up", "MO_7.xml"), "<MO/>");
+         File.Delete(Path.Combine(server, "data", "in", "MO_7.xml"));
          Db.Exec("Default", "DELETE FROM ERPParametros WHERE tbCountry='SM'");
-         Db.Exec("Default", "INSERT INTO ERPParametros(tbCountry, ParCodigo, ParFTPServer, ParFTPUser, ParFTPPasswd, ParFTPRuta, ParFTPRutaOrigen) VALUES('SM', 3, 'ftp.sch', 'u', 'p', '/data/', '/up')");
+         Db.Exec("Default", "INSERT INTO ERPParametros(tbCountry, ParCodigo, ParFTPServer, ParFTPUser, ParFTPPasswd, ParFTPRuta, ParFTPRutaOrigen) VALUES('SM', 3, 'ftpserver', 'u', 'p', '/data/', '/up')");
          Db.Exec("Default", "DELETE FROM ERPArchivosProcesados WHERE ArchivoCountry='SM'");
          Db.Exec("Default", "INSERT INTO ERPArchivosProcesados(ArchivoNombre, ArchivoProcesado, ArchivoCountry, ArchivoMetodo) VALUES('MO_7.xml', 0, 'SM', 'MO')");
          string country = "SM", method = "MOX", name = "MO_7.xml";
@@ -20,8 +25,8 @@ namespace GeneXusPrograms.Tests
          new schmarca().execute(ref country, ref method, ref name);
 
          Assert.Equal(new object[] { (short)1, "MOX" }, Db.Rows("Default", "SELECT ArchivoProcesado, ArchivoDato FROM ERPArchivosProcesados WHERE ArchivoCountry='SM'")[0]);
-         Assert.Equal(new[] { "", "open ftp.sch", "u", "p", "ascii", "rename /up/MO_7.xml /data/in/MO_7.xml", "quit" },
-            File.ReadAllLines(Config.MapPath(@"c:\bmt\CpySch.cfg")));
+         Assert.Equal("<MO/>", File.ReadAllText(Path.Combine(server, "data", "in", "MO_7.xml")));
+         Assert.False(File.Exists(Path.Combine(server, "up", "MO_7.xml")));
       }
 
       [Fact]
