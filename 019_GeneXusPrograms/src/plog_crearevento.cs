@@ -8,15 +8,15 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Writes one event of a vehicle's history (Log_PrivotroSch_Eve): its state and the state's
-   /// date, the scheduling text, the status and the yard place, stamped with today's date and the
-   /// time. An event that already exists (same vehicle, state date and state) is overwritten.
+   /// Writes one event of a vehicle (Log_PrivotroSch_Eve): the state and its date, the scheduling
+   /// type, the status and where the vehicle is, stamped with the date and time of the run. An
+   /// event that already exists for the vehicle, date and state is not written again.
    /// </summary>
    public class plog_crearevento : GXProcedure
    {
       public plog_crearevento( )
       {
-         context = new GxContext( ) ;
+         context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
          dsFinanzas = context.GetDataStore("Finanzas");
          dsUserCore = context.GetDataStore("UserCore");
@@ -71,6 +71,10 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
+         /*
+            INSERT RECORD ON TABLE Log_PrivotroSch_Eve
+
+         */
          A179tbCountry = AV8tbCountry;
          A588Sch_Vin = AV9Sch_Vin;
          A692Sch_EveEstadoFecha = AV10Sch_EveEstadoFecha;
@@ -91,18 +95,14 @@ namespace GeneXus.Programs {
          n795Sch_EvePosicion = false;
          A796Sch_EveEstadoGP = AV17Sch_EveEstadoGP;
          n796Sch_EveEstadoGP = false;
-         /* Using cursor P001T2 */
+         /* Using cursor P00EV2 */
          pr_default.execute(0, new Object[] {A179tbCountry, A588Sch_Vin, A692Sch_EveEstadoFecha, A693Sch_EveEstadoNombre, n691Sch_EveAgendamiento, A691Sch_EveAgendamiento, n726Sch_EveStatus, A726Sch_EveStatus, n694Sch_EveFecha, A694Sch_EveFecha, n695Sch_EveHora, A695Sch_EveHora, n793Sch_EveZona, A793Sch_EveZona, n794Sch_EveCalle, A794Sch_EveCalle, n795Sch_EvePosicion, A795Sch_EvePosicion, n796Sch_EveEstadoGP, A796Sch_EveEstadoGP});
          pr_default.close(0);
-         dsDefault.SmartCacheProvider.SetUpdated("Log_PrivotroSch_Eve") ;
+         dsDefault.SmartCacheProvider.SetUpdated("Log_PrivotroSch_Eve");
          if ( (pr_default.getStatus(0) == 1) )
          {
             context.Gx_err = 1;
-            Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
-            /* Using cursor P001T3 */
-            pr_default.execute(1, new Object[] {n691Sch_EveAgendamiento, A691Sch_EveAgendamiento, n726Sch_EveStatus, A726Sch_EveStatus, n694Sch_EveFecha, A694Sch_EveFecha, n695Sch_EveHora, A695Sch_EveHora, n793Sch_EveZona, A793Sch_EveZona, n794Sch_EveCalle, A794Sch_EveCalle, n795Sch_EvePosicion, A795Sch_EvePosicion, n796Sch_EveEstadoGP, A796Sch_EveEstadoGP, A179tbCountry, A588Sch_Vin, A692Sch_EveEstadoFecha, A693Sch_EveEstadoNombre});
-            pr_default.close(1);
-            dsDefault.SmartCacheProvider.SetUpdated("Log_PrivotroSch_Eve") ;
+            Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
          else
          {
@@ -134,19 +134,17 @@ namespace GeneXus.Programs {
          A693Sch_EveEstadoNombre = "";
          A691Sch_EveAgendamiento = "";
          A694Sch_EveFecha = DateTime.MinValue;
+         Gx_date = DateTime.MinValue;
          A695Sch_EveHora = "";
+         Gx_time = "";
          A793Sch_EveZona = "";
          A794Sch_EveCalle = "";
          A795Sch_EvePosicion = "";
          A796Sch_EveEstadoGP = "";
          Gx_emsg = "";
-         Gx_date = DateTime.MinValue;
-         Gx_time = "";
          pr_default = new DataStoreProvider(context, new plog_crearevento__default(),
             new Object[][] {
                 new Object[] {
-               }
-               , new Object[] {
                }
             }
          );
@@ -170,12 +168,12 @@ namespace GeneXus.Programs {
       private string A693Sch_EveEstadoNombre ;
       private string A691Sch_EveAgendamiento ;
       private string A695Sch_EveHora ;
+      private string Gx_time ;
       private string A793Sch_EveZona ;
       private string A794Sch_EveCalle ;
       private string A795Sch_EvePosicion ;
       private string A796Sch_EveEstadoGP ;
       private string Gx_emsg ;
-      private string Gx_time ;
       private DateTime AV10Sch_EveEstadoFecha ;
       private DateTime A692Sch_EveEstadoFecha ;
       private DateTime A694Sch_EveFecha ;
@@ -201,58 +199,41 @@ namespace GeneXus.Programs {
          cursorDefinitions();
          return new Cursor[] {
           new UpdateCursor(def[0])
-         ,new UpdateCursor(def[1])
        };
-      }
+    }
 
-      private static CursorDef[] def;
-      private void cursorDefinitions( )
-      {
-         if ( def == null )
-         {
-            Object[] prmP001T2;
-            prmP001T2 = new Object[] {
-            new ParDef("@tbCountry",GXType.NChar,3,0) ,
-            new ParDef("@Sch_Vin",GXType.NChar,17,0) ,
-            new ParDef("@Sch_EveEstadoFecha",GXType.Date,8,0) ,
-            new ParDef("@Sch_EveEstadoNombre",GXType.NChar,50,0) ,
-            new ParDef("@Sch_EveAgendamiento",GXType.NChar,30,0){Nullable=true} ,
-            new ParDef("@Sch_EveStatus",GXType.Int16,1,0){Nullable=true} ,
-            new ParDef("@Sch_EveFecha",GXType.Date,8,0){Nullable=true} ,
-            new ParDef("@Sch_EveHora",GXType.NChar,8,0){Nullable=true} ,
-            new ParDef("@Sch_EveZona",GXType.NVarChar,40,0){Nullable=true} ,
-            new ParDef("@Sch_EveCalle",GXType.NVarChar,40,0){Nullable=true} ,
-            new ParDef("@Sch_EvePosicion",GXType.NVarChar,40,0){Nullable=true} ,
-            new ParDef("@Sch_EveEstadoGP",GXType.NVarChar,40,0){Nullable=true}
-            };
-            Object[] prmP001T3;
-            prmP001T3 = new Object[] {
-            new ParDef("@Sch_EveAgendamiento",GXType.NChar,30,0){Nullable=true} ,
-            new ParDef("@Sch_EveStatus",GXType.Int16,1,0){Nullable=true} ,
-            new ParDef("@Sch_EveFecha",GXType.Date,8,0){Nullable=true} ,
-            new ParDef("@Sch_EveHora",GXType.NChar,8,0){Nullable=true} ,
-            new ParDef("@Sch_EveZona",GXType.NVarChar,40,0){Nullable=true} ,
-            new ParDef("@Sch_EveCalle",GXType.NVarChar,40,0){Nullable=true} ,
-            new ParDef("@Sch_EvePosicion",GXType.NVarChar,40,0){Nullable=true} ,
-            new ParDef("@Sch_EveEstadoGP",GXType.NVarChar,40,0){Nullable=true} ,
-            new ParDef("@tbCountry",GXType.NChar,3,0) ,
-            new ParDef("@Sch_Vin",GXType.NChar,17,0) ,
-            new ParDef("@Sch_EveEstadoFecha",GXType.Date,8,0) ,
-            new ParDef("@Sch_EveEstadoNombre",GXType.NChar,50,0)
-            };
-            def= new CursorDef[] {
-                new CursorDef("P001T2", "INSERT INTO [Log_PrivotroSch_Eve]([tbCountry], [Sch_Vin], [Sch_EveEstadoFecha], [Sch_EveEstadoNombre], [Sch_EveAgendamiento], [Sch_EveStatus], [Sch_EveFecha], [Sch_EveHora], [Sch_EveZona], [Sch_EveCalle], [Sch_EvePosicion], [Sch_EveEstadoGP]) VALUES(@tbCountry, @Sch_Vin, @Sch_EveEstadoFecha, @Sch_EveEstadoNombre, @Sch_EveAgendamiento, @Sch_EveStatus, @Sch_EveFecha, @Sch_EveHora, @Sch_EveZona, @Sch_EveCalle, @Sch_EvePosicion, @Sch_EveEstadoGP)", GxErrorMask.GX_NOMASK,prmP001T2)
-               ,new CursorDef("P001T3", "UPDATE [Log_PrivotroSch_Eve] SET [Sch_EveAgendamiento]=@Sch_EveAgendamiento, [Sch_EveStatus]=@Sch_EveStatus, [Sch_EveFecha]=@Sch_EveFecha, [Sch_EveHora]=@Sch_EveHora, [Sch_EveZona]=@Sch_EveZona, [Sch_EveCalle]=@Sch_EveCalle, [Sch_EvePosicion]=@Sch_EvePosicion, [Sch_EveEstadoGP]=@Sch_EveEstadoGP  WHERE [tbCountry] = @tbCountry AND [Sch_Vin] = @Sch_Vin AND [Sch_EveEstadoFecha] = @Sch_EveEstadoFecha AND [Sch_EveEstadoNombre] = @Sch_EveEstadoNombre", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001T3)
-            };
-         }
-      }
+    private static CursorDef[] def;
+    private void cursorDefinitions( )
+    {
+       if ( def == null )
+       {
+          Object[] prmP00EV2;
+          prmP00EV2 = new Object[] {
+          new ParDef("@tbCountry",GXType.NChar,3,0) ,
+          new ParDef("@Sch_Vin",GXType.NChar,17,0) ,
+          new ParDef("@Sch_EveEstadoFecha",GXType.Date,8,0) ,
+          new ParDef("@Sch_EveEstadoNombre",GXType.NChar,50,0) ,
+          new ParDef("@Sch_EveAgendamiento",GXType.NChar,30,0){Nullable=true} ,
+          new ParDef("@Sch_EveStatus",GXType.Int16,1,0){Nullable=true} ,
+          new ParDef("@Sch_EveFecha",GXType.Date,8,0){Nullable=true} ,
+          new ParDef("@Sch_EveHora",GXType.NChar,8,0){Nullable=true} ,
+          new ParDef("@Sch_EveZona",GXType.NVarChar,40,0){Nullable=true} ,
+          new ParDef("@Sch_EveCalle",GXType.NVarChar,40,0){Nullable=true} ,
+          new ParDef("@Sch_EvePosicion",GXType.NVarChar,40,0){Nullable=true} ,
+          new ParDef("@Sch_EveEstadoGP",GXType.NVarChar,40,0){Nullable=true}
+          };
+          def = new CursorDef[] {
+              new CursorDef("P00EV2", "INSERT INTO [Log_PrivotroSch_Eve]([tbCountry], [Sch_Vin], [Sch_EveEstadoFecha], [Sch_EveEstadoNombre], [Sch_EveAgendamiento], [Sch_EveStatus], [Sch_EveFecha], [Sch_EveHora], [Sch_EveZona], [Sch_EveCalle], [Sch_EvePosicion], [Sch_EveEstadoGP]) VALUES(@tbCountry, @Sch_Vin, @Sch_EveEstadoFecha, @Sch_EveEstadoNombre, @Sch_EveAgendamiento, @Sch_EveStatus, @Sch_EveFecha, @Sch_EveHora, @Sch_EveZona, @Sch_EveCalle, @Sch_EvePosicion, @Sch_EveEstadoGP)", GxErrorMask.GX_NOMASK,prmP00EV2)
+          };
+       }
+    }
 
-      public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-      {
-      }
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+    }
 
-   }
+ }
 
 }
