@@ -54,6 +54,14 @@ http {
       fastcgi_param PATH_INFO "";
       fastcgi_pass 127.0.0.1:$FCGI;
     }
+    # Any other path that is no file goes to the program too: the REST services (/fenvatro/CR).
+    location / { try_files \$uri @program; }
+    location @program {
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+      fastcgi_param PATH_INFO "";
+      fastcgi_pass 127.0.0.1:$FCGI;
+    }
     location ~* \.js\$ { try_files \$uri /gx-standin/gxstandin.js; }
     location ~* \.css\$ { try_files \$uri /gx-standin/blank.css; }
     location ~* \.(gif|png|jpe?g|bmp|ico|svg)\$ { try_files \$uri /gx-standin/placeholder.png; }

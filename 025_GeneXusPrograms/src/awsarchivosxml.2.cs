@@ -484,9 +484,7 @@ namespace GeneXus.Programs {
             return;
          }
          AV83daout = AV27DA;
-         // The second record here passes flag 0, the same flag as the first record at the start of
-         // this endpoint.
-         new cargaarchivossinprocesar(context ).execute( AV101tbCountry, AV69FileNamep, AV16RecordType, "", 0) ;
+         new cargaarchivossinprocesar(context ).execute( AV101tbCountry, AV69FileNamep, AV16RecordType, "", 1) ;
          cleanup();
       }
 

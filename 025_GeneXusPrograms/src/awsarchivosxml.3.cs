@@ -11,7 +11,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Data;
-using GeneXus.Data.NTier.SDT;
 namespace GeneXus.Programs {
    public partial class awsarchivosxml : GXWebProcedure , System.Web.SessionState.IRequiresSessionState
    {

@@ -181,4 +181,24 @@ namespace GeneXus.Programs {
       protected string gxTv_SdtCRFenvatro_Head_Item_Bolnumber ;
       protected DateTime gxTv_SdtCRFenvatro_Head_Item_Boldate ;
    }
+
+   /// <summary>
+   /// The REST form of CRFenvatro: the customs receipt as the fenvatro service reads or writes it.
+   /// </summary>
+   public class SdtCRFenvatro_RESTInterface : GxGenericCollectionItem<SdtCRFenvatro>
+   {
+      public SdtCRFenvatro_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtCRFenvatro_RESTInterface( SdtCRFenvatro psdt ) : base(psdt)
+      {
+      }
+
+      public SdtCRFenvatro sdt
+      {
+         get { return (SdtCRFenvatro)Sdt; }
+         set { Sdt = value; }
+      }
+   }
 }

@@ -215,4 +215,24 @@ namespace GeneXus.Programs {
       protected string gxTv_SdtCTFenvatro_Head_Item_Levantenr ;
       protected DateTime gxTv_SdtCTFenvatro_Head_Item_Levantedate ;
    }
+
+   /// <summary>
+   /// The REST form of CTFenvatro: the customs clearance tax as the fenvatro service reads or writes it.
+   /// </summary>
+   public class SdtCTFenvatro_RESTInterface : GxGenericCollectionItem<SdtCTFenvatro>
+   {
+      public SdtCTFenvatro_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtCTFenvatro_RESTInterface( SdtCTFenvatro psdt ) : base(psdt)
+      {
+      }
+
+      public SdtCTFenvatro sdt
+      {
+         get { return (SdtCTFenvatro)Sdt; }
+         set { Sdt = value; }
+      }
+   }
 }

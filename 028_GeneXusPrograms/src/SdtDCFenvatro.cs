@@ -196,4 +196,24 @@ namespace GeneXus.Programs {
       protected DateTime gxTv_SdtDCFenvatro_Head_Item_Fulfilldate ;
       protected string gxTv_SdtDCFenvatro_Head_Item_Actcode ;
    }
+
+   /// <summary>
+   /// The REST form of DCFenvatro: the dispatch order confirmation as the fenvatro service reads or writes it.
+   /// </summary>
+   public class SdtDCFenvatro_RESTInterface : GxGenericCollectionItem<SdtDCFenvatro>
+   {
+      public SdtDCFenvatro_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtDCFenvatro_RESTInterface( SdtDCFenvatro psdt ) : base(psdt)
+      {
+      }
+
+      public SdtDCFenvatro sdt
+      {
+         get { return (SdtDCFenvatro)Sdt; }
+         set { Sdt = value; }
+      }
+   }
 }

@@ -178,4 +178,24 @@ namespace GeneXus.Programs {
       protected long gxTv_SdtDSFenvatro_Head_Item_Ordernr ;
       protected string gxTv_SdtDSFenvatro_Head_Item_Stornonr ;
    }
+
+   /// <summary>
+   /// The REST form of DSFenvatro: the dispatch order cancellation as the fenvatro service reads or writes it.
+   /// </summary>
+   public class SdtDSFenvatro_RESTInterface : GxGenericCollectionItem<SdtDSFenvatro>
+   {
+      public SdtDSFenvatro_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtDSFenvatro_RESTInterface( SdtDSFenvatro psdt ) : base(psdt)
+      {
+      }
+
+      public SdtDSFenvatro sdt
+      {
+         get { return (SdtDSFenvatro)Sdt; }
+         set { Sdt = value; }
+      }
+   }
 }

@@ -41,4 +41,24 @@ namespace GeneXus.Programs {
       protected short gxTv_SdtSDTErrores_Errorcode ;
       protected string gxTv_SdtSDTErrores_Errormsg ;
    }
+
+   /// <summary>
+   /// The REST form of SDTErrores: the answer as the fenvatro service reads or writes it.
+   /// </summary>
+   public class SdtSDTErrores_RESTInterface : GxGenericCollectionItem<SdtSDTErrores>
+   {
+      public SdtSDTErrores_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTErrores_RESTInterface( SdtSDTErrores psdt ) : base(psdt)
+      {
+      }
+
+      public SdtSDTErrores sdt
+      {
+         get { return (SdtSDTErrores)Sdt; }
+         set { Sdt = value; }
+      }
+   }
 }

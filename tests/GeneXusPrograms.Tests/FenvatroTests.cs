@@ -1,12 +1,15 @@
 using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Text;
 using System.Xml;
-using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Programs;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace GeneXusPrograms.Tests
 {
+   /// <summary>The REST service fenvatro over the running web host (POST /fenvatro/CR|DC|DS|CT).</summary>
    [Collection("database")]
    public class FenvatroTests
    {
@@ -36,10 +39,10 @@ namespace GeneXusPrograms.Tests
          string dir = Dir();
          string file = "F" + type + ".txt";
          Db.Exec("Default", "DELETE FROM ERPArchivosProcesados WHERE ArchivoNombre=@p0", "B_" + file);
-         SdtSDTErrores answer = Post(type, Document(file, item));
+         JObject answer = JObject.Parse(Post(type, "{\"" + type + "Fenvatro\":" + Document(file, item) + "}", HttpStatusCode.OK));
 
-         Assert.Equal(0, answer.gxTpr_Errorcode);
-         Assert.StartsWith("OK-File:", answer.gxTpr_Errormsg);
+         Assert.Equal(0, (int)answer["ErrorCode"]);
+         Assert.StartsWith("OK-File:", (string)answer["ErrorMsg"]);
          object[] row = Db.Rows("Default", "SELECT ArchivoProcesado, ArchivoCountry, ArchivoMetodo, ArchivoDato, ArchivoCuerpo FROM ERPArchivosProcesados WHERE ArchivoNombre=@p0", "B_" + file)[0];
          Assert.Equal(new object[] { (short)1, "CL", "B" + type, file }, new[] { row[0], row[1], row[2], row[3] });
          Assert.Contains("WVW1", (string)row[4]);
@@ -58,26 +61,29 @@ namespace GeneXusPrograms.Tests
       {
          string dir = Dir();
          Db.Exec("Default", "DELETE FROM ERPArchivosProcesados WHERE ArchivoNombre='B_FCR2.txt'");
-         SdtSDTErrores answer = Post("CR", "{\"Head\":{\"ImporterNr\":\"IMP1\",\"Filename\":\"FCR2.txt\",\"Items\":[]}}");
+         string answer = Post("CR", "{\"CRFenvatro\":{\"Head\":{\"ImporterNr\":\"IMP1\",\"Filename\":\"FCR2.txt\",\"Items\":[]}}}", HttpStatusCode.OK);
 
-         Assert.Equal(1, answer.gxTpr_Errorcode);
-         Assert.Equal("Cabecera incompleta", answer.gxTpr_Errormsg);
+         Assert.Equal("{\"ErrorCode\":1,\"ErrorMsg\":\"Cabecera incompleta\"}", answer);
          Assert.Equal(0L, Db.Scalar("Default", "SELECT COUNT(*) FROM ERPArchivosProcesados WHERE ArchivoNombre='B_FCR2.txt'"));
          Assert.False(Directory.Exists(dir));
       }
 
-      static SdtSDTErrores Post(string type, string json)
+      [Theory]
+      [InlineData("{\"CRFenvatro\":", "The body is no JSON object")]
+      [InlineData("{\"Head\":{\"Filename\":\"F.txt\"}}", "The body lacks the object CRFenvatro")]
+      public void ABodyThatCantBeReadIsRefused(string body, string error)
       {
-         var context = new GxContext();
-         SdtSDTErrores answer;
-         switch (type)
+         Assert.StartsWith(error, (string)JObject.Parse(Post("CR", body, HttpStatusCode.BadRequest))["error"]["message"]);
+      }
+
+      static string Post(string type, string json, HttpStatusCode status)
+      {
+         using (var http = new HttpClient())
          {
-            case "CR": { var d = new SdtCRFenvatro(context); d.FromJSonString(json); new pbrownecr().execute(d, out answer); break; }
-            case "DC": { var d = new SdtDCFenvatro(context); d.FromJSonString(json); new pbrownedc().execute(d, out answer); break; }
-            case "DS": { var d = new SdtDSFenvatro(context); d.FromJSonString(json); new pbrowneds().execute(d, out answer); break; }
-            default: { var d = new SdtCTFenvatro(context); d.FromJSonString(json); new pbrownect().execute(d, out answer); break; }
+            HttpResponseMessage response = http.PostAsync(Browser.Address + "fenvatro/" + type, new StringContent(json, Encoding.UTF8, "application/json")).Result;
+            Assert.Equal(status, response.StatusCode);
+            return response.Content.ReadAsStringAsync().Result;
          }
-         return answer;
       }
    }
 }
