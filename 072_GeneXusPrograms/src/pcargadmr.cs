@@ -1,6 +1,5 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DataSource;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -386,6 +385,9 @@ namespace GeneXus.Programs {
 		private string[] P001E7_A139tbModGrup ;
 	}
 
+#if PCARGADMR_FIFAPCLIE
+	// Left out of the build: a second copy of pcargadmr__default, on table FIFAPCLIE, which nothing
+	// else reads; the copy built is pcargadmr__default.cs, on tagestab like the rest of the code.
 	public class pcargadmr__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
@@ -498,4 +500,5 @@ namespace GeneXus.Programs {
 		}
 	}
 
+#endif
 }
