@@ -1,6 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
@@ -243,7 +245,8 @@ namespace GeneXus.Programs {
 			}
 			pr_default.close(2);
 			// dynParam hands the brand and group arrays to cursor 3 before it runs, so it must
-			// stay before the execute call.
+			// stay before the execute call. The group array is also bound by execute, as the list
+			// of the cursor's MGTMG IN condition.
 			pr_default.dynParam(3, new Object[]{ new Object[]{
 			                                     A4FABFAB ,
 			                                     AV60tbFabrikat ,
@@ -257,7 +260,7 @@ namespace GeneXus.Programs {
 			                                     }
 			});
 			/* Using cursor P001B5 */
-			pr_default.execute(3, new Object[] {AV8HDL, AV29fabFab});
+			pr_default.execute(3, new Object[] {AV8HDL, AV29fabFab, AV69MGTMG});
 			// Main loop: one row per vehicle of this dealer and brand. Each vehicle is classified
 			// into 0/1 flags and merged into its model line.
 			while ( (pr_default.getStatus(3) != 101) )
@@ -1325,7 +1328,8 @@ namespace GeneXus.Programs {
 			Object[] prmP001B5;
 			 prmP001B5 = new Object[] {
 			new ParDef("AV8HDL",GXType.NVarChar,25,0) ,
-			new ParDef("AV29fabFab",GXType.NVarChar,75,0)
+			new ParDef("AV29fabFab",GXType.NVarChar,75,0) ,
+			new ParDef("AV69MGTMG",GXType.NChar,2,0)
 			};
 			Object[] prmP001B6;
 			 prmP001B6 = new Object[] {

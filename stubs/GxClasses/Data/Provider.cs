@@ -207,6 +207,18 @@ namespace GeneXus.Data.NTier
             if (Command.Parameters.Contains("@" + name))
                return;
             parm.ParameterName = "@" + name;
+            if (value is Array && !(value is byte[]))
+            {
+               // An array is the list of an IN ( @name ): one parameter per element.
+               var names = new List<string>();
+               foreach (object v in (Array)value)
+               {
+                  names.Add("@" + name + "_" + names.Count);
+                  Command.Parameters.AddWithValue(names[names.Count - 1], ToDb(v, type));
+               }
+               Command.CommandText = Regex.Replace(Command.CommandText, "@" + name + @"\b", names.Count == 0 ? "NULL" : string.Join(", ", names));
+               return;
+            }
          }
          parm.Value = ToDb(value, type);
          Command.Parameters.Add(parm);
