@@ -251,7 +251,16 @@ namespace GeneXus.Utils
       {
          string s;
          int rc = dfrgtxt(out s, 0);
-         value = new LocalUtil().CToD(s, fmt == "ymd" ? 2 : fmt == "mdy" ? 1 : 0);
+         string[] p = System.Text.RegularExpressions.Regex.Split((s ?? "").Trim(), "[^0-9]+");
+         string f = string.IsNullOrEmpty(fmt) ? "dmy" : fmt.ToLowerInvariant();
+         int y = 0, m = 0, d = 0;
+         for (int i = 0; i < f.Length && i < p.Length; i++)
+         {
+            int n;
+            int.TryParse(p[i], out n);
+            if (f[i] == 'y') y = n; else if (f[i] == 'm') m = n; else d = n;
+         }
+         value = new LocalUtil().YMDToD(y, m, d);
          return (short)rc;
       }
 
@@ -307,9 +316,11 @@ namespace GeneXus.Utils
 
       public short dfwpdate(DateTime value, string fmt, string sep)
       {
-         string f = (fmt ?? "dmy").ToLowerInvariant();
-         var lu = new LocalUtil();
-         Put(value == DateTime.MinValue ? "" : lu.DToC(value, f == "ymd" ? 2 : f == "mdy" ? 1 : 0, sep ?? "/"));
+         string f = string.IsNullOrEmpty(fmt) ? "dmy" : fmt.ToLowerInvariant();
+         var parts = new List<string>();
+         foreach (char c in f)
+            parts.Add(c == 'y' ? value.Year.ToString("0000") : c == 'm' ? value.Month.ToString("00") : value.Day.ToString("00"));
+         Put(value == DateTime.MinValue ? "" : string.Join(sep ?? "/", parts));
          return (short)(writer == null ? -1 : 0);
       }
 
