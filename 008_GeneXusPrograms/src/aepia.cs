@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Preferences;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.WebControls;

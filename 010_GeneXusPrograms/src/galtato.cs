@@ -15,9 +15,7 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Services;
-using GeneXus.Transactions;
 using GeneXus.Utils;
-using GeneXus.Web.Notifications;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {

@@ -265,15 +265,31 @@ namespace GeneXus.Utils
 
       string ItemName { get { return itemName.Length > 0 ? itemName : typeof(T).Name.StartsWith("Sdt") ? typeof(T).Name.Substring(3) : typeof(T).Name; } }
 
-      /// <summary>Sorts by the member named (a leading '[' means descending).</summary>
-      public void Sort(string member)
+      /// <summary>Sorts by the members named, separated by commas (a leading '[' means
+      /// descending); the sort is stable.</summary>
+      public void Sort(string members)
       {
-         bool desc = member.StartsWith("[");
-         string name = member.Trim('[', ']', ' ');
-         PropertyInfo p = typeof(T).GetProperty("gxTpr_" + char.ToUpper(name[0]) + name.Substring(1).ToLowerInvariant()) ?? typeof(T).GetProperty("gxTpr_" + name);
-         if (p == null) return;
+         var keys = new List<KeyValuePair<PropertyInfo, int>>();
+         foreach (string member in members.Split(','))
+         {
+            string name = member.Trim('[', ']', ' ');
+            if (name.Length == 0) continue;
+            PropertyInfo p = typeof(T).GetProperty("gxTpr_" + char.ToUpper(name[0]) + name.Substring(1).ToLowerInvariant()) ?? typeof(T).GetProperty("gxTpr_" + name);
+            if (p != null) keys.Add(new KeyValuePair<PropertyInfo, int>(p, member.Trim().StartsWith("[") ? -1 : 1));
+         }
+         if (keys.Count == 0) return;
          var sorted = new List<T>(this);
-         sorted.Sort((a, b) => Comparer.Default.Compare(p.GetValue(a), p.GetValue(b)) * (desc ? -1 : 1));
+         var order = new Dictionary<T, int>();
+         for (int i = 0; i < sorted.Count; i++) order[sorted[i]] = i;
+         sorted.Sort((a, b) =>
+         {
+            foreach (var k in keys)
+            {
+               int c = Comparer.Default.Compare(k.Key.GetValue(a), k.Key.GetValue(b)) * k.Value;
+               if (c != 0) return c;
+            }
+            return order[a].CompareTo(order[b]);
+         });
          Clear();
          AddRange(sorted);
       }
