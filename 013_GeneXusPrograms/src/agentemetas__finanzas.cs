@@ -10,7 +10,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Mail;
-using GeneXus.Mail.Model;
 namespace GeneXus.Programs
 {
 	public class agentemetas__finanzas : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
