@@ -1,3 +1,4 @@
+using GeneXus.Http;
 namespace GeneXus.Programs {
     public partial class agente : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
         /// <summary>

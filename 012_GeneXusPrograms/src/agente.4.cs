@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializable;
 using GeneXus.Search;
 namespace GeneXus.Programs {
 	public partial class agente : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -5,7 +5,6 @@ using System.Security;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Utils;
 public partial class agente : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {

@@ -8,7 +8,6 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.SubmitThread;
 
 namespace GeneXus.Programs {
    public partial class agente : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -10,6 +10,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Security;
 using GeneXus.Mail;

@@ -11,7 +11,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Controls;
 using GeneXus.Data;
 namespace GeneXus.Programs
 {

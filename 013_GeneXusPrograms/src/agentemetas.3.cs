@@ -7,11 +7,9 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Notifications;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.Html;
 using GeneXus.Http.Server;
 using GeneXus.Storage;
 namespace GeneXus.Programs

@@ -16,8 +16,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Web;
 using GeneXus.SOAP;
-using GeneXus.SOAP.Messages;
-using GeneXus.Data.NTier.ADO.WebServiceDataApi;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {

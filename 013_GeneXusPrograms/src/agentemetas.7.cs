@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Utils;
 using System;
 using System.Web.UI;

@@ -9,7 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 using GeneXus.XML;
 namespace GeneXus.Programs
 {

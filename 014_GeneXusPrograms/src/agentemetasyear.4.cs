@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {

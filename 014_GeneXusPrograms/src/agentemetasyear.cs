@@ -16,10 +16,8 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.WebControls;
-using GeneXus.Html;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.XMLSerializer;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs

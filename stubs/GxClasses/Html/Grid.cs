@@ -49,6 +49,9 @@ namespace GeneXus.WebControls
                html = GxWebStd.Check(S(p, 0), S(p, 1), states.Success ? states.Groups[1].Value : S(p, 6), states.Success ? states.Groups[2].Value : "0", S(p, 12), S(p, 9), N(p, 4), N(p, 5)); break;
             case "bitmap": html = GxWebStd.Bitmap(S(p, 0), S(p, 1), S(p, 9), N(p, 6), N(p, 7), S(p, 20), S(p, 21), S(p, 22), S(p, 27)); break;
             case "label": html = GxWebStd.Label(S(p, 0), S(p, 1), S(p, 5), S(p, 7), S(p, 9), N(p, 10), N(p, 12)); break;
+            // a grid inside a freestyle row: the browser script fills it from the row's own
+            // NAMEContainerData_ROW field (its row suffix is known there)
+            case "subfile": html = "<div data-gx-subfile=\"" + System.Net.WebUtility.HtmlEncode(S(p, 0)) + "\"></div>"; break;
             default: html = ""; break;
          }
          if (grid != null && grid.GetWrapped() == 1)
