@@ -15,23 +15,6 @@ CREATE TABLE IF NOT EXISTS AgenteGiro (
   PRIMARY KEY (AgenteGiroCodigo)
 );
 
-CREATE TABLE IF NOT EXISTS AGENTE (
-  tbCountry VARCHAR(3) NOT NULL,
-  CODIGOAGENTE INT NOT NULL,
-  RZAGENTE VARCHAR(80) NULL,
-  RUTAGENTE DECIMAL(10,0) NULL,
-  RutAgenteRecep VARCHAR(12) NULL,
-  ForumAgente SMALLINT NULL,
-  DMRAgente SMALLINT NULL,
-  GDAgente SMALLINT NULL,
-  AgenteGiroCodigo SMALLINT NULL,
-  AgenteDireccion VARCHAR(80) NULL,
-  AgenteComuna VARCHAR(20) NULL,
-  AgenteCiudad VARCHAR(20) NULL,
-  AgenteTelefono VARCHAR(20) NULL,
-  PRIMARY KEY (tbCountry, CODIGOAGENTE)
-);
-
 -- The sites of an agent (grid "Locales" of agente.aspx).
 CREATE TABLE IF NOT EXISTS AGENTELocales (
   tbCountry VARCHAR(3) NOT NULL,

@@ -121,21 +121,6 @@ CREATE TABLE IF NOT EXISTS Log_PrivotroSch_Eve (
   PRIMARY KEY (tbCountry, Sch_Vin, Sch_EveEstadoFecha, Sch_EveEstadoNombre)
 );
 
--- The dealers (cost centres) of each group; state 0 is active.
-CREATE TABLE IF NOT EXISTS CCSGrupoLista (
-  tbCountry VARCHAR(3) NOT NULL,
-  CCSGrupoID VARCHAR(20) NOT NULL,
-  CCSCodigo INT NOT NULL,
-  CCSEstado SMALLINT NULL,
-  CCSGrupoMatriz VARCHAR(1) NULL,
-  CCSGrupoOrden SMALLINT NULL,
-  CCSNombreCorto VARCHAR(20) NULL,
-  CCSBusinessCode VARCHAR(20) NULL,
-  CCSUsername VARCHAR(20) NULL,
-  CCSPassword VARCHAR(20) NULL,
-  PRIMARY KEY (tbCountry, CCSGrupoID, CCSCodigo)
-);
-
 -- The destinations that a vehicle's Sch_Destino names.
 CREATE TABLE IF NOT EXISTS Target (
   GXC21 VARCHAR(20) NOT NULL,
