@@ -10,13 +10,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Process;
 using GeneXus.Procedure;
 using GeneXus.Mail;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
-using GeneXus.Wrapper;
 namespace GeneXus.Programs
 {
    public partial class trabajarmodelos : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Data;
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 
@@ -18,7 +19,7 @@ namespace GeneXus.Programs {
          }
          wbStart = 96;
          nGXsfl_96_idx = 1;
-         sGXsfl_96_idx = GXutil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_idx), 4, 0), 4, "0");
+         sGXsfl_96_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_idx), 4, 0), 4, "0");
          SubsflControlProps_963( ) ;
          bGXsfl_96_Refreshing = true;
          GaccesoriosContainer.AddObjectProperty("GridName", "Gaccesorios");
@@ -36,6 +37,8 @@ namespace GeneXus.Programs {
          if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) )
          {
             SubsflControlProps_963( ) ;
+            /* Execute user event: Gaccesorios.Refresh */
+            E12152 ();
             // An empty part-number filter pads to 25 "%" and an empty text filter to 100 "%", so a
             // blank filter matches every accessory; the same padding must stay in step with the
             // count query in subGaccesorios_fnc_Recordcount or page counts will disagree with the
@@ -45,7 +48,7 @@ namespace GeneXus.Programs {
             /* Using cursor H00153 */
             pr_default.execute(1, new Object[] {lV17ZubPartNumberf, lV18ZubTextf});
             nGXsfl_96_idx = 1;
-            sGXsfl_96_idx = GXutil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_idx), 4, 0), 4, "0");
+            sGXsfl_96_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_idx), 4, 0), 4, "0");
             SubsflControlProps_963( ) ;
             GACCESORIOS_nEOF = 0;
             // Reads until the cursor reports end of data (status 101) or one page past the first
@@ -347,7 +350,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "AV18ZubTextf", AV18ZubTextf);
             /* Read subfile selected row values. */
             nGXsfl_55_idx = (int)(context.localUtil.CToN( cgiGet( subGmodelos_Internalname+"_ROW"), ",", "."));
-            sGXsfl_55_idx = GXutil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_55_idx), 4, 0), 4, "0");
+            sGXsfl_55_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_55_idx), 4, 0), 4, "0");
             SubsflControlProps_552( ) ;
             // A row index of 0 means no row of the models grid was selected, so no row values are
             // read.
@@ -378,7 +381,7 @@ namespace GeneXus.Programs {
             }
             /* Read subfile selected row values. */
             nGXsfl_96_idx = (int)(context.localUtil.CToN( cgiGet( subGaccesorios_Internalname+"_ROW"), ",", "."));
-            sGXsfl_96_idx = GXutil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_idx), 4, 0), 4, "0");
+            sGXsfl_96_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_idx), 4, 0), 4, "0");
             SubsflControlProps_963( ) ;
             if ( nGXsfl_96_idx > 0 )
             {
@@ -502,7 +505,7 @@ namespace GeneXus.Programs {
             // On the last page the loop wraps the row index back to 1 once it passes the page
             // size, so rows beyond 25 are read from the first slots again.
             nGXsfl_96_fel_idx = ((subGaccesorios_Islastpage==1)&&(nGXsfl_96_fel_idx+1>subGaccesorios_fnc_Recordsperpage( )) ? 1 : nGXsfl_96_fel_idx+1);
-            sGXsfl_96_fel_idx = GXutil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_fel_idx), 4, 0), 4, "0");
+            sGXsfl_96_fel_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_fel_idx), 4, 0), 4, "0");
             SubsflControlProps_fel_963( ) ;
             AV24SwAcc = ((StringUtil.StrCmp(cgiGet( chkavSwacc_Internalname), "S")==0) ? "S" : "N");
             A495VUAGRP = cgiGet( edtVUAGRP_Internalname);
@@ -540,7 +543,7 @@ namespace GeneXus.Programs {
          if ( nGXsfl_96_fel_idx == 0 )
          {
             nGXsfl_96_idx = 1;
-            sGXsfl_96_idx = GXutil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_idx), 4, 0), 4, "0");
+            sGXsfl_96_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_96_idx), 4, 0), 4, "0");
             SubsflControlProps_963( ) ;
          }
          nGXsfl_96_fel_idx = 1;
@@ -555,7 +558,7 @@ namespace GeneXus.Programs {
          while ( nGXsfl_55_fel_idx < nRC_GXsfl_55 )
          {
             nGXsfl_55_fel_idx = ((subGmodelos_Islastpage==1)&&(nGXsfl_55_fel_idx+1>subGmodelos_fnc_Recordsperpage( )) ? 1 : nGXsfl_55_fel_idx+1);
-            sGXsfl_55_fel_idx = GXutil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_55_fel_idx), 4, 0), 4, "0");
+            sGXsfl_55_fel_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_55_fel_idx), 4, 0), 4, "0");
             SubsflControlProps_fel_552( ) ;
             A140tbFabrikat = StringUtil.Upper( cgiGet( edttbFabrikat_Internalname));
             A179tbCountry = StringUtil.Upper( cgiGet( edttbCountry_Internalname));
@@ -588,7 +591,7 @@ namespace GeneXus.Programs {
          if ( nGXsfl_55_fel_idx == 0 )
          {
             nGXsfl_55_idx = 1;
-            sGXsfl_55_idx = GXutil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_55_idx), 4, 0), 4, "0");
+            sGXsfl_55_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_55_idx), 4, 0), 4, "0");
             SubsflControlProps_552( ) ;
          }
          nGXsfl_55_fel_idx = 1;
