@@ -18,7 +18,6 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Data.ADO;
-using GeneXus.XMLSerialize;
 using GeneXus.Search;
 using GeneXus.Application;
 using GeneXus.Metadata;
@@ -2033,7 +2032,7 @@ namespace GeneXus.Programs
       /// <summary>
       /// Called by the framework with the country as the only parameter, before getresponse.
       /// </summary>
-      protected override void setparameters( Object[] obj )
+      public override void setparameters( Object[] obj )
       {
          createObjects();
          initialize();
