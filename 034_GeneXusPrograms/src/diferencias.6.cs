@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Graphics;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Web;

@@ -1,0 +1,24 @@
+-- Tables of the report and document transactions (diferencias, pritera, tagesbericht, bericht).
+
+-- Price differences per country, chassis, dealer and price range (diferencias, aediferencias);
+-- Marca is a brand of Marcas in that country.
+CREATE TABLE IF NOT EXISTS Diferencias (
+  Pais VARCHAR(3) NOT NULL,
+  CHASIS VARCHAR(17) NOT NULL,
+  CodDealer VARCHAR(5) NOT NULL,
+  PrecioMayor DECIMAL(12,0) NOT NULL,
+  PrecioMenor DECIMAL(12,0) NOT NULL,
+  RutDealer DECIMAL(10,0) NULL,
+  Dealer VARCHAR(80) NULL,
+  Comision VARCHAR(8) NULL,
+  CodColor VARCHAR(4) NULL,
+  Color VARCHAR(60) NULL,
+  CodigoModelo VARCHAR(8) NULL,
+  Modelo VARCHAR(40) NULL,
+  Factura VARCHAR(10) NULL,
+  FechaFactura DATE NULL,
+  YearVehiculo VARCHAR(4) NULL,
+  Motor VARCHAR(10) NULL,
+  Marca VARCHAR(2) NULL,
+  PRIMARY KEY (Pais, CHASIS, CodDealer, PrecioMayor, PrecioMenor)
+);
