@@ -12,8 +12,6 @@ using GeneXus.Mime;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebRemoting;
-using GeneXus.XMLSerializer;
 namespace GeneXus.Programs
 {
 	public partial class pritera : GXDataArea , System.Web.SessionState.IRequiresSessionState

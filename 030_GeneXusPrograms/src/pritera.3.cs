@@ -6,10 +6,8 @@ namespace GeneXus.Programs {
   using GeneXus.Http.Client;
   using GeneXus.Utils;
   using GeneXus.Data;
-  using GeneXus.Xml;
   using GeneXus.Http.Client;
   using GeneXus.WebControls;
-  using GeneXus.HTMLText;
   using GeneXus.WebControls;
   using System.Web.UI.WebControls;
   using GeneXus.Data.NTier;

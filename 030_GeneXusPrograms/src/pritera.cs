@@ -14,7 +14,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
 using System.Data.Common;
 using GeneXus.Data.ADO;
-using GeneXus.Base;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

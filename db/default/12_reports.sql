@@ -22,3 +22,26 @@ CREATE TABLE IF NOT EXISTS Diferencias (
   Marca VARCHAR(2) NULL,
   PRIMARY KEY (Pais, CHASIS, CodDealer, PrecioMayor, PrecioMenor)
 );
+
+-- Fenvatro invoices (pritera) and their attached files, the content in base64 (pritera,
+-- pbrowsesubir, pbrowneenviaarchivos). BrwEstado: IN, then PR once files were uploaded.
+CREATE TABLE IF NOT EXISTS PriteRa (
+  BrwInvoice VARCHAR(30) NOT NULL,
+  BrwObservacion LONGTEXT NULL,
+  BrwFecha DATE NULL,
+  BrwHora VARCHAR(8) NULL,
+  BrwEstado VARCHAR(2) NULL,
+  UsrCod VARCHAR(30) NULL,
+  PRIMARY KEY (BrwInvoice)
+);
+
+CREATE TABLE IF NOT EXISTS PriteRaArchivos (
+  BrwInvoice VARCHAR(30) NOT NULL,
+  BrwLinea SMALLINT NOT NULL,
+  BrwTipo VARCHAR(4) NULL,
+  BrwNombre VARCHAR(100) NULL,
+  BrwExtension VARCHAR(4) NULL,
+  BrwArchivo LONGTEXT NULL,
+  BrwEnviado SMALLINT NULL,
+  PRIMARY KEY (BrwInvoice, BrwLinea)
+);
