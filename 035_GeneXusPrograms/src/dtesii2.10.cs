@@ -7,7 +7,6 @@ namespace GeneXus.Programs
 	public partial class dtesii2 : GXDataArea,
 	                       System.Web.SessionState.IRequiresSessionState
 	{
-      private GeneXus.Data.NTier.IDataStoreProvider pr_default;
 
       /// <summary>
       /// Runs when the document number is validated on the client. It reloads the screen for the
@@ -215,126 +214,6 @@ namespace GeneXus.Programs
          return false;
       }
 
-      /// <summary>
-      /// Fields prefixed with Z hold the values as loaded, and fields prefixed with A hold the
-      /// current working values. Each pair must keep the same type and format so they can be
-      /// compared.
-      /// </summary>
-      private DateTime Z654DTESii2_FchEmis ;
-      private DateTime Z655DTESii2_FechaEmision ;
-      private DateTime A654DTESii2_FchEmis ;
-      private DateTime A655DTESii2_FechaEmision ;
-      /// <summary>
-      /// These flags mark the agent code and branch as null. When a flag is true, the paired value
-      /// is not used as a key value.
-      /// </summary>
-      private bool n703DTESii2_AgenteCodigo ;
-      private bool n704DTESii2_AgenteLocal ;
-      private short Z685DTESii2_TipoDTE ;
-      private short Z684DTESii2_TipoDespacho ;
-      private short Z665DTESii2_IndTraslado ;
-      private short Z664DTESii2_IndServicio ;
-      private short Z656DTESii2_FmaPago ;
-      /// <summary>
-      /// Set to 1 by a failed validation. Nothing on the paths above resets it to 0.
-      /// </summary>
-      private short AnyError ;
-      private short A684DTESii2_TipoDespacho ;
-      private short A665DTESii2_IndTraslado ;
-      private short A664DTESii2_IndServicio ;
-      private short A656DTESii2_FmaPago ;
-      private int Z642DTESii2_ActEco ;
-      private int Z682DTESii2_TasaIVA ;
-      private int Z658DTESii2_FolioGDMasivo ;
-      private int Z703DTESii2_AgenteCodigo ;
-      private int A703DTESii2_AgenteCodigo ;
-      private int imgBtn_enter2_Enabled ;
-      private int imgBtn_delete2_Enabled ;
-      private int A642DTESii2_ActEco ;
-      private int A682DTESii2_TasaIVA ;
-      private int A658DTESii2_FolioGDMasivo ;
-      private long Z657DTESii2_Folio ;
-      private long Z659DTESii2_FolioInterno ;
-      private long Z668DTESii2_MntNeto ;
-      private long Z667DTESii2_MntExe ;
-      private long Z666DTESii2_IVA ;
-      private long Z669DTESii2_MntTotal ;
-      private long Z688DTESii2_ValorDR ;
-      private long A659DTESii2_FolioInterno ;
-      private long A668DTESii2_MntNeto ;
-      private long A667DTESii2_MntExe ;
-      private long A666DTESii2_IVA ;
-      private long A669DTESii2_MntTotal ;
-      private long A688DTESii2_ValorDR ;
-      private string Z683DTESii2_tbCountry ;
-      private string Z674DTESii2_RutEmisor ;
-      private string Z677DTESii2_RznSocEmis ;
-      private string Z660DTESii2_GiroEmis ;
-      private string Z652DTESii2_DirOrigen ;
-      private string Z647DTESii2_CmnaOrigen ;
-      private string Z644DTESii2_CiudadOrigen ;
-      private string Z670DTESii2_MontoEnLetras ;
-      private string Z689DTESii2_Vendedor ;
-      private string Z675DTESii2_RutRecep ;
-      private string Z678DTESii2_RznSocRecep ;
-      private string Z661DTESii2_GiroRecep ;
-      private string Z649DTESii2_Contacto ;
-      private string Z650DTESii2_CorreoRecep ;
-      private string Z653DTESii2_DirRecep ;
-      private string Z648DTESii2_CmnaRecep ;
-      private string Z645DTESii2_CiudadRecep ;
-      private string Z672DTESii2_Patente ;
-      private string Z676DTESii2_RutTrans ;
-      private string Z673DTESii2_RutChofer ;
-      private string Z671DTESii2_NombreChofer ;
-      private string Z679DTESii2_SiiEstado ;
-      private string Z680DTESii2_SiiUsrCross ;
-      private string Z681DTESii2_SiiUsrDealer ;
-      private string Z686DTESii2_TpoMov ;
-      private string Z662DTESii2_GlosaDR ;
-      private string Z687DTESii2_TpoValor ;
-      private string Z643DTESii2_CiudadDest ;
-      private string Z646DTESii2_CmnaDest ;
-      private string Z651DTESii2_DirDest ;
-      private string Z663DTESii2_GuiaChasis ;
-      private string Z704DTESii2_AgenteLocal ;
-      private string A683DTESii2_tbCountry ;
-      private string A704DTESii2_AgenteLocal ;
-      private string GX_FocusControl ;
-      private string edtDTESii2_tbCountry_Internalname ;
-      private string imgBtn_enter2_Internalname ;
-      private string imgBtn_delete2_Internalname ;
-      private string A674DTESii2_RutEmisor ;
-      private string A677DTESii2_RznSocEmis ;
-      private string A660DTESii2_GiroEmis ;
-      private string A652DTESii2_DirOrigen ;
-      private string A647DTESii2_CmnaOrigen ;
-      private string A644DTESii2_CiudadOrigen ;
-      private string A670DTESii2_MontoEnLetras ;
-      private string A689DTESii2_Vendedor ;
-      private string A675DTESii2_RutRecep ;
-      private string A678DTESii2_RznSocRecep ;
-      private string A661DTESii2_GiroRecep ;
-      private string A649DTESii2_Contacto ;
-      private string A650DTESii2_CorreoRecep ;
-      private string A653DTESii2_DirRecep ;
-      private string A648DTESii2_CmnaRecep ;
-      private string A645DTESii2_CiudadRecep ;
-      private string A672DTESii2_Patente ;
-      private string A676DTESii2_RutTrans ;
-      private string A673DTESii2_RutChofer ;
-      private string A671DTESii2_NombreChofer ;
-      private string A679DTESii2_SiiEstado ;
-      private string A680DTESii2_SiiUsrCross ;
-      private string A681DTESii2_SiiUsrDealer ;
-      private string A686DTESii2_TpoMov ;
-      private string A662DTESii2_GlosaDR ;
-      private string A687DTESii2_TpoValor ;
-      private string A643DTESii2_CiudadDest ;
-      private string A646DTESii2_CmnaDest ;
-      private string A651DTESii2_DirDest ;
-      private string A663DTESii2_GuiaChasis ;
-      private string Gx_mode ;
 		#pragma warning disable 162
 	}
 

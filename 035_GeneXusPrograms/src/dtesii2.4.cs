@@ -9,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
-using GeneXus.Http.GxWebStd ;
 using GeneXus.Http ;
 using GeneXus.Http.Server;
 using GeneXus.WebControls ;

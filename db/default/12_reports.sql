@@ -45,3 +45,23 @@ CREATE TABLE IF NOT EXISTS PriteRaArchivos (
   BrwEnviado SMALLINT NULL,
   PRIMARY KEY (BrwInvoice, BrwLinea)
 );
+
+-- The countries (dtesii2 and the other pages check a country against it).
+CREATE TABLE IF NOT EXISTS ERPCountry (
+  tbCountry VARCHAR(3) NOT NULL,
+  PRIMARY KEY (tbCountry)
+);
+
+-- The branches of an agent (agente's grid; dtesii2 checks a document's agent branch against it).
+CREATE TABLE IF NOT EXISTS AGENTELocales (
+  tbCountry VARCHAR(3) NOT NULL,
+  CODIGOAGENTE INT NOT NULL,
+  AgenteLocalId VARCHAR(10) NOT NULL,
+  AgenteTipoUbicacion VARCHAR(2) NULL,
+  AgenteZonaDest VARCHAR(20) NULL,
+  AgenteDirDest VARCHAR(80) NULL,
+  AgenteCmnaDest VARCHAR(20) NULL,
+  AgenteCiudadDest VARCHAR(20) NULL,
+  AgenteTelefonoDest VARCHAR(20) NULL,
+  PRIMARY KEY (tbCountry, CODIGOAGENTE, AgenteLocalId)
+);
