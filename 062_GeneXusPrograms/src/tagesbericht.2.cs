@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;

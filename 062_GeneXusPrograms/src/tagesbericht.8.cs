@@ -6,7 +6,6 @@ using GeneXus.Resources;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Deploy;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web.UI;
@@ -16,7 +15,6 @@ using System.Xml.Schema;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Configuration;
-using Model;
 namespace GeneXus.Programs {
    public partial class tagesbericht : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
