@@ -1,8 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Layout;
-using GeneXus.Helpers;
-using GeneXus.Message;
 using GeneXus.Data.NTier;
 using System;
 using System.Web.SessionState;

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Programs;
 using GeneXus.Http;
 using GeneXus.Utils;
-using com.genexus.db.driver;
 namespace GeneXus.Programs {
    public partial class bericht : GXDataArea ,
                           System.Web.SessionState.IRequiresSessionState

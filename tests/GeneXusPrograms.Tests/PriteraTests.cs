@@ -46,32 +46,32 @@ namespace GeneXusPrograms.Tests
       public void InsertsBrowsesUpdatesAndDeletesInvoicesWithTheirFiles()
       {
          var b = Fresh();
-         b.Post(Page, "EENTER.", Merge(new Dictionary<string, string> { ["BRWINVOICE"] = "f-1", ["BRWOBSERVACION"] = "Primera", ["BRWFECHA"] = "05/01/2024", ["BRWHORA"] = "10:30", ["BRWESTADO"] = "IN", ["USRCOD"] = "admin" },
+         b.PostAll(Page, "EENTER.", Merge(new Dictionary<string, string> { ["BRWINVOICE"] = "f-1", ["BRWOBSERVACION"] = "Primera", ["BRWFECHA"] = "05/01/2024", ["BRWHORA"] = "10:30", ["BRWESTADO"] = "IN", ["USRCOD"] = "admin" },
             Line(1, "1", "INV", "factura.pdf", "pdf", "SGVsbG8="), Line(2, "2", "XLS", "detalle.xls", "XLS", "QUJD")));
          Assert.Equal(new[] { "Data has been successfully added." }, b.Messages());
-         b.Post(Page, "EENTER.", new Dictionary<string, string> { ["BRWINVOICE"] = "F-2", ["BRWFECHA"] = "06/01/2024", ["BRWESTADO"] = "PR" });
+         b.PostAll(Page, "EENTER.", new Dictionary<string, string> { ["BRWINVOICE"] = "F-2", ["BRWFECHA"] = "06/01/2024", ["BRWESTADO"] = "PR" });
          Assert.Equal(new object[] { "F-1", "Primera", "2024-01-05", "10:30", "IN", "admin" }, Db.Rows("Default", "SELECT BrwInvoice, BrwObservacion, DATE_FORMAT(BrwFecha, '%Y-%m-%d'), BrwHora, BrwEstado, UsrCod FROM PriteRa ORDER BY BrwInvoice")[0]);
          Assert.Equal(new object[] { "F-1", (short)1, "INV", "factura.pdf", "PDF", "SGVsbG8=" }, Db.Rows("Default", "SELECT BrwInvoice, BrwLinea, BrwTipo, BrwNombre, BrwExtension, BrwArchivo FROM PriteRaArchivos ORDER BY BrwLinea")[0]);
 
-         b.Post(Page, "EFIRST.");
+         b.PostAll(Page, "EFIRST.");
          Assert.Equal(new[] { "F-1", "UPD", "05/01/2024" }, new[] { b.Value("BRWINVOICE"), b.Value("Mode"), b.Value("BRWFECHA") });
          Assert.Equal(new[] { "factura.pdf", "detalle.xls" }, GridNames(b));
-         b.Post(Page, "ENEXT.");
+         b.PostAll(Page, "ENEXT.");
          Assert.Equal("F-2", b.Value("BRWINVOICE"));
-         b.Post(Page, "ENEXT.");
+         b.PostAll(Page, "ENEXT.");
          Assert.Equal(new[] { "There are no records to browse" }, b.Messages());
-         b.Post(Page, "EPREVIOUS.");
+         b.PostAll(Page, "EPREVIOUS.");
          Assert.Equal("F-1", b.Value("BRWINVOICE"));
 
          // The first file is marked deleted, the second changed and a third typed into a blank row.
-         b.Post(Page, "EENTER.", Merge(new Dictionary<string, string> { ["BRWOBSERVACION"] = "Revisada", ["nRcdDeleted_87_0001"] = "1" },
+         b.PostAll(Page, "EENTER.", Merge(new Dictionary<string, string> { ["BRWOBSERVACION"] = "Revisada", ["nRcdDeleted_87_0001"] = "1" },
             Line(1, "1", "INV", "factura.pdf", "PDF", "SGVsbG8=", false), Line(2, "2", "XLS", "detalle2.xls", "XLS", "QUJD"), Line(3, "3", "EMB", "bl.zip", "zip", "WlpaWg==")));
          Assert.Equal(new[] { "Data has been successfully updated." }, b.Messages());
          Assert.Equal("Revisada", Db.Scalar("Default", "SELECT BrwObservacion FROM PriteRa WHERE BrwInvoice='F-1'"));
          Assert.Equal("2:detalle2.xls,3:bl.zip", Db.Scalar("Default", "SELECT GROUP_CONCAT(CONCAT(BrwLinea, ':', BrwNombre) ORDER BY BrwLinea) FROM PriteRaArchivos WHERE BrwInvoice='F-1'"));
 
-         b.Post(Page, "EFIRST.");
-         b.Post(Page, "EDELETE.");
+         b.PostAll(Page, "EFIRST.");
+         b.PostAll(Page, "EDELETE.");
          Assert.Equal(new[] { "Data has been successfully deleted." }, b.Messages());
          Assert.Equal("F-2", Db.Scalar("Default", "SELECT GROUP_CONCAT(BrwInvoice) FROM PriteRa"));
          Assert.Equal(0L, Db.Scalar("Default", "SELECT COUNT(*) FROM PriteRaArchivos"));
@@ -81,9 +81,9 @@ namespace GeneXusPrograms.Tests
       public void AnInvoiceNumberThatExistsIsNotAddedAgain()
       {
          var b = Fresh();
-         b.Post(Page, "EENTER.", new Dictionary<string, string> { ["BRWINVOICE"] = "F-1", ["BRWOBSERVACION"] = "Primera" });
+         b.PostAll(Page, "EENTER.", new Dictionary<string, string> { ["BRWINVOICE"] = "F-1", ["BRWOBSERVACION"] = "Primera" });
          b.Get(Page);
-         b.Post(Page, "EENTER.", new Dictionary<string, string> { ["BRWINVOICE"] = "F-1", ["BRWOBSERVACION"] = "Otra" });
+         b.PostAll(Page, "EENTER.", new Dictionary<string, string> { ["BRWINVOICE"] = "F-1", ["BRWOBSERVACION"] = "Otra" });
          Assert.Equal(new[] { "Record already exists" }, b.Messages());
          Assert.Equal("Primera", Db.Scalar("Default", "SELECT GROUP_CONCAT(BrwObservacion) FROM PriteRa"));
       }
