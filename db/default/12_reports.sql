@@ -1,0 +1,2 @@
+-- Tables of the report and document transactions (diferencias, pritera, tagesbericht, bericht).
+
