@@ -1,5 +1,3 @@
-using GeneXus.Skins;
-using GeneXus.HttpHandlerFactory;
 using System;
 using System.Web;
 using System.Web.SessionState;
@@ -9,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Session;
 using GeneXus.Utils;
 using System.ServiceModel;
 using GeneXus.Security;

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Common;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
 using GeneXus.Procedure;

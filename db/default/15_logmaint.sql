@@ -1,0 +1,60 @@
+-- The logistics maintenance pages and procedures (issue 15): dealer groups, CCS users with their
+-- branches and brands, and the part tables that validaaccesorio and validaaccesoriodetalle read.
+
+-- The dealer groups of a country (the dealers of each are in CCSGrupoLista).
+CREATE TABLE IF NOT EXISTS CCSGrupo (
+  tbCountry VARCHAR(3) NOT NULL,
+  CCSGrupoID VARCHAR(20) NOT NULL,
+  CCSGrupoDescripcion VARCHAR(60) NULL,
+  CCSGrupoEstado SMALLINT NULL,
+  CCSGrupoSemilla VARCHAR(80) NULL,
+  CCSGrupoKey VARCHAR(32) NULL,
+  PRIMARY KEY (tbCountry, CCSGrupoID)
+);
+
+-- The users of the dealer groups, and the branches and brands each may see.
+CREATE TABLE IF NOT EXISTS UsuariosCCS (
+  tbCountry CHAR(3) NOT NULL,
+  CCSUsrCodigo VARCHAR(30) NOT NULL,
+  CCSUsrNombre VARCHAR(50) NULL,
+  CCSUsrEstado SMALLINT NULL,
+  CCSGrupoID VARCHAR(20) NULL,
+  CCSUsrKey VARCHAR(32) NULL,
+  CCSUsrSemilla VARCHAR(80) NULL,
+  PRIMARY KEY (tbCountry, CCSUsrCodigo)
+);
+
+CREATE TABLE IF NOT EXISTS UsuariosCCSSucursal (
+  tbCountry CHAR(3) NOT NULL,
+  CCSUsrCodigo VARCHAR(30) NOT NULL,
+  CCSCodigo INT NOT NULL,
+  PRIMARY KEY (tbCountry, CCSUsrCodigo, CCSCodigo)
+);
+
+CREATE TABLE IF NOT EXISTS UsuariosCCSMarca (
+  tbCountry CHAR(3) NOT NULL,
+  CCSUsrCodigo VARCHAR(30) NOT NULL,
+  tbFabrikat VARCHAR(2) NOT NULL,
+  PRIMARY KEY (tbCountry, CCSUsrCodigo, tbFabrikat)
+);
+
+-- The texts of a part (one per text type).
+CREATE TABLE IF NOT EXISTS ERPAccesoriosText (
+  tbCountry CHAR(3) NOT NULL,
+  ZubPartNumber VARCHAR(35) NOT NULL,
+  ZubOwner VARCHAR(5) NOT NULL,
+  TxtTextType CHAR(1) NOT NULL,
+  TxtDescripction LONGTEXT NULL,
+  PRIMARY KEY (tbCountry, ZubPartNumber, ZubOwner, TxtTextType)
+);
+
+-- The parts catalogue of the dealer system (part code, description, prices, group).
+CREATE TABLE IF NOT EXISTS IBS_Z3OVU2 (
+  VUPRDC VARCHAR(35) NOT NULL,
+  VUDESC VARCHAR(45) NULL,
+  VUNPRC DECIMAL(15,3) NULL,
+  VUSALP DECIMAL(15,3) NULL,
+  VUAGRP CHAR(4) NULL,
+  VUCDAT INT NULL,
+  PRIMARY KEY (VUPRDC)
+);
