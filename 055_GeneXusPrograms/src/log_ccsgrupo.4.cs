@@ -15,7 +15,6 @@ using System.Web.SessionState;
 using System.Web;
 using System.Web.UI;
 using GeneXus.Data.NTier;
-using GeneXus.Design;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {

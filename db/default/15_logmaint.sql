@@ -58,3 +58,10 @@ CREATE TABLE IF NOT EXISTS IBS_Z3OVU2 (
   VUCDAT INT NULL,
   PRIMARY KEY (VUPRDC)
 );
+
+-- The countries (Paises) that the maintenance pages check a country code against.
+CREATE TABLE IF NOT EXISTS ERPCountry (
+  tbCountry VARCHAR(3) NOT NULL,
+  tbCountryName VARCHAR(60) NULL,
+  PRIMARY KEY (tbCountry)
+);

@@ -29,7 +29,16 @@
   };
   gx.num = { valid_integer: noop, valid_decimal: noop };
   gx.date = { valid_date: noop };
-  gx.fn = { checkboxClick: noop, setCtrlProperty: noop };
+  gx.fn = {
+    checkboxClick: noop, setCtrlProperty: noop,
+    setControlValue: function (name, value) { var f = form(); if (f && f.elements[name]) f.elements[name].value = value; }
+  };
+  // A field whose data-gxoch1 holds code (a transaction's grid cell marking its row as changed)
+  // runs it when the user changes the field.
+  function onChangeCode(e) {
+    var code = e.target && e.target.getAttribute && e.target.getAttribute('data-gxoch1');
+    if (code) new Function(code).call(e.target);
+  }
 
   // A grid sent as JSON: {Props, Columns, Rows: [{Cells: [html...]}]} into NAMEContainerDiv.
   function fillGrids() {
@@ -47,6 +56,8 @@
     }
   }
 
+  document.addEventListener('input', onChangeCode);
+  document.addEventListener('change', onChangeCode);
   document.addEventListener('DOMContentLoaded', function () {
     fillGrids();
     document.body.style.opacity = 1;
