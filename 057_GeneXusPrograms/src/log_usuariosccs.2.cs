@@ -2,6 +2,7 @@ using System;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
    public partial class log_usuariosccs : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using GeneXus.Data.NTier.TypedDataSet;
 using System.Data.Common;
 using System.Web;
 using System.Web.SessionState;

@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
-using GeneXus.Secure;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.WebControls;
