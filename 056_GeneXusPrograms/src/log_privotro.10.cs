@@ -1,4 +1,3 @@
-using com.genexus;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Application;

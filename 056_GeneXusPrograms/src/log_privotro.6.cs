@@ -21,7 +21,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Http.Client;
 

@@ -30,7 +30,7 @@ namespace GeneXus.Programs
    /// Web Forms page for the vehicle record and its scheduling events. It implements
    /// IRequiresSessionState so that session state is available while the page runs.
    /// </summary>
-   public class log_privotro : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class log_privotro : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       #region Variables declaration
 

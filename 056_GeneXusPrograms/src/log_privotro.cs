@@ -20,7 +20,7 @@ namespace GeneXus.Programs
    /// (A588Sch_Vin). Implementing IRequiresSessionState gives the page read/write access to the
    /// ASP.NET session while it handles a request.
    /// </summary>
-   public class log_privotro : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class log_privotro : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Server-side startup for each request. A POST rebuilds the edited record from the form
