@@ -46,12 +46,8 @@ namespace GeneXus.Http
          if (enabled == 0) sb.Append(" disabled");
          else sb.Append(' ').Append(tags);
          sb.Append('>');
-         // A value that is none of the items (a list the page fills with no items) is still shown
-         // and posted back.
-         bool listed = false;
-         foreach (var item in cmb.Items)
-            if (GeneXus.Utils.StringUtil.StrCmp(item.Key, value) == 0) listed = true;
-         if (!listed && !string.IsNullOrEmpty(value))
+         // A combo the page gives no items still shows its value and posts it back.
+         if (cmb.ItemCount == 0 && !string.IsNullOrEmpty(value))
             sb.Append("<option value=\"").Append(A(value)).Append("\" selected>").Append(H(value)).Append("</option>");
          foreach (var item in cmb.Items)
             sb.Append("<option value=\"").Append(A(item.Key)).Append('"').Append(GeneXus.Utils.StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "").Append('>').Append(H(item.Value)).Append("</option>");
