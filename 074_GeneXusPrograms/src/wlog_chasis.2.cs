@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Presentation;
 using GeneXus.Web.Security;
 using System.Web.UI;
 using System.Xml.Serialization;

@@ -17,7 +17,6 @@ using System.Data.SqlClient;
 using GeneXus.Programs;
 using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.Mock;
 using GeneXus.XML;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {
