@@ -14,8 +14,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Xml;
-using ExcelWriter;
 using System;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;

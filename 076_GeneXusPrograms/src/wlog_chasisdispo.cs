@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Expressions;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using System.Web;
