@@ -5,7 +5,6 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Data.NTier;
-using GeneXus.Deploy;
 using System.Data.SqlClient;
 namespace GeneXus.Programs {
    public partial class wlog_chasisccs : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -592,6 +592,7 @@ namespace GeneXus.Programs {
             }
             GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
             toggleJsOutput = isJsOutputEnabled( );
+            init_web_controls( ) ;
             if ( ! context.isAjaxRequest( ) )
             {
                GX_FocusControl = edtavSch_vin_Internalname;

@@ -3,6 +3,8 @@
 // keeps who signed in as the web session value "Parametros", the XML of the project's
 // SdtSdtParametros that the pages read. The password check is the one of the code that writes the
 // passwords (prsetpasswdempty, pactualizacontrasena): UsrXPss = Encrypt64(password, UsrxClave).
+// It also keeps the dealers and brands the vehicle lists of the user follow (LOG_CCS: the dealer
+// codes of the country's dealer groups, LOG_FAB: the country's brands), as lists in XML.
 using System;
 using System.Web;
 using System.Web.SessionState;
@@ -36,6 +38,7 @@ namespace GeneXus.Http
                if (xml != null)
                {
                   context.GetSession().Set("Parametros", xml);
+                  Follows(context, country);
                   string back = http.Request.Form["back"];
                   if (!string.IsNullOrEmpty(back) && back.StartsWith("/") && !back.StartsWith("//"))
                   {
@@ -101,10 +104,29 @@ namespace GeneXus.Http
          });
          return parametros.ToXml(false, true, "SdtParametros", "");
       }
+
+      /// <summary>Keeps the dealer codes (LOG_CCS) and brands (LOG_FAB) of the country.</summary>
+      static void Follows(IGxContext context, string country)
+      {
+         var ccsCodigo = new int[1];
+         var tbFabrikat = new string[] { "" };
+         var pr = new DataStoreProvider(context, new signin__default(), new object[][] {
+            new object[0], new object[0], new object[] { ccsCodigo }, new object[] { tbFabrikat } });
+         var codes = new GxSimpleCollection<int>();
+         for (pr.execute(2, new object[] { country }); pr.getStatus(2) != 101; pr.readNext(2))
+            codes.Add(ccsCodigo[0]);
+         pr.close(2);
+         var brands = new GxSimpleCollection<string>();
+         for (pr.execute(3, new object[] { country }); pr.getStatus(3) != 101; pr.readNext(3))
+            brands.Add(tbFabrikat[0].Trim());
+         pr.close(3);
+         context.GetSession().Set("LOG_CCS", codes.ToXml());
+         context.GetSession().Set("LOG_FAB", brands.ToXml());
+      }
    }
 
-   /// <summary>The statements of the sign-in: the user's row, and the first access type that is
-   /// switched on for the user.</summary>
+   /// <summary>The statements of the sign-in: the user's row, the first access type that is
+   /// switched on for the user, the dealers of the country's dealer groups and its brands.</summary>
    public class signin__default : DataStoreHelperBase, IDataStoreHelper
    {
       static CursorDef[] def;
@@ -115,8 +137,10 @@ namespace GeneXus.Http
             def = new CursorDef[] {
                new CursorDef("S00001", "SELECT [UsrCod], [UsrName], [UsrXPss], [UsrxClave], [UsrPerfil] FROM [ERPUsuario] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [UsrCod] = @UsrCod ", false, GxErrorMask.GX_NOMASK, false, this, new object[] { new ParDef("@tbCountry", GXType.NChar, 3, 0), new ParDef("@UsrCod", GXType.NChar, 30, 0) }, 1, GxCacheFrequency.OFF, true, false),
                new CursorDef("S00002", "SELECT TOP 1 [TipoAccCod] FROM [ERPUsuarioTipoObjeto] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry AND [UsrCod] = @UsrCod AND [UsrTipAccEst] = 1 ORDER BY [TipoAccCod] ", false, GxErrorMask.GX_NOMASK, false, this, new object[] { new ParDef("@tbCountry", GXType.NChar, 3, 0), new ParDef("@UsrCod", GXType.NChar, 30, 0) }, 1, GxCacheFrequency.OFF, true, false),
+               new CursorDef("S00003", "SELECT DISTINCT [CCSCodigo] FROM [CCSGrupoLista] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry ORDER BY [CCSCodigo] ", false, GxErrorMask.GX_NOMASK, false, this, new object[] { new ParDef("@tbCountry", GXType.NChar, 3, 0) }, 100, GxCacheFrequency.OFF, true, false),
+               new CursorDef("S00004", "SELECT [tbFabrikat] FROM [Marcas] WITH (NOLOCK) WHERE [tbCountry] = @tbCountry ORDER BY [tbFabrikat] ", false, GxErrorMask.GX_NOMASK, false, this, new object[] { new ParDef("@tbCountry", GXType.NChar, 3, 0) }, 100, GxCacheFrequency.OFF, true, false),
             };
-         return new ICursor[] { new ForEachCursor(def[0]), new ForEachCursor(def[1]) };
+         return new ICursor[] { new ForEachCursor(def[0]), new ForEachCursor(def[1]), new ForEachCursor(def[2]), new ForEachCursor(def[3]) };
       }
 
       public void getResults(int cursor, IFieldGetter rslt, object[] buf)
@@ -132,6 +156,12 @@ namespace GeneXus.Http
                break;
             case 1:
                ((string[])buf[0])[0] = rslt.getString(1, 3);
+               break;
+            case 2:
+               ((int[])buf[0])[0] = rslt.getInt(1);
+               break;
+            case 3:
+               ((string[])buf[0])[0] = rslt.getString(1, 2);
                break;
          }
       }
