@@ -7,7 +7,6 @@ using System.Web.Services;
 using System.Web.SessionState;
 using System.Web.Security;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.UI.MobileControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;

@@ -58,15 +58,24 @@ namespace GeneXusPrograms.Tests
       public static List<Dictionary<string, string>> Grid(Browser b, string grid)
       {
          var rows = new List<Dictionary<string, string>>();
+         foreach (string cells in Rows(b, grid))
+         {
+            var html = new Browser { Html = cells };
+            var values = new Dictionary<string, string>();
+            foreach (var f in html.Fields())
+               values[Regex.Replace(f.Key, "_\\d{4}$", "")] = f.Value;
+            rows.Add(values);
+         }
+         return rows;
+      }
+
+      /// <summary>The HTML of the cells of each row of a grid of the last page.</summary>
+      public static List<string> Rows(Browser b, string grid)
+      {
+         var rows = new List<string>();
          string data = Regex.Match(b.Html, "name=\"" + grid + "ContainerData\"[^>]*? value=\"([^\"]*)\"").Groups[1].Value;
          foreach (JToken row in JObject.Parse(WebUtility.HtmlDecode(data))["Rows"])
-         {
-            var html = new Browser { Html = string.Join("", row["Cells"].ToObject<string[]>()) };
-            var cells = new Dictionary<string, string>();
-            foreach (var f in html.Fields())
-               cells[Regex.Replace(f.Key, "_\\d{4}$", "")] = f.Value;
-            rows.Add(cells);
-         }
+            rows.Add(string.Join("", row["Cells"].ToObject<string[]>()));
          return rows;
       }
    }
