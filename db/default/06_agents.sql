@@ -5,6 +5,7 @@
 -- The countries ("Paises") that every agent row refers to.
 CREATE TABLE IF NOT EXISTS ERPCountry (
   tbCountry VARCHAR(3) NOT NULL,
+  tbCountryName VARCHAR(60) NULL,
   PRIMARY KEY (tbCountry)
 );
 

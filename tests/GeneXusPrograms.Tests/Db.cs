@@ -37,6 +37,12 @@ namespace GeneXusPrograms.Tests
          return rows;
       }
 
+      /// <summary>The rows as text, whatever the column types.</summary>
+      public static List<string[]> Texts(string store, string sql, params object[] values)
+      {
+         return Rows(store, sql, values).ConvertAll(r => Array.ConvertAll(r, v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
+      }
+
       public static object Scalar(string store, string sql, params object[] values)
       {
          var rows = Rows(store, sql, values);

@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
-   public static class GxWebStd
+   public static partial class GxWebStd
    {
       static string A(string value) { return HttpUtility.HtmlAttributeEncode(value ?? ""); }
       static string H(string value) { return HttpUtility.HtmlEncode(value ?? ""); }
@@ -46,6 +46,9 @@ namespace GeneXus.Http
          if (enabled == 0) sb.Append(" disabled");
          else sb.Append(' ').Append(tags);
          sb.Append('>');
+         // A combo the page gives no items still shows its value and posts it back.
+         if (cmb.ItemCount == 0 && !string.IsNullOrEmpty(value))
+            sb.Append("<option value=\"").Append(A(value)).Append("\" selected>").Append(H(value)).Append("</option>");
          foreach (var item in cmb.Items)
             sb.Append("<option value=\"").Append(A(item.Key)).Append('"').Append(GeneXus.Utils.StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "").Append('>').Append(H(item.Value)).Append("</option>");
          sb.Append("</select>");
