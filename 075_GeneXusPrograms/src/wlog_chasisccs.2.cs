@@ -351,7 +351,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 17,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbavSch_grupoestadoid, cmbavSch_grupoestadoid_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV23Sch_GrupoEstadoID), 4, 0)), 1, cmbavSch_grupoestadoid_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,17);\"", "", true, 1, "HLP_wLog_ChasisCCS.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavSch_grupoestadoid, cmbavSch_grupoestadoid_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV23Sch_GrupoEstadoID), 4, 0)), 1, cmbavSch_grupoestadoid_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,17);\"", "", true, 1, "HLP_wLog_ChasisCCS.htm");
             cmbavSch_grupoestadoid.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV23Sch_GrupoEstadoID), 4, 0));
             AssignProp("", false, cmbavSch_grupoestadoid_Internalname, "Values", (string)(cmbavSch_grupoestadoid.ToJavascriptSource()), true);
             context.WriteHtmlText( "</td>") ;
@@ -360,7 +360,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 22,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, dynavTgt_fabfab, dynavTgt_fabfab_Internalname, StringUtil.RTrim( AV37tgt_fabfab), 1, dynavTgt_fabfab_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,22);\"", "", true, 1, "HLP_wLog_ChasisCCS.htm");
+            GxWebStd.gx_combobox_ctrl1( context, dynavTgt_fabfab, dynavTgt_fabfab_Internalname, StringUtil.RTrim( AV37tgt_fabfab), 1, dynavTgt_fabfab_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,22);\"", "", true, 1, "HLP_wLog_ChasisCCS.htm");
             dynavTgt_fabfab.CurrentValue = StringUtil.RTrim( AV37tgt_fabfab);
             AssignProp("", false, dynavTgt_fabfab_Internalname, "Values", (string)(dynavTgt_fabfab.ToJavascriptSource()), true);
             context.WriteHtmlText( "</td>") ;
@@ -385,7 +385,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 35,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbavTipo, cmbavTipo_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV36Tipo), 1, 0)), 1, cmbavTipo_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,35);\"", "", true, 1, "HLP_wLog_ChasisCCS.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavTipo, cmbavTipo_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV36Tipo), 1, 0)), 1, cmbavTipo_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,35);\"", "", true, 1, "HLP_wLog_ChasisCCS.htm");
             cmbavTipo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV36Tipo), 1, 0));
             AssignProp("", false, cmbavTipo_Internalname, "Values", (string)(cmbavTipo.ToJavascriptSource()), true);
             context.WriteHtmlText( "</td>") ;

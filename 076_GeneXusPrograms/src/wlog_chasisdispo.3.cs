@@ -344,7 +344,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 17,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbavSch_grupoestadoid, cmbavSch_grupoestadoid_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV20Sch_GrupoEstadoID), 4, 0)), 1, cmbavSch_grupoestadoid_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,17);\"", "", true, 1, "HLP_wLog_ChasisDispo.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavSch_grupoestadoid, cmbavSch_grupoestadoid_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV20Sch_GrupoEstadoID), 4, 0)), 1, cmbavSch_grupoestadoid_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,17);\"", "", true, 1, "HLP_wLog_ChasisDispo.htm");
             cmbavSch_grupoestadoid.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV20Sch_GrupoEstadoID), 4, 0));
             AssignProp("", false, cmbavSch_grupoestadoid_Internalname, "Values", (string)(cmbavSch_grupoestadoid.ToJavascriptSource()), true);
             context.WriteHtmlText( "</td>") ;
@@ -353,7 +353,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 22,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, dynavTgt_fabfab, dynavTgt_fabfab_Internalname, StringUtil.RTrim( AV26tgt_fabfab), 1, dynavTgt_fabfab_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,22);\"", "", true, 1, "HLP_wLog_ChasisDispo.htm");
+            GxWebStd.gx_combobox_ctrl1( context, dynavTgt_fabfab, dynavTgt_fabfab_Internalname, StringUtil.RTrim( AV26tgt_fabfab), 1, dynavTgt_fabfab_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,22);\"", "", true, 1, "HLP_wLog_ChasisDispo.htm");
             dynavTgt_fabfab.CurrentValue = StringUtil.RTrim( AV26tgt_fabfab);
             AssignProp("", false, dynavTgt_fabfab_Internalname, "Values", (string)(dynavTgt_fabfab.ToJavascriptSource()), true);
             context.WriteHtmlText( "</td>") ;

@@ -338,7 +338,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 12,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbavCodigoagente, cmbavCodigoagente_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV7CODIGOAGENTE), 6, 0)), 1, cmbavCodigoagente_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,12);\"", "", true, 1, "HLP_wLog_Verifica.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavCodigoagente, cmbavCodigoagente_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV7CODIGOAGENTE), 6, 0)), 1, cmbavCodigoagente_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,12);\"", "", true, 1, "HLP_wLog_Verifica.htm");
             cmbavCodigoagente.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV7CODIGOAGENTE), 6, 0));
             AssignProp("", false, cmbavCodigoagente_Internalname, "Values", (string)(cmbavCodigoagente.ToJavascriptSource()), true);
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 14,'',false,'',0)\"";
@@ -349,7 +349,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 19,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbavSch_grupoestadoid, cmbavSch_grupoestadoid_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV35Sch_GrupoEstadoID), 4, 0)), 1, cmbavSch_grupoestadoid_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,19);\"", "", true, 1, "HLP_wLog_Verifica.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavSch_grupoestadoid, cmbavSch_grupoestadoid_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV35Sch_GrupoEstadoID), 4, 0)), 1, cmbavSch_grupoestadoid_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,19);\"", "", true, 1, "HLP_wLog_Verifica.htm");
             cmbavSch_grupoestadoid.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV35Sch_GrupoEstadoID), 4, 0));
             AssignProp("", false, cmbavSch_grupoestadoid_Internalname, "Values", (string)(cmbavSch_grupoestadoid.ToJavascriptSource()), true);
             context.WriteHtmlText( "</td>") ;
@@ -358,7 +358,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 24,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbavTgt_vkz, cmbavTgt_vkz_Internalname, StringUtil.RTrim( AV38Tgt_VKZ), 1, cmbavTgt_vkz_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,24);\"", "", true, 1, "HLP_wLog_Verifica.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavTgt_vkz, cmbavTgt_vkz_Internalname, StringUtil.RTrim( AV38Tgt_VKZ), 1, cmbavTgt_vkz_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,24);\"", "", true, 1, "HLP_wLog_Verifica.htm");
             cmbavTgt_vkz.CurrentValue = StringUtil.RTrim( AV38Tgt_VKZ);
             AssignProp("", false, cmbavTgt_vkz_Internalname, "Values", (string)(cmbavTgt_vkz.ToJavascriptSource()), true);
             context.WriteHtmlText( "</td>") ;
@@ -376,7 +376,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 35,'',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, dynavTgt_fabfab, dynavTgt_fabfab_Internalname, StringUtil.RTrim( AV46tgt_fabfab), 1, dynavTgt_fabfab_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,35);\"", "", true, 1, "HLP_wLog_Verifica.htm");
+            GxWebStd.gx_combobox_ctrl1( context, dynavTgt_fabfab, dynavTgt_fabfab_Internalname, StringUtil.RTrim( AV46tgt_fabfab), 1, dynavTgt_fabfab_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,35);\"", "", true, 1, "HLP_wLog_Verifica.htm");
             dynavTgt_fabfab.CurrentValue = StringUtil.RTrim( AV46tgt_fabfab);
             AssignProp("", false, dynavTgt_fabfab_Internalname, "Values", (string)(dynavTgt_fabfab.ToJavascriptSource()), true);
             context.WriteHtmlText( "</td>") ;
