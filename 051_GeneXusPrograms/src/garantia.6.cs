@@ -1,10 +1,9 @@
 using System;
-using GeneXus.Core;
 using GeneXus.Data;
 using GeneXus.Procedure;
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Handlers;
 
 namespace GeneXus.Programs {
    public partial class garantia : GXDataArea , System.Web.SessionState.IRequiresSessionState

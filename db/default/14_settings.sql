@@ -23,3 +23,27 @@ CREATE TABLE IF NOT EXISTS UsuariosCCS (
   CCSUsrSemilla VARCHAR(80) NULL,
   PRIMARY KEY (tbCountry, CCSUsrCodigo)
 );
+
+-- Warranty vehicles, by country, chassis and date (AaK); Marca is a brand of Marcas in that country.
+CREATE TABLE IF NOT EXISTS GARANTIA (
+  Pais VARCHAR(3) NOT NULL,
+  CHASIS VARCHAR(17) NOT NULL,
+  AaK DATE NOT NULL,
+  CodColor VARCHAR(4) NULL,
+  CodDealer VARCHAR(5) NULL,
+  CodigoModelo VARCHAR(8) NULL,
+  Color VARCHAR(60) NULL,
+  Comision VARCHAR(8) NULL,
+  Dealer VARCHAR(80) NULL,
+  Factura VARCHAR(10) NULL,
+  FechaFactura DATE NULL,
+  Homologado BIGINT NULL,
+  Marca VARCHAR(2) NULL,
+  MJGI VARCHAR(4) NULL,
+  Modelo VARCHAR(40) NULL,
+  Motor VARCHAR(10) NULL,
+  RutDealer BIGINT NULL,
+  ValorAproximado BIGINT NULL,
+  ValorFacturado BIGINT NULL,
+  PRIMARY KEY (Pais, CHASIS, AaK)
+);
