@@ -504,22 +504,22 @@ using GeneXus.Security;
          return(null) ;
       }
       /// <summary>
-      /// The delete image, its separator and the delete button are turned off in every mode except
-      /// insert. Each change is pushed to the client through AssignProp.
+      /// The delete image, its separator and the delete button are turned off in insert mode. Each
+      /// change is pushed to the client through AssignProp.
       /// </summary>
       protected void disable_std_buttons( )
       {
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             imgBtn_delete2_Enabled = 0;
             AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Enabled), 5, 0), true);
          }
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             imgBtn_delete2_separator_Enabled = 0;
             AssignProp("", false, imgBtn_delete2_separator_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Enabled), 5, 0), true);
          }
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             bttBtn_delete_Enabled = 0;
             AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);

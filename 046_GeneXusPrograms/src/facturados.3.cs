@@ -2,6 +2,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
+using GeneXus.Http;
 using GeneXus.Utils;
 using System;
 using System.Web;

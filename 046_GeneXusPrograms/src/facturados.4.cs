@@ -9,13 +9,11 @@ using System.Web.UI.HtmlControls;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.ExceptionHandling;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebPanels;
 
 namespace GeneXus.Programs
 {

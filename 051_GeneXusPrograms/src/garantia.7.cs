@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class garantia : GXDataArea, System.Web.SessionState.IRequiresSessionState
