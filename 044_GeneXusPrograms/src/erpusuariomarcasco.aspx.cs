@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Gx;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -15,10 +14,8 @@ using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
-using GxEncryptX;
 namespace GeneXus.Programs {
    public partial class erpusuariomarcasco : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

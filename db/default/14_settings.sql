@@ -84,3 +84,13 @@ CREATE TABLE IF NOT EXISTS FACTURADOS (
   Ciudad VARCHAR(40) NULL,
   PRIMARY KEY (Pais, CHASIS)
 );
+
+-- The brands each user sees (UsrFabEstado: 0 active, 1 blocked).
+CREATE TABLE IF NOT EXISTS ERPUsuarioMarcas (
+  tbCountry VARCHAR(3) NOT NULL,
+  UsrCod VARCHAR(30) NOT NULL,
+  tbFabrikat VARCHAR(2) NOT NULL,
+  UsrFabEstado SMALLINT NULL,
+  PRIMARY KEY (tbCountry, UsrCod, tbFabrikat)
+);
+ALTER TABLE ERPUsuarioMarcas ADD COLUMN IF NOT EXISTS UsrFabEstado SMALLINT NULL;

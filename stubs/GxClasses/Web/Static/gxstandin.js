@@ -29,7 +29,12 @@
   };
   gx.num = { valid_integer: noop, valid_decimal: noop };
   gx.date = { valid_date: noop };
-  gx.fn = { checkboxClick: noop, setCtrlProperty: noop };
+  gx.fn = { checkboxClick: noop, setCtrlProperty: noop, setControlValue: function (name, value) { set(form(), name, value); } };
+  // A grid cell's data-gxoch1 (on first change) marks its row as changed (nIsMod_..._0001 = 1).
+  document.addEventListener('change', function (e) {
+    var code = e.target.getAttribute && e.target.getAttribute('data-gxoch1');
+    if (code) new Function(code).call(e.target);
+  }, true);
 
   // A grid sent as JSON: {Props, Columns, Rows: [{Cells: [html...]}]} into NAMEContainerDiv.
   function fillGrids() {
