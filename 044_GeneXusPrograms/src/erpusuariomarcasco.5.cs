@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td"+" style=\""+CSSHelper.Prettify( "WHITE-SPACE: nowrap;")+"\">") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 40,'',false,'',0)\"";
          /* ComboBox */
-         GxWebStd.gx_combobox_ctrl1( context, cmbUsrEst, cmbUsrEst_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A195UsrEst), 1, 0)), 1, cmbUsrEst_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbUsrEst.Enabled, 0, 0, 0, "em", 0, "px", "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,40);\"", "", true, 0, "HLP_ERPUSUARIOMARCASCO.htm");
+         GxWebStd.gx_combobox_ctrl1( context, cmbUsrEst, cmbUsrEst_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A195UsrEst), 1, 0)), 1, cmbUsrEst_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbUsrEst.Enabled, 0, 0, 0, "em", 0, "px", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,40);\"", "", true, 0, "HLP_ERPUSUARIOMARCASCO.htm");
          cmbUsrEst.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A195UsrEst), 1, 0));
          AssignProp("", false, cmbUsrEst_Internalname, "Values", (string)(cmbUsrEst.ToJavascriptSource()), true);
          context.WriteHtmlText( "</td>") ;
@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td"+" style=\""+CSSHelper.Prettify( "WHITE-SPACE: nowrap;")+"\">") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 50,'',false,'',0)\"";
          /* ComboBox */
-         GxWebStd.gx_combobox_ctrl1( context, cmbUsrPerfil, cmbUsrPerfil_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A186UsrPerfil), 1, 0)), 1, cmbUsrPerfil_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbUsrPerfil.Enabled, 0, 0, 0, "em", 0, "px", "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,50);\"", "", true, 0, "HLP_ERPUSUARIOMARCASCO.htm");
+         GxWebStd.gx_combobox_ctrl1( context, cmbUsrPerfil, cmbUsrPerfil_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A186UsrPerfil), 1, 0)), 1, cmbUsrPerfil_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbUsrPerfil.Enabled, 0, 0, 0, "em", 0, "px", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,50);\"", "", true, 0, "HLP_ERPUSUARIOMARCASCO.htm");
          cmbUsrPerfil.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A186UsrPerfil), 1, 0));
          AssignProp("", false, cmbUsrPerfil_Internalname, "Values", (string)(cmbUsrPerfil.ToJavascriptSource()), true);
          context.WriteHtmlText( "</td>") ;

@@ -29,31 +29,45 @@
   };
   gx.num = { valid_integer: noop, valid_decimal: noop };
   gx.date = { valid_date: noop };
-  gx.fn = { checkboxClick: noop, setCtrlProperty: noop, setControlValue: function (name, value) { set(form(), name, value); } };
-  // A grid cell's data-gxoch1 (on first change) marks its row as changed (nIsMod_..._0001 = 1).
-  document.addEventListener('change', function (e) {
-    var code = e.target.getAttribute && e.target.getAttribute('data-gxoch1');
-    if (code) new Function(code).call(e.target);
-  }, true);
+  gx.fn = { checkboxClick: noop, setCtrlProperty: noop,
+    setControlValue: function (name, value) { var f = form(); if (f) set(f, name, value); } };
 
-  // A grid sent as JSON: {Props, Columns, Rows: [{Cells: [html...]}]} into NAMEContainerDiv.
+  // A grid sent as JSON: {Props, Columns, Rows: [{Cells: [html...]}]} into NAMEContainerDiv. A grid
+  // inside a row of another (a data-gx-subfile cell) comes in NAMEContainerData_ROW, ROW being the
+  // row's number in four digits followed by the parent row's, and goes into that cell.
+  function pad(n) { return ('000' + n).slice(-4); }
   function fillGrids() {
-    var inputs = document.querySelectorAll('input[name$="ContainerData"]');
-    for (var i = 0; i < inputs.length; i++) {
-      var div = document.getElementById(inputs[i].name.replace(/Data$/, 'Div'));
-      if (!div) continue;
-      var grid = JSON.parse(inputs[i].value || '{}'), html = '<table class="' + ((grid.Props || {}).Class || 'Grid') + '">';
-      var cols = grid.Columns || [], titles = '';
-      for (var c = 0; c < cols.length; c++) titles += '<th>' + (cols[c].Title || '') + '</th>';
-      if (titles.replace(/<\/?th>/g, '')) html += '<tr>' + titles + '</tr>';
-      var rows = grid.Rows || [];
-      for (var r = 0; r < rows.length; r++) html += '<tr><td>' + (rows[r].Cells || []).join('</td><td>') + '</td></tr>';
-      div.innerHTML = html + '</table>';
+    var done = {}, again = true;
+    while (again) {
+      again = false;
+      var inputs = document.querySelectorAll('input[name*="ContainerData"]');
+      for (var i = 0; i < inputs.length; i++) {
+        var m = /^(.*)ContainerData(_\d+)?$/.exec(inputs[i].name);
+        if (!m || done[inputs[i].name]) continue;
+        var div = document.getElementById(m[1] + 'ContainerDiv' + (m[2] || ''));
+        if (!div) continue;
+        done[inputs[i].name] = again = true;
+        var grid = JSON.parse(inputs[i].value || '{}'), html = '<table class="' + ((grid.Props || {}).Class || 'Grid') + '">';
+        var cols = grid.Columns || [], titles = '';
+        for (var c = 0; c < cols.length; c++) titles += '<th>' + (cols[c].Title || '') + '</th>';
+        if (titles.replace(/<\/?th>/g, '')) html += '<tr>' + titles + '</tr>';
+        var rows = grid.Rows || [];
+        for (var r = 0; r < rows.length; r++) {
+          var row = pad(r + 1) + (m[2] ? m[2].substring(1) : '');
+          html += '<tr><td>' + (rows[r].Cells || []).join('</td><td>').replace(/data-gx-subfile="(\w+)Container"/g, 'id="$1ContainerDiv_' + row + '"') + '</td></tr>';
+        }
+        div.innerHTML = html + '</table>';
+      }
     }
   }
 
   document.addEventListener('DOMContentLoaded', function () {
     fillGrids();
+    // A changed grid cell runs its data-gxoch1 code (it marks its row modified: nIsMod_..).
+    document.addEventListener('change', function (e) {
+      var code = e.target && e.target.getAttribute && e.target.getAttribute('data-gxoch1');
+      if (code) new Function(code).call(e.target);
+    });
     document.body.style.opacity = 1;
     var f = form(), focus = f && f.elements['GX_FocusControl'] && f.elements['GX_FocusControl'].value;
     var el = focus && document.getElementById(focus);
