@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Servlet;
 
 namespace GeneXus.Programs
 {
@@ -653,7 +652,7 @@ namespace GeneXus.Programs
             Gx_mode = sMode22;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         if ( ! IsDsp() && ! IsDlt() )
+         if ( IsDsp() || IsDlt() )
          {
             DisableAttributes0E22( ) ;
          }

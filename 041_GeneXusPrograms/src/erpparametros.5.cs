@@ -10,7 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.GtwRemote;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using GeneXus.Http;

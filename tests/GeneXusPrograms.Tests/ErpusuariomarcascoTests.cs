@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Net;
-using System.Text.RegularExpressions;
 using GeneXus.Encryption;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace GeneXusPrograms.Tests
@@ -31,35 +29,19 @@ namespace GeneXusPrograms.Tests
          return b;
       }
 
-      /// <summary>The selected value of each combo of the grid's lines, as the browser posts them.</summary>
-      static Dictionary<string, string> GridValues(Browser b, Dictionary<string, string> changes)
-      {
-         var values = new Dictionary<string, string>();
-         var data = Regex.Match(b.Html, "name=\"Grid1ContainerData\"[^>]*value=\"([^\"]*)\"");
-         foreach (var row in JObject.Parse(WebUtility.HtmlDecode(data.Groups[1].Value))["Rows"])
-            foreach (var cell in row["Cells"])
-            {
-               var select = Regex.Match((string)cell, "<select id=\"([^\"]*)\"");
-               var selected = Regex.Match((string)cell, "<option value=\"([^\"]*)\" selected");
-               if (select.Success) values[select.Groups[1].Value] = selected.Success ? selected.Groups[1].Value : "";
-            }
-         foreach (var c in changes) values[c.Key] = c.Value;
-         return values;
-      }
-
       [Fact]
       public void AddsChangesAndRemovesTheBrandsOfAUser()
       {
          var b = SignedIn();
          Assert.Equal(new[] { "ANA", "Ana Perez", "1" }, new[] { b.Value("USRCOD"), b.Value("USRNAME"), b.Value("nRcdExists_33_0001") });
 
-         b.Post(Page, "EENTER.", GridValues(b, new Dictionary<string, string> { ["TBFABRIKAT_0002"] = "AU", ["nIsMod_33_0002"] = "1", ["USRFABESTADO_0001"] = "1", ["nIsMod_33_0001"] = "1" }));
+         b.Post(Page, "EENTER.", GridCells.Of(b, "Grid1", new Dictionary<string, string> { ["TBFABRIKAT_0002"] = "AU", ["nIsMod_33_0002"] = "1", ["USRFABESTADO_0001"] = "1", ["nIsMod_33_0001"] = "1" }));
          Assert.Empty(b.Messages());
          Assert.Equal("AU=0,VW=1", Db.Scalar("Default", "SELECT GROUP_CONCAT(CONCAT(tbFabrikat,'=',UsrFabEstado) ORDER BY tbFabrikat) FROM ERPUsuarioMarcas WHERE tbCountry='CO' AND UsrCod='ANA'"));
          Assert.Equal(new object[] { "Ana Perez", "ana@x.example", (short)0 }, Db.Rows("Default", "SELECT UsrName, UsrEMail, UsrEst FROM ERPUsuario WHERE tbCountry='CO' AND UsrCod='ANA'")[0]);
 
          b.Get(Page);
-         b.Post(Page, "EENTER.", GridValues(b, new Dictionary<string, string> { ["nRcdDeleted_33_0001"] = "1" }));
+         b.Post(Page, "EENTER.", GridCells.Of(b, "Grid1", new Dictionary<string, string> { ["nRcdDeleted_33_0001"] = "1" }));
          Assert.Equal("VW", Db.Scalar("Default", "SELECT GROUP_CONCAT(tbFabrikat) FROM ERPUsuarioMarcas WHERE tbCountry='CO' AND UsrCod='ANA'"));
       }
 
@@ -67,7 +49,7 @@ namespace GeneXusPrograms.Tests
       public void ABrandThatDoesNotExistIsShownAsAnErrorOnThePage()
       {
          var b = SignedIn();
-         b.Post(Page, "EENTER.", GridValues(b, new Dictionary<string, string> { ["TBFABRIKAT_0002"] = "QQ", ["nIsMod_33_0002"] = "1" }));
+         b.Post(Page, "EENTER.", GridCells.Of(b, "Grid1", new Dictionary<string, string> { ["TBFABRIKAT_0002"] = "QQ", ["nIsMod_33_0002"] = "1" }));
          Assert.Equal(new[] { "No existe 'Marcas'." }, b.Messages());
          Assert.Equal(1L, Db.Scalar("Default", "SELECT COUNT(*) FROM ERPUsuarioMarcas WHERE tbCountry='CO'"));
       }

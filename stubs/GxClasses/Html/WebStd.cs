@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
-   public static class GxWebStd
+   public static partial class GxWebStd
    {
       static string A(string value) { return HttpUtility.HtmlAttributeEncode(value ?? ""); }
       static string H(string value) { return HttpUtility.HtmlEncode(value ?? ""); }
