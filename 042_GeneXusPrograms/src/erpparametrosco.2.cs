@@ -5,7 +5,6 @@ using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using System;
 
-using GeneXus.Xml;
 using System.Web.Services.Protocols;
 
 using GeneXus.Http.Server;

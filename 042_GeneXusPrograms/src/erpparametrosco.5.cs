@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Utils;
-using GeneXus.Data.NTier.IBL;
 
 namespace GeneXus.Programs {
    public partial class erpparametrosco : GXDataArea, System.Web.SessionState.IRequiresSessionState

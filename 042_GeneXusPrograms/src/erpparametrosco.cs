@@ -21,9 +21,6 @@ using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.WebControls;
-using GeneXus.Webx;
-using GeneXus.Webservice;
-using GeneXus.Management;
 
 namespace GeneXus.Programs
 {
