@@ -14,7 +14,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Application ;
 using GeneXus.Metadata ;
-using GeneXus.Servers ;
 using GeneXus.Data.NTier ;
 using GeneXus.Programs ;
 namespace GeneXus.Programs

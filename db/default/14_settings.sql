@@ -94,3 +94,24 @@ CREATE TABLE IF NOT EXISTS ERPUsuarioMarcas (
   PRIMARY KEY (tbCountry, UsrCod, tbFabrikat)
 );
 ALTER TABLE ERPUsuarioMarcas ADD COLUMN IF NOT EXISTS UsrFabEstado SMALLINT NULL;
+
+-- The access types of the users (TipoAccPais: the country the type is for) and their objects.
+CREATE TABLE IF NOT EXISTS ERPTipoAcceso (
+  TipoAccCod VARCHAR(3) NOT NULL,
+  TipoAccNom VARCHAR(25) NULL,
+  TipoAccEst SMALLINT NULL,
+  TipoAccUni SMALLINT NULL,
+  TipoAccTitle VARCHAR(60) NULL,
+  TipoAccSubTitle VARCHAR(60) NULL,
+  TipoAccPais VARCHAR(3) NULL,
+  PRIMARY KEY (TipoAccCod)
+);
+
+CREATE TABLE IF NOT EXISTS ERPTipoAccesoObjetos (
+  TipoAccCod VARCHAR(3) NOT NULL,
+  TipoAccObjCod VARCHAR(30) NOT NULL,
+  TipoAccObjNom VARCHAR(60) NULL,
+  TipoAccObjEst SMALLINT NULL,
+  TipoAccObjOrd SMALLINT NULL,
+  PRIMARY KEY (TipoAccCod, TipoAccObjCod)
+);
