@@ -1,0 +1,117 @@
+-- Tables of the settings, access and vehicle part: the objects switched on for each user's access
+-- type, the CCS users (whose password pactualizacontrasena changes), the access types and their
+-- objects, the brands of each user, and the invoiced (FACTURADOS) and warranty (GARANTIA) vehicles.
+
+-- The objects of an access type switched on for a user (TipoAccObjUsuEst 'S' or 'N').
+CREATE TABLE IF NOT EXISTS ERPUsuarioTipoObjetoObjeto (
+  tbCountry VARCHAR(3) NOT NULL,
+  UsrCod VARCHAR(30) NOT NULL,
+  TipoAccCod VARCHAR(3) NOT NULL,
+  TipoAccObjCod VARCHAR(30) NOT NULL,
+  TipoAccObjUsuEst VARCHAR(1) NULL,
+  PRIMARY KEY (tbCountry, UsrCod, TipoAccCod, TipoAccObjCod)
+);
+
+-- The CCS users; CCSUsrSemilla is the password encrypted with the user's key CCSUsrKey.
+CREATE TABLE IF NOT EXISTS UsuariosCCS (
+  tbCountry VARCHAR(3) NOT NULL,
+  CCSUsrCodigo VARCHAR(30) NOT NULL,
+  CCSUsrNombre VARCHAR(50) NULL,
+  CCSUsrEstado SMALLINT NULL,
+  CCSGrupoID VARCHAR(20) NULL,
+  CCSUsrKey VARCHAR(32) NULL,
+  CCSUsrSemilla VARCHAR(80) NULL,
+  PRIMARY KEY (tbCountry, CCSUsrCodigo)
+);
+
+-- Warranty vehicles, by country, chassis and date (AaK); Marca is a brand of Marcas in that country.
+CREATE TABLE IF NOT EXISTS GARANTIA (
+  Pais VARCHAR(3) NOT NULL,
+  CHASIS VARCHAR(17) NOT NULL,
+  AaK DATE NOT NULL,
+  CodColor VARCHAR(4) NULL,
+  CodDealer VARCHAR(5) NULL,
+  CodigoModelo VARCHAR(8) NULL,
+  Color VARCHAR(60) NULL,
+  Comision VARCHAR(8) NULL,
+  Dealer VARCHAR(80) NULL,
+  Factura VARCHAR(10) NULL,
+  FechaFactura DATE NULL,
+  Homologado BIGINT NULL,
+  Marca VARCHAR(2) NULL,
+  MJGI VARCHAR(4) NULL,
+  Modelo VARCHAR(40) NULL,
+  Motor VARCHAR(10) NULL,
+  RutDealer BIGINT NULL,
+  ValorAproximado BIGINT NULL,
+  ValorFacturado BIGINT NULL,
+  PRIMARY KEY (Pais, CHASIS, AaK)
+);
+
+-- The countries; the vehicle pages check their country against it (tbCountryName: its name).
+CREATE TABLE IF NOT EXISTS ERPCountry (
+  tbCountry VARCHAR(3) NOT NULL,
+  tbCountryName VARCHAR(60) NULL,
+  PRIMARY KEY (tbCountry)
+);
+ALTER TABLE ERPCountry ADD COLUMN IF NOT EXISTS tbCountryName VARCHAR(60) NULL;
+
+-- Invoiced vehicles, by country and chassis; Marca, when given, is a brand of Marcas in that country.
+CREATE TABLE IF NOT EXISTS FACTURADOS (
+  Pais VARCHAR(3) NOT NULL,
+  CHASIS VARCHAR(17) NOT NULL,
+  Marca VARCHAR(2) NULL,
+  Comision VARCHAR(8) NULL,
+  CodDealer VARCHAR(5) NULL,
+  RutDealer BIGINT NULL,
+  Dealer VARCHAR(80) NULL,
+  CodColor VARCHAR(4) NULL,
+  Color VARCHAR(60) NULL,
+  CodigoModelo VARCHAR(8) NULL,
+  Modelo VARCHAR(40) NULL,
+  Motor VARCHAR(10) NULL,
+  YearVechiculo SMALLINT NULL,
+  Factura VARCHAR(10) NULL,
+  FechaFactura DATE NULL,
+  FacturaFabrica VARCHAR(10) NULL,
+  FechaFabrica DATE NULL,
+  ValorAproximado BIGINT NULL,
+  ValorFB DECIMAL(18,4) NULL,
+  Forum VARCHAR(10) NULL,
+  Homologado BIGINT NULL,
+  Cliente VARCHAR(80) NULL,
+  Direccion VARCHAR(80) NULL,
+  Ciudad VARCHAR(40) NULL,
+  PRIMARY KEY (Pais, CHASIS)
+);
+
+-- The brands each user sees (UsrFabEstado: 0 active, 1 blocked).
+CREATE TABLE IF NOT EXISTS ERPUsuarioMarcas (
+  tbCountry VARCHAR(3) NOT NULL,
+  UsrCod VARCHAR(30) NOT NULL,
+  tbFabrikat VARCHAR(2) NOT NULL,
+  UsrFabEstado SMALLINT NULL,
+  PRIMARY KEY (tbCountry, UsrCod, tbFabrikat)
+);
+ALTER TABLE ERPUsuarioMarcas ADD COLUMN IF NOT EXISTS UsrFabEstado SMALLINT NULL;
+
+-- The access types of the users (TipoAccPais: the country the type is for) and their objects.
+CREATE TABLE IF NOT EXISTS ERPTipoAcceso (
+  TipoAccCod VARCHAR(3) NOT NULL,
+  TipoAccNom VARCHAR(25) NULL,
+  TipoAccEst SMALLINT NULL,
+  TipoAccUni SMALLINT NULL,
+  TipoAccTitle VARCHAR(60) NULL,
+  TipoAccSubTitle VARCHAR(60) NULL,
+  TipoAccPais VARCHAR(3) NULL,
+  PRIMARY KEY (TipoAccCod)
+);
+
+CREATE TABLE IF NOT EXISTS ERPTipoAccesoObjetos (
+  TipoAccCod VARCHAR(3) NOT NULL,
+  TipoAccObjCod VARCHAR(30) NOT NULL,
+  TipoAccObjNom VARCHAR(60) NULL,
+  TipoAccObjEst SMALLINT NULL,
+  TipoAccObjOrd SMALLINT NULL,
+  PRIMARY KEY (TipoAccCod, TipoAccObjCod)
+);
