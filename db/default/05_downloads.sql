@@ -76,6 +76,7 @@ CREATE TABLE IF NOT EXISTS ERPUsuarioMarcas (
   tbCountry VARCHAR(3) NOT NULL,
   tbFabrikat VARCHAR(2) NOT NULL,
   UsrCod VARCHAR(30) NOT NULL,
+  UsrFabEstado SMALLINT NULL,
   PRIMARY KEY (tbCountry, UsrCod, tbFabrikat)
 );
 

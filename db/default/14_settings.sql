@@ -48,53 +48,6 @@ CREATE TABLE IF NOT EXISTS GARANTIA (
   PRIMARY KEY (Pais, CHASIS, AaK)
 );
 
--- The countries; the vehicle pages check their country against it (tbCountryName: its name).
-CREATE TABLE IF NOT EXISTS ERPCountry (
-  tbCountry VARCHAR(3) NOT NULL,
-  tbCountryName VARCHAR(60) NULL,
-  PRIMARY KEY (tbCountry)
-);
-ALTER TABLE ERPCountry ADD COLUMN IF NOT EXISTS tbCountryName VARCHAR(60) NULL;
-
--- Invoiced vehicles, by country and chassis; Marca, when given, is a brand of Marcas in that country.
-CREATE TABLE IF NOT EXISTS FACTURADOS (
-  Pais VARCHAR(3) NOT NULL,
-  CHASIS VARCHAR(17) NOT NULL,
-  Marca VARCHAR(2) NULL,
-  Comision VARCHAR(8) NULL,
-  CodDealer VARCHAR(5) NULL,
-  RutDealer BIGINT NULL,
-  Dealer VARCHAR(80) NULL,
-  CodColor VARCHAR(4) NULL,
-  Color VARCHAR(60) NULL,
-  CodigoModelo VARCHAR(8) NULL,
-  Modelo VARCHAR(40) NULL,
-  Motor VARCHAR(10) NULL,
-  YearVechiculo SMALLINT NULL,
-  Factura VARCHAR(10) NULL,
-  FechaFactura DATE NULL,
-  FacturaFabrica VARCHAR(10) NULL,
-  FechaFabrica DATE NULL,
-  ValorAproximado BIGINT NULL,
-  ValorFB DECIMAL(18,4) NULL,
-  Forum VARCHAR(10) NULL,
-  Homologado BIGINT NULL,
-  Cliente VARCHAR(80) NULL,
-  Direccion VARCHAR(80) NULL,
-  Ciudad VARCHAR(40) NULL,
-  PRIMARY KEY (Pais, CHASIS)
-);
-
--- The brands each user sees (UsrFabEstado: 0 active, 1 blocked).
-CREATE TABLE IF NOT EXISTS ERPUsuarioMarcas (
-  tbCountry VARCHAR(3) NOT NULL,
-  UsrCod VARCHAR(30) NOT NULL,
-  tbFabrikat VARCHAR(2) NOT NULL,
-  UsrFabEstado SMALLINT NULL,
-  PRIMARY KEY (tbCountry, UsrCod, tbFabrikat)
-);
-ALTER TABLE ERPUsuarioMarcas ADD COLUMN IF NOT EXISTS UsrFabEstado SMALLINT NULL;
-
 -- The access types of the users (TipoAccPais: the country the type is for) and their objects.
 CREATE TABLE IF NOT EXISTS ERPTipoAcceso (
   TipoAccCod VARCHAR(3) NOT NULL,

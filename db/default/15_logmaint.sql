@@ -12,18 +12,6 @@ CREATE TABLE IF NOT EXISTS CCSGrupo (
   PRIMARY KEY (tbCountry, CCSGrupoID)
 );
 
--- The users of the dealer groups, and the branches and brands each may see.
-CREATE TABLE IF NOT EXISTS UsuariosCCS (
-  tbCountry CHAR(3) NOT NULL,
-  CCSUsrCodigo VARCHAR(30) NOT NULL,
-  CCSUsrNombre VARCHAR(50) NULL,
-  CCSUsrEstado SMALLINT NULL,
-  CCSGrupoID VARCHAR(20) NULL,
-  CCSUsrKey VARCHAR(32) NULL,
-  CCSUsrSemilla VARCHAR(80) NULL,
-  PRIMARY KEY (tbCountry, CCSUsrCodigo)
-);
-
 CREATE TABLE IF NOT EXISTS UsuariosCCSMarca (
   tbCountry CHAR(3) NOT NULL,
   CCSUsrCodigo VARCHAR(30) NOT NULL,

@@ -22,7 +22,7 @@ namespace GeneXusPrograms.Tests
          Db.Exec("Default", "DELETE FROM ERPUsuario WHERE tbCountry='CL' AND UsrCod=@p0", User);
          Db.Exec("Default", "INSERT INTO ERPUsuario(tbCountry, UsrCod, UsrName, UsrXPss, UsrxClave, UsrPerfil) VALUES('CL', @p0, 'Usuario Cinco', @p1, @p2, 1)", User, Crypto.Encrypt64(Password, key), key);
          Db.Exec("Default", "DELETE FROM ERPUsuarioMarcas WHERE tbCountry='CL' AND UsrCod=@p0", User);
-         Db.Exec("Default", "INSERT INTO ERPUsuarioMarcas VALUES('CL', 'QA', @p0), ('CL', 'QB', @p0)", User);
+         Db.Exec("Default", "INSERT INTO ERPUsuarioMarcas(tbCountry, tbFabrikat, UsrCod) VALUES('CL', 'QA', @p0), ('CL', 'QB', @p0)", User);
          Db.Exec("Default", "DELETE FROM Marcas WHERE tbCountry='CL' AND tbFabrikat IN ('QA', 'QB', 'QC')");
          Db.Exec("Default", "INSERT INTO Marcas(tbCountry, tbFabrikat, tbFabrikatName, tbFabrikatEstado) VALUES('CL', 'QA', 'Marca A', 0), ('CL', 'QB', 'Marca B', 0), ('CL', 'QC', 'Marca C', 0)");
          var b = new Browser();
