@@ -175,25 +175,6 @@ namespace GeneXus.Programs
          fix_multi_value_controls( ) ;
       }
 
-      private short GxWebError ;
-      private short initialized ;
-      private short A257tbFabrikatEstado ;
-      private string A179tbCountry ;
-      private string AV7tbFabrikat ;
-      private string Gx_mode ;
-      private string A372TbFabrikatTipo ;
-      private bool n257tbFabrikatEstado ;
-      private bool n372TbFabrikatTipo ;
-      private GeneXus.Data.IGxDataStore dsFinanzas ;
-      private GeneXus.Data.IGxDataStore dsUserCore ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
-      private string aP0_tbcountry ;
-      private string aP1_tbFabrikat ;
-      private string aP2_Gx_mode ;
-      private GXCombobox cmbtbFabrikatEstado ;
-      private GXCombobox cmbTbFabrikatTipo ;
-      private GXCombobox cmbtbModGrupEstado ;
-      private GXCombobox cmbtbModGrupoEstado ;
    }
 
 }

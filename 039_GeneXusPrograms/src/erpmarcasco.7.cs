@@ -11,7 +11,6 @@ using GeneXus.Http;
 using GeneXus.Storage;
 using GeneXus.WebControls;
 using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using System.Data.SqlTypes;

@@ -17,7 +17,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 namespace GeneXus.Programs
 {

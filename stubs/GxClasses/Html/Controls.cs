@@ -26,10 +26,18 @@ namespace GeneXus.WebControls
       public IList<KeyValuePair<string, string>> Items { get { return items; } }
       public int ItemCount { get { return items.Count; } }
 
-      /// <summary>Adds an item at position index (1-based); 0 adds it at the end.</summary>
+      /// <summary>Adds an item at position index (1-based); 0 adds it at the end. A value the list
+      /// holds already keeps its place and takes the new description (a grid adds its combo's
+      /// items again for every row).</summary>
       public void addItem(string value, string description, int index)
       {
          var item = new KeyValuePair<string, string>(value ?? "", description ?? "");
+         int at = items.FindIndex(i => i.Key == item.Key);
+         if (at >= 0)
+         {
+            items[at] = item;
+            return;
+         }
          if (index <= 0 || index > items.Count) items.Add(item);
          else items.Insert(index - 1, item);
       }

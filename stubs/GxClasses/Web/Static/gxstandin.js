@@ -29,7 +29,16 @@
   };
   gx.num = { valid_integer: noop, valid_decimal: noop };
   gx.date = { valid_date: noop };
-  gx.fn = { checkboxClick: noop, setCtrlProperty: noop };
+  gx.fn = {
+    checkboxClick: noop, setCtrlProperty: noop,
+    // setControlValue(name, value): a grid cell marks its row as changed (nIsMod_N_0001).
+    setControlValue: function (name, value) { var f = form(); if (f) set(f, name, value); }
+  };
+  // A control's change script in data-gxoch1 (a grid cell's) runs when its value changes.
+  document.addEventListener('change', function (e) {
+    var js = e.target && e.target.getAttribute && e.target.getAttribute('data-gxoch1');
+    if (js) new Function(js)();
+  }, true);
 
   // A grid sent as JSON: {Props, Columns, Rows: [{Cells: [html...]}]} into NAMEContainerDiv.
   function fillGrids() {
