@@ -22,16 +22,16 @@ namespace GeneXus.Programs
     /// </summary>
     protected void GXDLATBFABRIKAT_data079( string AV9tbCountry )
     {
-      ((System.Collections.Specialized.StringCollection) gxdynajaxctrlcodr).Clear();
-      ((System.Collections.Specialized.StringCollection) gxdynajaxctrldescr).Clear();
+      gxdynajaxctrlcodr.Clear();
+      gxdynajaxctrldescr.Clear();
       /* Using cursor T000716 */
       pr_default.execute(14, new Object[] {AV9tbCountry});
       // Status 101 ends the result set, so with no manufacturers for the country both lists stay
       // empty.
       while ( (pr_default.getStatus(14) != 101) )
       {
-        ((System.Collections.Specialized.StringCollection) gxdynajaxctrlcodr).Add(StringUtil.RTrim( T000716_A140tbFabrikat[0]));
-        ((System.Collections.Specialized.StringCollection) gxdynajaxctrldescr).Add(StringUtil.RTrim( T000716_A236tbFabrikatNameShort[0]));
+        gxdynajaxctrlcodr.Add(StringUtil.RTrim( T000716_A140tbFabrikat[0]));
+        gxdynajaxctrldescr.Add(StringUtil.RTrim( T000716_A236tbFabrikatNameShort[0]));
         pr_default.readNext(14);
       }
       pr_default.close(14);

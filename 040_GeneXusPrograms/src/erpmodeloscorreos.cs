@@ -3,6 +3,7 @@ using System.Drawing.Printing;
 using System.Data.SqlTypes;
 using System.Web.SessionState;
 using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;

@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
-   public static class GxWebStd
+   public static partial class GxWebStd
    {
       static string A(string value) { return HttpUtility.HtmlAttributeEncode(value ?? ""); }
       static string H(string value) { return HttpUtility.HtmlEncode(value ?? ""); }
@@ -165,7 +165,7 @@ namespace GeneXus.Http
             + (string.IsNullOrEmpty(maxLength) ? "" : " maxlength=\"" + A(maxLength) + "\"") + (visible == 0 ? " style=\"display:none\"" : "") + (enabled == 0 ? " readonly" : "") + ">" + H(value) + "</textarea>");
       }
 
-      public static void gx_combobox_ctrl1(IGxContext context, GXWebListControl cmb, string name, string value, int rows, string jsonclick, int kind, string eventArgs, string dataType, string tooltip, int visible, int enabled, int p12, int p13, int width, string widthUnit, int height, string heightUnit, string style, string cls, string p20, string p21, string tags, string p23, bool p24, int p25, string help)
+      public static void gx_combobox_ctrl1(IGxContext context, GXWebListControl cmb, string name, string value, int rows, string jsonclick, int kind, string eventArgs, string dataType, string tooltip, int visible, int enabled, int p12, int p13, int width, string widthUnit, int height, string heightUnit, string style, string extra, string cls, string p20, string p21, string tags, string p23, bool p24, int p25, string help)
       {
          context.WriteHtmlText(Combo(cmb, name, value, tags, cls, visible, enabled));
       }

@@ -2,7 +2,8 @@
 // messages, calendar, the pages' own NAME.js, ...; the web host serves this one file for each of
 // them): the gx.* functions the rendered HTML calls. A button or image posts the whole form with
 // its event in _EventName, as the page's Process/EVT code reads it; grids that the page sent as
-// JSON (NAMEContainerData) are written into their div; the page is shown and the focus set.
+// JSON (NAMEContainerData) are written into their div (a changed cell marks its row changed); a
+// rich text editor control is a plain text area; the page is shown and the focus set.
 (function () {
   if (window.gx) return;
   var gx = window.gx = {};
@@ -56,8 +57,25 @@
     }
   }
 
+  // The rich text editor control (user control "fckeditor", div NAMEContainer): a plain text
+  // area that edits the form's field NAME, the one its attribute travels in.
+  function fillEditors() {
+    var f = form(), divs = document.querySelectorAll('div.fckeditor');
+    for (var i = 0; i < divs.length; i++) {
+      var field = f && f.elements[divs[i].id.replace(/Container$/, '')];
+      if (!field) continue;
+      var ta = document.createElement('textarea');
+      ta.id = divs[i].id.replace(/Container$/, '') + '_editor';
+      ta.rows = 6; ta.cols = 80; ta.value = field.value;
+      ta.readOnly = divs[i].getAttribute('data-enabled') === 'False';
+      ta.addEventListener('input', (function (fd) { return function () { fd.value = this.value; }; })(field));
+      divs[i].appendChild(ta);
+    }
+  }
+
   document.addEventListener('DOMContentLoaded', function () {
     fillGrids();
+    fillEditors();
     document.body.style.opacity = 1;
     var f = form(), focus = f && f.elements['GX_FocusControl'] && f.elements['GX_FocusControl'].value;
     var el = focus && document.getElementById(focus);
