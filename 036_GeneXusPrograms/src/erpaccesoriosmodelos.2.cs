@@ -11,7 +11,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
@@ -26,8 +25,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebControls.SpaceGX;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 using GeneXus.Encryption;
 namespace GeneXus.Programs

@@ -9,13 +9,10 @@ using System.Web.SessionState;
 using System.Web;
 using System.Web.Security;
 using GeneXus;
-using GeneXus.XtendedClasses;
 using GeneXus.Reorg;
 using GeneXus.Data.NTier;
-using GeneXus.Server.NTier;
 using GeneXus.Http.Server;
 using GeneXus.Metadata;
-using GeneXus.Expressions;
 using GeneXus.Search;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
