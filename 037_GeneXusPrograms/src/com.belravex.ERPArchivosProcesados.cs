@@ -401,7 +401,6 @@ namespace GeneXus.Programs {
                ChangePostValue( "ARCHIVOEVENTOMOTIVO_"+sGXsfl_81_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtArchivoEventoMotivo_Enabled), 5, 0, ".", ""))) ;
                ChangePostValue( "ARCHIVOEVENTOUSUARIO_"+sGXsfl_81_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtArchivoEventoUsuario_Enabled), 5, 0, ".", ""))) ;
             }
-            nGXsfl_81_idx = (int)(nGXsfl_81_idx+1);
          }
          InitAll0F84( ) ;
          if ( AnyError != 0 )
@@ -487,7 +486,6 @@ namespace GeneXus.Programs {
                ChangePostValue( "ARCHIVOEVENTOVINHORA_"+sGXsfl_93_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtArchivoEventoVINHora_Enabled), 5, 0, ".", ""))) ;
                ChangePostValue( "ARCHIVOEVENTOVINMOTIVO_"+sGXsfl_93_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtArchivoEventoVINMotivo_Enabled), 5, 0, ".", ""))) ;
             }
-            nGXsfl_93_idx = (int)(nGXsfl_93_idx+1);
          }
          InitAll0F85( ) ;
          if ( AnyError != 0 )

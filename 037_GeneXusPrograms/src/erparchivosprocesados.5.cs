@@ -3,9 +3,7 @@ using GeneXus.Data;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Application;
-using GeneXus.Sessions;
 using GeneXus.Http;
-using GeneXus.Global;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

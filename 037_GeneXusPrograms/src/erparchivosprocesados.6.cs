@@ -4,7 +4,6 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Caching;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -16,7 +15,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Xml;
 using GxClasses.Web;
 
 namespace GeneXus.Programs {

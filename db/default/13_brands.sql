@@ -146,3 +146,13 @@ CREATE TABLE IF NOT EXISTS AgenteMetasMarcas (
   tbModGrupMetaOrden SMALLINT NULL,
   PRIMARY KEY (tbCountry, CODIGOAGENTE, tbFabrikat, tbModGrup)
 );
+
+-- The VINs of each file of ERPArchivosProcesados (grid "VIN" of erparchivosprocesados).
+CREATE TABLE IF NOT EXISTS ERPArchivosProcesadosVIN (
+  ArchivosLinea INT NOT NULL,
+  ArchivoEventoVIN VARCHAR(17) NOT NULL,
+  ArchivoEventoVINFecha DATE NULL,
+  ArchivoEventoVINHora VARCHAR(8) NULL,
+  ArchivoEventoVINMotivo VARCHAR(240) NULL,
+  PRIMARY KEY (ArchivosLinea, ArchivoEventoVIN)
+);

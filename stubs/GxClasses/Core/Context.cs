@@ -70,6 +70,7 @@ namespace GeneXus.Application
          { "GXM_sucdeleted", "Data has been successfully deleted." },
          { "GXM_keynfound", "Record not found" },
          { "GXM_noinsert", "Record could not be added" },
+         { "GXM_1004", "%1 already exists" },
       };
 
       public string GetMessage(string id, string language)
