@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -15,7 +14,6 @@ using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSecurity;
 namespace GeneXus.Programs
 {
 	public partial class erpmarcas : GXDataArea
