@@ -12,13 +12,6 @@ CREATE TABLE IF NOT EXISTS CCSGrupo (
   PRIMARY KEY (tbCountry, CCSGrupoID)
 );
 
-CREATE TABLE IF NOT EXISTS UsuariosCCSMarca (
-  tbCountry CHAR(3) NOT NULL,
-  CCSUsrCodigo VARCHAR(30) NOT NULL,
-  tbFabrikat VARCHAR(2) NOT NULL,
-  PRIMARY KEY (tbCountry, CCSUsrCodigo, tbFabrikat)
-);
-
 -- The texts of a part (one per text type).
 CREATE TABLE IF NOT EXISTS ERPAccesoriosText (
   tbCountry CHAR(3) NOT NULL,
