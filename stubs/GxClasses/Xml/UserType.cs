@@ -140,29 +140,14 @@ namespace GeneXus.Utils
       }
 
       /// <summary>Reads the members from JSON text; false (and the messages) when it is not JSON.</summary>
-      public bool FromJSonString(string json, object messages)
-      {
-         try
-         {
-            FromJToken(JToken.Parse(string.IsNullOrWhiteSpace(json) ? "{}" : json));
-            return true;
-         }
-         catch (JsonException e)
-         {
-            GxMessages.Add(messages, e.Message);
-            return false;
-         }
-      }
+      public bool FromJSonString(string json, object messages) { return GxMessages.FromJson(this, json, "{}", messages); }
 
       public bool FromJSonString(string json) { return FromJSonString(json, null); }
 
       public string ToXml(bool includeHeader, bool includeState, string name, string ns)
       {
          if (string.IsNullOrEmpty(name)) name = GetType().Name.StartsWith("Sdt") ? GetType().Name.Substring(3) : GetType().Name;
-         var sb = new StringBuilder();
-         using (var w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
-            WriteXml(w, name, ns);
-         return sb.ToString();
+         return GxMessages.ToXml(this, includeHeader, name, ns);
       }
 
       public string ToXml() { return ToXml(false, true, "", ""); }
@@ -181,22 +166,7 @@ namespace GeneXus.Utils
          w.WriteEndElement();
       }
 
-      public bool FromXml(string xml, object messages, string name, string ns)
-      {
-         if (string.IsNullOrWhiteSpace(xml)) return false;
-         try
-         {
-            var doc = new XmlDocument();
-            doc.LoadXml(xml);
-            ReadXml(doc.DocumentElement);
-            return true;
-         }
-         catch (XmlException e)
-         {
-            GxMessages.Add(messages, e.Message);
-            return false;
-         }
-      }
+      public bool FromXml(string xml, object messages, string name, string ns) { return GxMessages.FromXml(this, xml, messages); }
 
       public bool FromXml(string xml) { return FromXml(xml, null, "", ""); }
 
@@ -222,6 +192,7 @@ namespace GeneXus.Utils
       public virtual void initialize() { }
    }
 
+   /// <summary>The reading and writing of text that every serialisable type shares.</summary>
    static class GxMessages
    {
       public static void Add(object messages, string text)
@@ -229,6 +200,48 @@ namespace GeneXus.Utils
          var list = messages as IList;
          if (list != null)
             try { list.Add(text); } catch (Exception) { }
+      }
+
+      /// <summary>Reads JSON text into o (empty text reads as `empty`); false, with the error
+      /// in the messages, when it is not JSON.</summary>
+      public static bool FromJson(IGxSerializable o, string json, string empty, object messages)
+      {
+         try
+         {
+            o.FromJToken(JToken.Parse(string.IsNullOrWhiteSpace(json) ? empty : json));
+            return true;
+         }
+         catch (JsonException e)
+         {
+            Add(messages, e.Message);
+            return false;
+         }
+      }
+
+      public static string ToXml(IGxSerializable o, bool includeHeader, string name, string ns)
+      {
+         var sb = new StringBuilder();
+         using (var w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+            o.WriteXml(w, name, ns);
+         return sb.ToString();
+      }
+
+      /// <summary>Reads XML text into o; false when there is none or it is not XML.</summary>
+      public static bool FromXml(IGxSerializable o, string xml, object messages)
+      {
+         if (string.IsNullOrWhiteSpace(xml)) return false;
+         try
+         {
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            o.ReadXml(doc.DocumentElement);
+            return true;
+         }
+         catch (XmlException e)
+         {
+            Add(messages, e.Message);
+            return false;
+         }
       }
    }
 
@@ -317,20 +330,13 @@ namespace GeneXus.Utils
          }
       }
 
-      public bool FromJSonString(string json, object messages)
-      {
-         try { FromJToken(JToken.Parse(string.IsNullOrWhiteSpace(json) ? "[]" : json)); return true; }
-         catch (JsonException e) { GxMessages.Add(messages, e.Message); return false; }
-      }
+      public bool FromJSonString(string json, object messages) { return GxMessages.FromJson(this, json, "[]", messages); }
 
       public bool FromJSonString(string json) { return FromJSonString(json, null); }
 
       public string ToXml(bool includeHeader, bool includeState, string name, string ns)
       {
-         var sb = new StringBuilder();
-         using (var w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
-            WriteXml(w, string.IsNullOrEmpty(name) ? ItemName + "Collection" : name, ns);
-         return sb.ToString();
+         return GxMessages.ToXml(this, includeHeader, string.IsNullOrEmpty(name) ? ItemName + "Collection" : name, ns);
       }
 
       public void WriteXml(XmlWriter w, string name, string ns)
@@ -340,18 +346,7 @@ namespace GeneXus.Utils
          w.WriteEndElement();
       }
 
-      public bool FromXml(string xml, object messages, string name, string ns)
-      {
-         if (string.IsNullOrWhiteSpace(xml)) return false;
-         try
-         {
-            var doc = new XmlDocument();
-            doc.LoadXml(xml);
-            ReadXml(doc.DocumentElement);
-            return true;
-         }
-         catch (XmlException e) { GxMessages.Add(messages, e.Message); return false; }
-      }
+      public bool FromXml(string xml, object messages, string name, string ns) { return GxMessages.FromXml(this, xml, messages); }
 
       public void ReadXml(XmlElement e)
       {
@@ -391,18 +386,11 @@ namespace GeneXus.Utils
             foreach (JToken t in a) Add((T)GxValues.FromJ(t, typeof(T), null));
       }
 
-      public bool FromJSonString(string json, object messages)
-      {
-         try { FromJToken(JToken.Parse(string.IsNullOrWhiteSpace(json) ? "[]" : json)); return true; }
-         catch (JsonException e) { GxMessages.Add(messages, e.Message); return false; }
-      }
+      public bool FromJSonString(string json, object messages) { return GxMessages.FromJson(this, json, "[]", messages); }
 
       public string ToXml(bool includeHeader, bool includeState, string name, string ns)
       {
-         var sb = new StringBuilder();
-         using (var w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
-            WriteXml(w, string.IsNullOrEmpty(name) ? "Collection" : name, ns);
-         return sb.ToString();
+         return GxMessages.ToXml(this, includeHeader, string.IsNullOrEmpty(name) ? "Collection" : name, ns);
       }
 
       public string ToXml() { return ToXml(false, true, "Collection", ""); }
@@ -414,18 +402,7 @@ namespace GeneXus.Utils
          w.WriteEndElement();
       }
 
-      public bool FromXml(string xml, object messages, string name, string ns)
-      {
-         if (string.IsNullOrWhiteSpace(xml)) return false;
-         try
-         {
-            var doc = new XmlDocument();
-            doc.LoadXml(xml);
-            ReadXml(doc.DocumentElement);
-            return true;
-         }
-         catch (XmlException e) { GxMessages.Add(messages, e.Message); return false; }
-      }
+      public bool FromXml(string xml, object messages, string name, string ns) { return GxMessages.FromXml(this, xml, messages); }
 
       public void ReadXml(XmlElement e)
       {
