@@ -767,7 +767,10 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>Start: the signed-in user (else the sign-in page) and the state groups of the country.</summary>
+      /// <summary>
+      /// Start: the signed-in user (else the sign-in page), the state groups of the country, and the
+      /// dealers and brands followed (E111Z2), which the paging counts with before the Refresh.
+      /// </summary>
       protected void E141Z2( )
       {
          /* Start Routine */
@@ -795,6 +798,8 @@ namespace GeneXus.Programs {
             pr_default.readNext(4);
          }
          pr_default.close(4);
+         /* Execute user event: E111Z2 */
+         E111Z2 ();
       }
 
       /// <summary>Grid1 load: the image that opens the chassis.</summary>

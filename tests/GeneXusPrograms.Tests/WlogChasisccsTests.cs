@@ -68,6 +68,26 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
+      public void PagesThroughTheChassisThirtyAtATime()
+      {
+         for (int i = 1; i <= 32; i++)
+            Db.Exec("Default", "INSERT INTO Log_Privotro(tbCountry, Sch_Vin, Tgt_HDL, Tgt_FabFab, Tgt_VKZ, Sch_EstadoActual, Sch_FechaEntrega) VALUES('CL', @p0, '101', 'VW', 'V', 'AV', '2024-03-05')", "WVWZZZ1KZ9W" + i.ToString("D6"));
+         var b = TrackingData.SignIn("ADMIN", "ADM");
+         b.Get(Page);
+         b.Post(Page, "EENTER.", Filters("2"));
+         Assert.Equal(30, Vins(b).Count());
+         var page2 = new[] { "WVWZZZ1KZ9W000030", "WVWZZZ1KZ9W000031", "WVWZZZ1KZ9W000032" };
+         foreach (var step in new[] { "NEXT", "PREV", "LAST", "FIRST" })
+         {
+            var filters = Filters("2");
+            filters["GRID1PAGING"] = step;
+            b.Post(Page, "EGRID1PAGING.", filters);
+            if (step == "NEXT" || step == "LAST") Assert.Equal(page2, Vins(b));
+            else Assert.Equal(TrackingData.Vin1, Vins(b).First());
+         }
+      }
+
+      [Fact]
       public void TheImageOfARowOpensTheChassisWhichComesBackToTheGroup()
       {
          var b = TrackingData.SignIn("ADMIN", "ADM");
