@@ -49,6 +49,21 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
+      public void AModelGroupLineMarkedDeletedIsRemovedWithConfirmar()
+      {
+         var b = Fresh("erpmarcas.aspx?CL,QX,UPD");
+         Db.Exec("Default", "INSERT INTO Marcas(tbCountry, tbFabrikat, tbFabrikatName, TbFabrikatTipo) VALUES('CL', 'QX', 'Quux Motors', 'M')");
+         Db.Exec("Default", "INSERT INTO MarcasModelo(tbCountry, tbFabrikat, tbModGrup, tbModGrupName) VALUES('CL', 'QX', 'GOL', 'Golf'), ('CL', 'QX', 'POL', 'Polo')");
+         b.Get("erpmarcas.aspx?CL,QX,UPD");
+         // The row's check box sets its nRcdDeleted field and marks the row changed.
+         var fields = GridCells.Of(b, "Griderpmarcas_modelo", new Dictionary<string, string> { ["nRcdDeleted_7_0001"] = "1", ["nIsMod_7_0001"] = "1" });
+         foreach (var c in GridCells.Of(b, "Griderpmarcas_grupo")) fields[c.Key] = c.Value;
+         b.PostAll("erpmarcas.aspx?CL,QX,UPD", "EENTER.", fields);
+         Assert.Empty(b.Messages());
+         Assert.Equal("POL", Db.Scalar("Default", "SELECT GROUP_CONCAT(tbModGrup) FROM MarcasModelo WHERE tbCountry='CL' AND tbFabrikat='QX'"));
+      }
+
+      [Fact]
       public void ABrandThatIsNotThereCannotBeOpened()
       {
          var b = Fresh("erpmarcas.aspx?CL,QX,UPD");

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace GeneXusPrograms.Tests
@@ -76,6 +78,26 @@ namespace GeneXusPrograms.Tests
          b.Post("forum.aspx", "EENTER.", new Dictionary<string, string> { ["FORUMMODELO"] = "Golf Variant" });
          Assert.Equal(new[] { "FORUM was changed" }, b.Messages());
          Assert.Equal("Golf GTI", Db.Scalar("Default", "SELECT Modelo FROM Forum WHERE CHASIS='CH1'"));
+      }
+
+      [Fact]
+      public void AStoredKeyTypedIsLoadedForUpdateAndABrandCodeShowsItsName()
+      {
+         var b = Fresh();
+         b.Post("forum.aspx", "EENTER.", Vehicle("CH1", "VW", "Golf"));
+         b.Get("forum.aspx");
+         var typed = new Dictionary<string, string> { ["FORUMPAIS"] = "cl", ["FORUMCHASIS"] = "CH1" };
+         var answer = b.Validate("forum.aspx", "Valid_Forumchasis", typed);
+         Assert.Equal(new[] { "Golf", "15/03/2021", "UPD" }, new[] { (string)answer["gxValues"]["FORUMMODELO"], (string)answer["gxValues"]["FORUMFECHAFACTURA"], (string)answer["gxHiddens"]["Mode"] });
+         foreach (var v in ((JObject)answer["gxValues"]).Properties().Concat(((JObject)answer["gxHiddens"]).Properties()))
+            typed[v.Name] = (string)v.Value;
+         typed["FORUMMODELO"] = "Golf GTI";
+         b.Post("forum.aspx", "EENTER.", typed);
+         Assert.Equal(new[] { "Data has been successfully updated." }, b.Messages());
+         Assert.Equal("Golf GTI", Db.Scalar("Default", "SELECT Modelo FROM Forum WHERE CHASIS='CH1'"));
+
+         Assert.Equal("Volkswagen", (string)b.Validate("forum.aspx", "Valid_Forummarca", new Dictionary<string, string> { ["FORUMPAIS"] = "CL", ["FORUMMARCA"] = "vw" })["gxValues"]["FORUMMARCANAME"]);
+         Assert.Equal("No existe 'Pais Marca'.", (string)b.Validate("forum.aspx", "Valid_Forummarca", new Dictionary<string, string> { ["FORUMPAIS"] = "CL", ["FORUMMARCA"] = "QQ" })["gxMessages"][0]["text"]);
       }
 
       [Fact]

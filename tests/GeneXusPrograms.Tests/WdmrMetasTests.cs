@@ -37,7 +37,7 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
-      public void CargarWithoutAYearCreatesNothing()
+      public void CargarWithoutAYearCreatesNothingAndSaysWhy()
       {
          Db.Exec("Default", "DELETE FROM AgenteMetasMarcasYear");
          Db.Exec("Default", "DELETE FROM AGENTE WHERE tbCountry='CL' AND CODIGOAGENTE=1701");
@@ -46,6 +46,7 @@ namespace GeneXusPrograms.Tests
          b.Get("wdmr_metas.aspx?CL");
          b.Post("wdmr_metas.aspx?CL", "EGXUI_TOOLBAR1.BUTTONPRESSED.", new Dictionary<string, string> { { "vCODIGOAGENTE", "1701" }, { "vAHNO", "0" }, { "GXUI_TOOLBAR1_Buttonpressedid", "Cargar" } });
          Assert.Equal(0L, Db.Scalar("Default", "SELECT COUNT(*) FROM AgenteMetasMarcasYear"));
+         Assert.Equal("[{\"exomethod\":\"GXUI_MESSAGE1Container.ShowMessage\",\"parms\":[\"Cargar\",\"Faltan Datos para Cargar!!!\"]}]", b.Value("GX_ServerCommands"));
       }
    }
 }

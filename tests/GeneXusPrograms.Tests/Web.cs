@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using GeneXus.Configuration;
+using Newtonsoft.Json.Linq;
 
 namespace GeneXusPrograms.Tests
 {
@@ -32,6 +33,18 @@ namespace GeneXusPrograms.Tests
          fields["_EventName"] = eventName;
          Response = http.PostAsync(Address + page, new FormUrlEncodedContent(fields)).Result;
          return Html = Response.Content.ReadAsStringAsync().Result;
+      }
+
+      /// <summary>A field's validation as the page's script runs it when the field changes: the
+      /// form's fields, changed by the given ones, posted to page?dyncall,HANDLER as an Ajax request;
+      /// its answer (gxValues by field name, gxHiddens, gxMessages, gxCommands).</summary>
+      public JObject Validate(string page, string handler, Dictionary<string, string> changes)
+      {
+         var fields = Fields();
+         foreach (var c in changes) fields[c.Key] = c.Value;
+         var request = new HttpRequestMessage(HttpMethod.Post, Address + page + "?dyncall," + handler) { Content = new FormUrlEncodedContent(fields) };
+         request.Headers.Add("GxAjaxRequest", "1");
+         return JObject.Parse(http.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
       }
 
       /// <summary>The named inputs of the page's form and their values.</summary>

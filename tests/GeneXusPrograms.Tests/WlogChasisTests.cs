@@ -65,6 +65,15 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
+      public void TheImageOfADispatchGuideOpensItsPdfInAPopUp()
+      {
+         var b = TrackingData.SignIn("ADMIN", "ADM");
+         b.Get(Page);
+         b.Post(Page, "EVIMGVER.CLICK.0001", GridCells.Of(b, "Grid1"));
+         Assert.Equal("[{\"popup\":\"infpdf.aspx\",\"returns\":[]}]", b.Value("GX_ServerCommands"));
+      }
+
+      [Fact]
       public void VolverGoesBackToTheListThatOpenedThePage()
       {
          var b = TrackingData.SignIn("ADMIN", "ADM");

@@ -81,8 +81,10 @@ namespace GeneXus.Http
             + " onchange=\"" + A("this.previousSibling.value=this.checked?'" + HttpUtility.JavaScriptStringEncode(checkedValue) + "':'" + HttpUtility.JavaScriptStringEncode(uncheckedValue) + "';") + "\"/>";
       }
 
+      /// <summary>A hidden field of the form; in the answer of an Ajax request, a hidden value.</summary>
       public static void gx_hidden_field(IGxContext context, string name, string value)
       {
+         if (context.isAjaxRequest()) { context.httpAjaxContext.ajax_rsp_assign_hidden(name, value); return; }
          context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\"/>");
       }
 

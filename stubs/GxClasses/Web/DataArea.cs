@@ -3,9 +3,11 @@
 // ExecuteStartEvent (start, posted values) and, unless an event was handled there, its
 // DispatchEvents (the event named in the posted _EventName field); then it renders the page's
 // headers, open form, content and close form around its own frame, or redirects when the page
-// asked to go elsewhere (CallWebObject).
+// asked to go elsewhere (CallWebObject). The end of the form carries the commands queued by the
+// events and the fields that have a validation, which the page answers as an Ajax call (dyncall).
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Utils;
 using Newtonsoft.Json.Linq;
@@ -93,8 +95,73 @@ namespace GeneXus.Http
       protected void SendAjaxEncryptionKey() { }
       protected void SendSecurityToken(string prefix) { }
       protected void SendComponentObjects() { }
-      protected void SendServerCommands() { }
-      protected void SendState() { }
+
+      /// <summary>The commands queued while the page answered (pop-ups, user control methods,
+      /// redirects, and the return of a page that ends with nUserReturn 1), in the hidden field
+      /// GX_ServerCommands that the browser script carries out when the page loads.</summary>
+      protected void SendServerCommands()
+      {
+         JArray commands = context.httpAjaxContext.Commands;
+         if (context.nUserReturn == 1)
+            commands.Add(new JObject { ["return"] = JArray.FromObject(context.WebReturnParms) });
+         if (commands.Count > 0)
+            GxWebStd.gx_hidden_field(context, "GX_ServerCommands", commands.ToString(Newtonsoft.Json.Formatting.None));
+      }
+
+      /// <summary>The fields that have a validation (VALID_FIELD with fields to read or send back)
+      /// and the handler of each, in the hidden field GX_Validations: the browser script calls it
+      /// (dyncall) when the field changes.</summary>
+      protected void SendState()
+      {
+         var handlers = new JObject();
+         foreach (var e in DynEvents())
+            if ((e.Value["iparms"].HasValues || e.Value["oparms"].HasValues) && Handler((string)e.Value["handler"]) != null)
+               handlers[e.Key.Substring(6)] = e.Value["handler"];
+         if (handlers.HasValues)
+            GxWebStd.gx_hidden_field(context, "GX_Validations", handlers.ToString(Newtonsoft.Json.Formatting.None));
+      }
+
+      /// <summary>The page's event metadata (InitializeDynEvents) of the VALID_ events.</summary>
+      Dictionary<string, JObject> DynEvents()
+      {
+         if (eventMetadata.Count == 0) InitializeDynEvents();
+         var events = new Dictionary<string, JObject>();
+         foreach (var e in eventMetadata)
+            if (e.Key.StartsWith("VALID_"))
+               events[e.Key] = JObject.Parse(e.Value);
+         return events;
+      }
+
+      MethodInfo Handler(string name)
+      {
+         return GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase, null, Type.EmptyTypes, null);
+      }
+
+      /// <summary>An Ajax call of one of the page's own methods by name (a field's validation):
+      /// the fields that its metadata reads (iparms) are set from the posted form, it runs, and the
+      /// answer gives what it sends back (ToValidationJSonString).</summary>
+      protected void dyncall(string method)
+      {
+         MethodInfo m = Handler(method);
+         if (m == null) return;
+         JObject ev = null;
+         foreach (JObject e in DynEvents().Values)
+            if (string.Equals((string)e["handler"], method, StringComparison.OrdinalIgnoreCase)) ev = e;
+         foreach (JToken p in ev == null ? new JArray() : ev["iparms"])
+         {
+            string fld = (string)p["fld"], pic = (string)p["pic"];
+            FieldInfo field = GetType().GetField((string)p["av"], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            string value = fld == null ? null : context.HttpContext.Request.Unvalidated.Form[fld];
+            if (field == null || value == null) continue;
+            if (field.FieldType == typeof(string)) field.SetValue(this, pic == "@!" ? StringUtil.Upper(value) : value);
+            else if (field.FieldType == typeof(DateTime)) field.SetValue(this, context.localUtil.CToD(value, 2));
+            else field.SetValue(this, Convert.ChangeType(context.localUtil.CToN(value, ",", "."), field.FieldType));
+         }
+         m.Invoke(this, null);
+         enableOutput();
+         context.HttpContext.Response.ContentType = "application/json";
+         AddString(context.httpAjaxContext.ToValidationJSonString(ev?["oparms"]));
+      }
    }
 
    public interface IGxMasterPage

@@ -140,16 +140,6 @@ namespace GeneXus.Http
       protected bool isFullAjaxMode() { return false; }
       protected string DecryptAjaxCall(string value) { return value; }
 
-      /// <summary>An Ajax call of one of the object's own methods by name (a field's validation):
-      /// runs it and answers with what it assigned.</summary>
-      protected void dyncall(string method)
-      {
-         MethodInfo m = GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase, null, Type.EmptyTypes, null);
-         if (m == null) return;
-         m.Invoke(this, null);
-         AddString(context.getJSONResponse());
-      }
-
       /// <summary>An Ajax entry point answers only Ajax requests; the rest is refused (403).</summary>
       protected bool IsValidAjaxCall(bool insideAjaxCall)
       {

@@ -176,8 +176,22 @@ namespace GeneXus.Application
       public void DispatchAjaxCommands() { }
       public void DoAjaxRefresh() { httpAjaxContext.Commands.Add(new JObject { ["refresh"] = "POST" }); }
       public string getJSONResponse() { return httpAjaxContext.ToJSonString(); }
-      public void NewWindow(GXWindow window) { httpAjaxContext.Commands.Add(new JObject { ["popup"] = window.Url }); }
-      public void setWebReturnParms(object[] parms) { }
+      /// <summary>Opens a pop-up at the window's URL; "returns" names the form fields of the
+      /// variables that get the values it returns (AV14tbCountry is the field vTBCOUNTRY).</summary>
+      public void NewWindow(GXWindow window)
+      {
+         var fields = new JArray();
+         foreach (object name in window.ReturnParms)
+         {
+            var m = System.Text.RegularExpressions.Regex.Match(Convert.ToString(name), "^(AV|A)\\d+(.*)$");
+            fields.Add(m.Success ? (m.Groups[1].Value == "AV" ? "v" : "") + m.Groups[2].Value.ToUpperInvariant() : Convert.ToString(name));
+         }
+         httpAjaxContext.Commands.Add(new JObject { ["popup"] = window.Url, ["returns"] = fields });
+      }
+
+      /// <summary>The values a page returns to the page that opened it (with nUserReturn 1).</summary>
+      public object[] WebReturnParms = new object[0];
+      public void setWebReturnParms(object[] parms) { WebReturnParms = parms; }
       public void setWebReturnParmsMetadata(object[] names) { }
    }
 
@@ -191,7 +205,8 @@ namespace GeneXus.Application
    {
       public string Url = "";
       public int Autoresize;
-      public void SetReturnParms(object[] names) { }
+      internal object[] ReturnParms = new object[0];
+      public void SetReturnParms(object[] names) { ReturnParms = names; }
    }
 
    /// <summary>The answer of an Ajax request: the values and properties the page assigned and
@@ -229,6 +244,8 @@ namespace GeneXus.Application
             GxWebStd.gx_hidden_field(context, name, ToJ(sdt).ToString(Newtonsoft.Json.Formatting.None));
       }
 
+      public void ajax_rsp_assign_hidden(string name, string value) { hidden[name] = value; }
+
       public void ajax_rsp_assign_grid(string name, object grid, string control) { }
       public void ajax_sending_grid_row(object row) { }
       public string getJSONContainerResponse(object grid) { return grid is GeneXus.WebControls.GXWebGrid g ? g.ToJavascriptSource() : ""; }
@@ -238,6 +255,20 @@ namespace GeneXus.Application
       public string ToJSonString()
       {
          return new JObject { ["gxValues"] = values, ["gxProps"] = props, ["gxHiddens"] = hidden, ["gxCommands"] = Commands }.ToString(Newtonsoft.Json.Formatting.None);
+      }
+
+      /// <summary>The answer of a field's validation: the values it sends back (its oparms) by the
+      /// names of their form fields, the hidden values, the messages and the commands.</summary>
+      public string ToValidationJSonString(JToken oparms)
+      {
+         var fields = new JObject();
+         foreach (JToken p in oparms ?? new JArray())
+            if (p["fld"] != null && values[(string)p["av"]] != null)
+               fields[(string)p["fld"]] = values[(string)p["av"]];
+         var messages = new JArray();
+         foreach (msglist.Item m in context.GX_msglist)
+            messages.Add(new JObject { ["text"] = m.Text, ["type"] = m.Type });
+         return new JObject { ["gxValues"] = fields, ["gxHiddens"] = hidden, ["gxMessages"] = messages, ["gxCommands"] = Commands }.ToString(Newtonsoft.Json.Formatting.None);
       }
    }
 }

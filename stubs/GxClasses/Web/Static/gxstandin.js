@@ -2,8 +2,11 @@
 // messages, calendar, the pages' own NAME.js, ...; the web host serves this one file for each of
 // them): the gx.* functions the rendered HTML calls. A button or image posts the whole form with
 // its event in _EventName, as the page's Process/EVT code reads it; grids that the page sent as
-// JSON (NAMEContainerData) are written into their div (a changed cell marks its row changed); a
-// rich text editor control is a plain text area; the page is shown and the focus set.
+// JSON (NAMEContainerData) are written into their div (a changed cell marks its row changed, a
+// row that the page can delete gets a check box that marks it deleted); a rich text editor control
+// is a plain text area; the commands the page queued (GX_ServerCommands) are carried out; a field
+// with a validation (GX_Validations) runs it on the server when it changes; the page is shown and
+// the focus set.
 (function () {
   if (window.gx) return;
   var gx = window.gx = {};
@@ -54,8 +57,13 @@
         if (titles.replace(/<\/?th>/g, '')) html += '<tr>' + titles + '</tr>';
         var rows = grid.Rows || [];
         for (var r = 0; r < rows.length; r++) {
-          var row = pad(r + 1) + (m[2] ? m[2].substring(1) : '');
-          html += '<tr><td>' + (rows[r].Cells || []).join('</td><td>').replace(/data-gx-subfile="(\w+)Container"/g, 'id="$1ContainerDiv_' + row + '"') + '</td></tr>';
+          var row = pad(r + 1) + (m[2] ? m[2].substring(1) : ''), cells = (rows[r].Cells || []).join('</td><td>');
+          // A row of a level that the page deletes on Confirmar (its hidden nRcdDeleted_LEVEL_ROW)
+          // gets a check box: it sets that field and marks the row changed as its cells do.
+          var mod = new RegExp('data-gxoch1="([^"]*nIsMod_(\\d+)_' + row + "'[^\"]*)\"").exec(cells), del = mod && 'nRcdDeleted_' + mod[2] + '_' + row;
+          if (del && form().elements[del])
+            cells += '</td><td><input type="checkbox" id="' + del + '_check" title="Eliminar" data-gxoch1="gx.fn.setControlValue(\'' + del + '\',this.checked?1:0);' + mod[1] + '"/>';
+          html += '<tr><td>' + cells.replace(/data-gx-subfile="(\w+)Container"/g, 'id="$1ContainerDiv_' + row + '"') + '</td></tr>';
         }
         div.innerHTML = html + '</table>';
       }
@@ -78,15 +86,90 @@
     }
   }
 
+  // The commands of an answer: a pop-up opened at its URL (in the page, over it), a message
+  // control's ShowMessage(title, text) shown in its div, a redirect followed, and the return of a
+  // page opened as a pop-up (it closes, see gx.popupReturn).
+  function runCommands(cmds) {
+    for (var i = 0; i < (cmds || []).length; i++) {
+      var c = cmds[i], method = (c.exomethod || '').split('.'), div = document.getElementById(method[0]);
+      if (c.popup) popup(c.popup, c.returns || []);
+      else if (c.redirect) location.href = c.redirect;
+      else if (method[1] === 'ShowMessage' && div) {
+        var box = document.createElement('div'), title = document.createElement('strong');
+        box.className = 'gxui-message-box ' + (div.getAttribute('data-icon') || '');
+        title.textContent = c.parms[0];
+        box.appendChild(title);
+        box.appendChild(document.createTextNode(' ' + c.parms[1]));
+        div.appendChild(box);
+      } else if (c['return'] && window.frameElement && window.frameElement.gxReturns) parent.gx.popupReturn(window.frameElement, c['return']);
+    }
+  }
+
+  function popup(url, returns) {
+    var box = document.createElement('div'), close = document.createElement('a'), frame = document.createElement('iframe');
+    box.className = 'gx-popup';
+    box.style.cssText = 'position:fixed;top:5%;left:10%;width:80%;height:85%;background:#fff;border:1px solid #888;z-index:1000';
+    close.href = '#'; close.textContent = 'Cerrar';
+    close.onclick = function () { gx.popupReturn(frame, []); return false; };
+    frame.src = url; frame.gxReturns = returns;
+    frame.style.cssText = 'width:100%;height:95%;border:0';
+    box.appendChild(close); box.appendChild(frame);
+    document.body.appendChild(box);
+  }
+
+  // A pop-up that closes (it returned, or Cerrar): the values it returned go into the opener's
+  // fields that the pop-up command names (added when the page lacks them), and the opener is
+  // posted again without an event, so that it is drawn anew.
+  gx.popupReturn = function (frame, values) {
+    var f = form();
+    for (var i = 0; i < values.length && i < frame.gxReturns.length; i++) {
+      if (!f.elements[frame.gxReturns[i]]) f.insertAdjacentHTML('beforeend', '<input type="hidden" name="' + frame.gxReturns[i] + '"/>');
+      set(f, frame.gxReturns[i], values[i]);
+    }
+    frame.parentNode.parentNode.removeChild(frame.parentNode);
+    gx.evt.execEvt('', false, '', null);
+  };
+
+  // A field's validation: the page's handler runs on the server with the form's values
+  // (NAME.aspx?dyncall,HANDLER, an Ajax request); the values it sends back go into the form and
+  // its messages into the page's message list.
+  function validate(handler) {
+    var f = form(), xhr = new XMLHttpRequest();
+    xhr.open('POST', location.pathname + '?dyncall,' + handler);
+    xhr.setRequestHeader('GxAjaxRequest', '1');
+    xhr.setRequestHeader('Content-Type', 'application/x-www-form-urlencoded');
+    xhr.onload = function () {
+      var a = JSON.parse(xhr.responseText), k, viewer = document.getElementById('gxErrorViewer');
+      for (k in a.gxValues) set(f, k, a.gxValues[k]);
+      for (k in a.gxHiddens) set(f, k, typeof a.gxHiddens[k] === 'string' ? a.gxHiddens[k] : JSON.stringify(a.gxHiddens[k]));
+      if (viewer) {
+        viewer.innerHTML = '';
+        for (k = 0; k < a.gxMessages.length; k++) {
+          var msg = document.createElement('div');
+          msg.className = a.gxMessages[k].type === 1 ? 'gx-error-message' : 'gx-warning-message';
+          if (a.gxMessages[k].type === 1) msg.style.color = '#c00';
+          msg.textContent = a.gxMessages[k].text;
+          viewer.appendChild(msg);
+        }
+      }
+      runCommands(a.gxCommands);
+    };
+    xhr.send(new URLSearchParams(new FormData(f)).toString());
+  }
+
   document.addEventListener('DOMContentLoaded', function () {
     fillGrids();
-    // A changed grid cell runs its data-gxoch1 code (it marks its row modified: nIsMod_..).
+    var f = form(), valid = JSON.parse((f && f.elements['GX_Validations'] && f.elements['GX_Validations'].value) || '{}');
+    // A changed grid cell runs its data-gxoch1 code (it marks its row modified: nIsMod_..); a
+    // field with a validation runs it.
     document.addEventListener('change', function (e) {
       var code = e.target && e.target.getAttribute && e.target.getAttribute('data-gxoch1');
       if (code) new Function(code).call(e.target);
+      if (valid[e.target.name]) validate(valid[e.target.name]);
     });
     document.body.style.opacity = 1;
-    var f = form(), focus = f && f.elements['GX_FocusControl'] && f.elements['GX_FocusControl'].value;
+    runCommands(JSON.parse((f && f.elements['GX_ServerCommands'] && f.elements['GX_ServerCommands'].value) || '[]'));
+    var focus = f && f.elements['GX_FocusControl'] && f.elements['GX_FocusControl'].value;
     var el = focus && document.getElementById(focus);
     if (el && el.focus) el.focus();
     // Enter in a field confirms the form of a page that has an Enter event.
