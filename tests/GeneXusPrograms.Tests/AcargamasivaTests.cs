@@ -129,6 +129,26 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
+      public void APendingArchiveDeletedByTheCleanupDoesNotStopLaterRuns()
+      {
+         Settings("N");
+         string dir = Config.MapPath(Read);
+         Tst(Path.Combine(dir, "2024-01-01_tst.zip"), new[] { "7700002", "ROJO" });
+         File.SetLastWriteTime(Path.Combine(dir, "2024-01-01_tst.zip"), DateTime.Today.AddDays(-4));
+         Assert.Equal(0, acargamasiva.Main(new[] { "PE", "2" }));
+         Assert.Equal("0LST", Register("2024-01-01_tst.zip"));
+         Assert.False(File.Exists(Path.Combine(dir, "2024-01-01_tst.zip")));
+         File.WriteAllText(Path.Combine(dir, "tbn_0105.zip.txt"), Tbn() + "\r\n");
+
+         Assert.Equal(0, acargamasiva.Main(new[] { "PE", "0", "1" }));
+
+         Assert.Equal("1TST", Register("2024-01-01_tst.zip"));
+         Assert.Equal("1TBN", Register("tbn_0105.zip.txt"));
+         Assert.Equal(1L, Db.Scalar("Default", "SELECT COUNT(*) FROM bericht WHERE tbCountry='PE' AND tbModGrup='XYZ'"));
+         Assert.Equal(0L, Db.Scalar("Default", "SELECT COUNT(*) FROM tagestab WHERE FZGKOMM='7700002'"));
+      }
+
+      [Fact]
       public void AReadFolderThatDoesNotExistIsCreatedAndNothingIsLoaded()
       {
          Settings("N");
