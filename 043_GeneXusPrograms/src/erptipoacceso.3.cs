@@ -30,12 +30,17 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// On a post, reads the values the form was drawn with (Z fields, the page's state) and the
+      /// Runs the Start event (which sends a visitor without a signed-in user to login.aspx), then
+      /// on a post reads the values the form was drawn with (Z fields, the page's state) and the
       /// access type's fields, after checking the hash of the mode and of the code being changed;
       /// on a get, loads the access type of the URL's code unless the mode is insert.
       /// </summary>
       protected void standaloneStartupServer( )
       {
+         /* Execute Start event if defined. */
+         context.wbGlbDoneStart = 0;
+         /* Execute user event: Start */
+         E110B2 ();
          context.wbGlbDoneStart = 1;
          assign_properties_default( ) ;
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )

@@ -3,8 +3,8 @@ using Xunit;
 
 namespace GeneXusPrograms.Tests
 {
-   /// <summary>The access types page (erptipoacceso.aspx?TipoAccCod,Mode) with its objects grid,
-   /// posted over HTTP to the running web host.</summary>
+   /// <summary>The access types page (erptipoacceso.aspx?TipoAccCod,Mode, behind the sign-in) with
+   /// its objects grid, posted over HTTP to the running web host.</summary>
    [Collection("database")]
    public class ErptipoaccesoTests
    {
@@ -14,7 +14,7 @@ namespace GeneXusPrograms.Tests
          Db.Exec("Default", "DELETE FROM ERPTipoAcceso WHERE TipoAccCod='ZTA'");
          Db.Exec("Default", "DELETE FROM ERPUsuarioTipoObjetoObjeto WHERE TipoAccCod='ZTA'");
          Db.Exec("Default", "INSERT IGNORE INTO ERPCountry(tbCountry, tbCountryName) VALUES('CL', 'Chile')");
-         var b = new Browser();
+         var b = Downloads.SignedIn();
          b.Get("erptipoacceso.aspx?,INS");
          b.Post("erptipoacceso.aspx?,INS", "EENTER.", GridCells.Of(b, "Grid1", new Dictionary<string, string> {
             ["TIPOACCCOD"] = "zta", ["TIPOACCNOM"] = "Ventas", ["TIPOACCPAIS"] = "CL", ["TIPOACCUNI"] = "1",
@@ -48,13 +48,20 @@ namespace GeneXusPrograms.Tests
       [Fact]
       public void AnObjectThatAUserHasSwitchedOnIsNotDeleted()
       {
-         Fresh();
+         var b = Fresh();
          Db.Exec("Default", "INSERT INTO ERPUsuarioTipoObjetoObjeto(tbCountry, UsrCod, TipoAccCod, TipoAccObjCod, TipoAccObjUsuEst) VALUES('CL', 'ANA', 'ZTA', 'FORUM', 'S')");
-         var b = new Browser();
          b.Get("erptipoacceso.aspx?ZTA,UPD");
          b.Post("erptipoacceso.aspx?ZTA,UPD", "EENTER.", GridCells.Of(b, "Grid1", new Dictionary<string, string> { ["nRcdDeleted_14_0001"] = "1" }));
          Assert.Equal(new[] { "Record could not be deleted" }, b.Messages());
          Assert.Equal(2L, Db.Scalar("Default", "SELECT COUNT(*) FROM ERPTipoAccesoObjetos WHERE TipoAccCod='ZTA'"));
+      }
+
+      [Fact]
+      public void AVisitorWhoHasNotSignedInIsSentToTheSignIn()
+      {
+         var b = new Browser();
+         b.Get("erptipoacceso.aspx?ADM,UPD");
+         Assert.EndsWith("login.aspx", b.Response.Headers.Location?.ToString());
       }
    }
 }
