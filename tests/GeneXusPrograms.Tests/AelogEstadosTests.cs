@@ -6,8 +6,8 @@ using Xunit;
 namespace GeneXusPrograms.Tests
 {
    /// <summary>The VIN states listing (aelog_estados.aspx?tbcountry,Op): the VINs of the dealers
-   /// and brands of the session lists LOG_CCS and LOG_FAB, which the logistics pages keep (no page
-   /// of the tree sets them, so the listing with rows runs in this process with them set).</summary>
+   /// and brands of the session lists LOG_CCS and LOG_FAB, which the sign-in keeps (the listing
+   /// with rows runs in this process with them set).</summary>
    [Collection("database")]
    public class AelogEstadosTests
    {
