@@ -1,11 +1,14 @@
 using System.Collections.Generic;
+using System.Net;
 using System.Text.RegularExpressions;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace GeneXusPrograms.Tests
 {
    /// <summary>wdmr_metas: the DMR goals of a dealer and brand for a year; its toolbar's Cargar
-   /// creates the year's goal rows (pcargadmr) and Modificar opens the ticked row in agentemetasyear.</summary>
+   /// creates the year's goal rows (pcargadmr), Modificar opens the ticked row in agentemetasyear and
+   /// Subir opens the pop-up wdmr_subir, which loads a goals workbook (pdmr_subir).</summary>
    [Collection("database")]
    public class WdmrMetasTests
    {
@@ -47,6 +50,42 @@ namespace GeneXusPrograms.Tests
          b.Post("wdmr_metas.aspx?CL", "EGXUI_TOOLBAR1.BUTTONPRESSED.", new Dictionary<string, string> { { "vCODIGOAGENTE", "1701" }, { "vAHNO", "0" }, { "GXUI_TOOLBAR1_Buttonpressedid", "Cargar" } });
          Assert.Equal(0L, Db.Scalar("Default", "SELECT COUNT(*) FROM AgenteMetasMarcasYear"));
          Assert.Equal("[{\"exomethod\":\"GXUI_MESSAGE1Container.ShowMessage\",\"parms\":[\"Cargar\",\"Faltan Datos para Cargar!!!\"]}]", b.Value("GX_ServerCommands"));
+      }
+
+      [Fact]
+      public void SubirLoadsTheUploadedWorkbookAndReturnsTheYearToTheGoals()
+      {
+         foreach (var t in new[] { "AgenteMetasMarcasYearMes", "AgenteMetasMarcasYear", "AgenteMetasMarcas" })
+            Db.Exec("Default", "DELETE FROM " + t);
+         Db.Exec("Default", "DELETE FROM AGENTE WHERE tbCountry='CL' AND CODIGOAGENTE IN (1701, 1702, 1799)");
+         Db.Exec("Default", "INSERT INTO AGENTE(tbCountry, CODIGOAGENTE, RZAGENTE, DMRAgente) VALUES('CL', 1701, 'Acme Motors', 0), ('CL', 1702, 'Beta Autos', 0)");
+         Db.Exec("Default", "DELETE FROM MarcasModelo WHERE tbCountry='CL' AND tbFabrikat='V' AND tbModGrup IN ('GOL', 'POL')");
+         Db.Exec("Default", "INSERT INTO MarcasModelo(tbCountry, tbFabrikat, tbModGrup, tbModGrupName) VALUES('CL', 'V', 'GOL', 'Gol'), ('CL', 'V', 'POL', 'Polo')");
+         string file = GoalsTests.Workbook("metas.xlsx",
+            new object[] { "V", 1701, "GOL", "Gol", 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 },
+            new object[] { "V", 1701, "POL", "Polo", 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2, 2 },
+            new object[] { "V", 1702, "GOL", "Gol", 3, 3, 3, 3, 3, 3, 3, 3, 3, 3, 3, 3 },
+            new object[] { "V", 1799, "GOL", "Gol", 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 });
+         var b = TrackingData.SignIn("ADMIN", "ADM");
+         b.Get("wdmr_metas.aspx?CL");
+         b.Post("wdmr_metas.aspx?CL", "EGXUI_TOOLBAR1.BUTTONPRESSED.", new Dictionary<string, string> { { "vAHNO", "2024" }, { "GXUI_TOOLBAR1_Buttonpressedid", "Subir" } });
+         string popup = (string)JArray.Parse(b.Value("GX_ServerCommands"))[0]["popup"];
+         Assert.Equal("wdmr_subir.aspx?tbcountry=CL&tbYear=2024&usrCod=ADMIN", popup);
+
+         b.Get(popup);
+         b.PostFile(popup, "EENTER.", "vARCHIVO1", file);
+
+         Assert.Equal("[{\"return\":[\"CL\",2024,\"ADMIN\"]}]", b.Value("GX_ServerCommands"));
+         Assert.Equal("1701,1702", Db.Scalar("Default", "SELECT GROUP_CONCAT(CODIGOAGENTE ORDER BY CODIGOAGENTE) FROM AGENTE WHERE tbCountry='CL' AND CODIGOAGENTE IN (1701, 1702, 1799) AND DMRAgente=1"));
+         Assert.Equal(102, System.Convert.ToInt32(Db.Scalar("Default", "SELECT SUM(tbCantidad) FROM AgenteMetasMarcasYearMes WHERE CODIGOAGENTE=1701 AND tbYear=2024")));
+         // The pop-up's return posts wdmr_metas again with the year it returned: the goals are listed.
+         b.Get("wdmr_metas.aspx?CL");
+         b.PostAll("wdmr_metas.aspx?CL", "", new Dictionary<string, string> { { "vTBCOUNTRY", "CL" }, { "vAHNO", "2024" }, { "vUSRCOD", "ADMIN" }, { "vCODIGOAGENTE", "1701" }, { "vFABFAB", "V" } });
+         Assert.Contains("1702-BETA AUTOS", b.Html);
+         Assert.DoesNotContain("1799-", b.Html);
+         string grid = WebUtility.HtmlDecode(Regex.Match(b.Html, "name=\"GmodelosContainerData\"[^>]*?value=\"([^\"]*)\"").Groups[1].Value);
+         Assert.Contains("Gol", grid);
+         Assert.Contains("Polo", grid);
       }
    }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -32,6 +33,20 @@ namespace GeneXusPrograms.Tests
             foreach (var c in changes) fields[c.Key] = c.Value;
          fields["_EventName"] = eventName;
          Response = http.PostAsync(Address + page, new FormUrlEncodedContent(fields)).Result;
+         return Html = Response.Content.ReadAsStringAsync().Result;
+      }
+
+      /// <summary>Posts the form of the last page as Post does, as a multipart form (a form with a
+      /// file field) that sends the file at path in the field fileField.</summary>
+      public string PostFile(string page, string eventName, string fileField, string path)
+      {
+         var fields = Fields();
+         fields["_EventName"] = eventName;
+         fields.Remove(fileField);
+         var content = new MultipartFormDataContent();
+         foreach (var f in fields) content.Add(new StringContent(f.Value), f.Key);
+         content.Add(new ByteArrayContent(File.ReadAllBytes(path)), fileField, Path.GetFileName(path));
+         Response = http.PostAsync(Address + page, content).Result;
          return Html = Response.Content.ReadAsStringAsync().Result;
       }
 

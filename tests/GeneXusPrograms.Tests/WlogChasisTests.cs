@@ -65,12 +65,22 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
-      public void TheImageOfADispatchGuideOpensItsPdfInAPopUp()
+      public void TheImageOfADispatchGuideOpensItsSignedPdfInAPopUpOrSaysThereIsNone()
       {
+         Db.Exec("Finanzas", "DELETE FROM SAPInvoice WHERE tbCountry='CL'");
+         Db.Exec("Finanzas", "INSERT INTO SAPInvoice(tbCountry, SAPNumber, InvoiceNumber, InvoiceType, SAPSIGPDF) VALUES('CL', 'S1', '5551', 'Deliverynote', @p0)", "PublicTempStorage\\sii\\5551.pdf");
          var b = TrackingData.SignIn("ADMIN", "ADM");
          b.Get(Page);
          b.Post(Page, "EVIMGVER.CLICK.0001", GridCells.Of(b, "Grid1"));
          Assert.Equal("[{\"popup\":\"infpdf.aspx\",\"returns\":[]}]", b.Value("GX_ServerCommands"));
+         b.Get("infpdf.aspx");
+         Assert.Contains("<IFRAME src=\"PublicTempStorage/sii/5551.pdf\"", b.Html);
+
+         Db.Exec("Finanzas", "DELETE FROM SAPInvoice WHERE tbCountry='CL'");
+         b.Get(Page);
+         b.Post(Page, "EVIMGVER.CLICK.0001", GridCells.Of(b, "Grid1"));
+         b.Get("infpdf.aspx");
+         Assert.Contains("No hay documento firmado", b.Html);
       }
 
       [Fact]

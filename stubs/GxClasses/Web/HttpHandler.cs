@@ -1,9 +1,11 @@
 // Stand-in for the runtime's web object bases (GeneXus.Http.GXHttpHandler, GeneXus.Procedure.
 // GXWebProcedure) and its handler factory: NAME.aspx creates GeneXus.Programs.NAME and runs its
 // webExecute. A web object is a procedure (context, IsMain, Submit, Encrypt64) that also reads the
-// parameters of its URL and the fields of the posted form, and writes the response.
+// parameters of its URL and the fields of the posted form (a file sent in a multipart form is kept
+// in a temporary file), and writes the response.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Web;
@@ -87,11 +89,21 @@ namespace GeneXus.Http
       protected object getParm(object[] obj, int index) { return obj != null && index < obj.Length ? obj[index] : null; }
 
       // ---- the posted form ----
-      /// <summary>A field of the posted form (as ChangePostValue left it); "" when absent.</summary>
+      /// <summary>A field of the posted form (as ChangePostValue left it); "" when absent. The file
+      /// field of a multipart form gives the path of a temporary file that holds the upload, under
+      /// the name the browser sent.</summary>
       protected string cgiGet(string name)
       {
          string value;
          if (postValues.TryGetValue(name, out value)) return value;
+         HttpPostedFile file = context.HttpContext?.Request.Files[name];
+         if (file != null && file.FileName.Length > 0)
+         {
+            string folder = Path.Combine(Path.GetTempPath(), "gxupload", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            file.SaveAs(postValues[name] = Path.Combine(folder, Path.GetFileName(file.FileName)));
+            return postValues[name];
+         }
          return context.HttpContext?.Request.Unvalidated.Form[name] ?? "";
       }
 

@@ -25,6 +25,10 @@
       set(f, '_EventGridId', gridEvt);
       var row = /\.(\d{4})$/.exec(evt);
       set(f, '_EventRowId', row ? row[1] : '');
+      // What it posts, kept for a pop-up that the answer opens (see gx.popupReturn).
+      var posted = [];
+      new FormData(f).forEach(function (v, k) { if (typeof v === 'string') posted.push([k, v]); });
+      sessionStorage.setItem('gxPosted:' + location.pathname, JSON.stringify(posted));
       f.submit();
       return false;
     },
@@ -117,15 +121,21 @@
     document.body.appendChild(box);
   }
 
+  function field(f, name, value) {
+    if (!f.elements[name]) f.insertAdjacentHTML('beforeend', '<input type="hidden" name="' + name + '"/>');
+    set(f, name, value);
+  }
+
   // A pop-up that closes (it returned, or Cerrar): the values it returned go into the opener's
   // fields that the pop-up command names (added when the page lacks them), and the opener is
-  // posted again without an event, so that it is drawn anew.
+  // posted again without an event, so that it is drawn anew. The fields that the opener posted
+  // with the event that opened the pop-up and that its answer did not draw (a page that ends with
+  // nUserReturn 1 draws none) go with their values of then.
   gx.popupReturn = function (frame, values) {
-    var f = form();
-    for (var i = 0; i < values.length && i < frame.gxReturns.length; i++) {
-      if (!f.elements[frame.gxReturns[i]]) f.insertAdjacentHTML('beforeend', '<input type="hidden" name="' + frame.gxReturns[i] + '"/>');
-      set(f, frame.gxReturns[i], values[i]);
-    }
+    var f = form(), posted = JSON.parse(sessionStorage.getItem('gxPosted:' + location.pathname) || '[]');
+    for (var p = 0; p < posted.length; p++)
+      if (!f.elements[posted[p][0]]) field(f, posted[p][0], posted[p][1]);
+    for (var i = 0; i < values.length && i < frame.gxReturns.length; i++) field(f, frame.gxReturns[i], values[i]);
     frame.parentNode.parentNode.removeChild(frame.parentNode);
     gx.evt.execEvt('', false, '', null);
   };
