@@ -78,5 +78,16 @@ namespace GeneXusPrograms.Tests
          Assert.Equal(new[] { "No existe 'Modelo'." }, b.Messages());
          Assert.Equal(0L, Db.Scalar("Default", "SELECT COUNT(*) FROM AgenteMetasMarcas WHERE tbModGrup='XXX'"));
       }
+
+      [Fact]
+      public void AModelGroupTypedInARowShowsItsName()
+      {
+         AgentemetasyearTests.Targets();
+         var b = new Browser();
+         b.Get("agentemetas.aspx");
+         // The page's script sends the row's cells (TBFABRIKAT_0001, ...) under their field's name.
+         var row = new Dictionary<string, string> { ["TBFABRIKAT"] = "VW", ["TBMODGRUP"] = "POL" };
+         Assert.Equal("Polo", (string)b.Validate("agentemetas.aspx", "Valid_Tbmodgrup", row)["gxValues"]["TBMODGRUPNAME"]);
+      }
    }
 }

@@ -41,7 +41,7 @@ namespace GeneXusPrograms.Tests
          Assert.Equal("Passat Variant", Db.Scalar("Default", "SELECT Modelo FROM FACTURADOS WHERE CHASIS='CH2'"));
 
          b.Post("facturados.aspx", "EPREVIOUS.");
-         Assert.Matches("<img id=\"BTN_DELETE2\"[^>]*onclick", b.Html);
+         Assert.Matches("<img id=\"BTN_DELETE2\"[^>]* onclick", b.Html);
          b.Post("facturados.aspx", "EDELETE.");
          Assert.Equal(new[] { "Data has been successfully deleted." }, b.Messages());
          Assert.Equal("CH2", Db.Scalar("Default", "SELECT GROUP_CONCAT(CHASIS) FROM FACTURADOS"));

@@ -89,6 +89,7 @@ namespace GeneXusPrograms.Tests
          var typed = new Dictionary<string, string> { ["FORUMPAIS"] = "cl", ["FORUMCHASIS"] = "CH1" };
          var answer = b.Validate("forum.aspx", "Valid_Forumchasis", typed);
          Assert.Equal(new[] { "Golf", "15/03/2021", "UPD" }, new[] { (string)answer["gxValues"]["FORUMMODELO"], (string)answer["gxValues"]["FORUMFECHAFACTURA"], (string)answer["gxHiddens"]["Mode"] });
+         Assert.Equal("1", (string)answer["gxProps"]["BTN_DELETE2"]["Enabled"]);
          foreach (var v in ((JObject)answer["gxValues"]).Properties().Concat(((JObject)answer["gxHiddens"]).Properties()))
             typed[v.Name] = (string)v.Value;
          typed["FORUMMODELO"] = "Golf GTI";

@@ -16,11 +16,12 @@ namespace GeneXus.Http
       static string A(string value) { return HttpUtility.HtmlAttributeEncode(value ?? ""); }
       static string H(string value) { return HttpUtility.HtmlEncode(value ?? ""); }
 
-      /// <summary>The click handler of a control whose event arguments name an event.</summary>
-      internal static string Click(string eventArgs, int enabled)
+      /// <summary>The click handler of a control whose event arguments name an event; a disabled
+      /// control keeps it in data-gx-onclick, for the browser script to enable it.</summary>
+      internal static string Click(string eventArgs, int enabled, string js = "")
       {
-         if (enabled == 0 || string.IsNullOrEmpty(eventArgs) || eventArgs.TrimEnd().EndsWith("''")) return "";
-         return " onclick=\"" + A("gx.evt.execEvt(" + eventArgs + ",this);") + "\"";
+         if (string.IsNullOrEmpty(eventArgs) || eventArgs.TrimEnd().EndsWith("''")) return "";
+         return (enabled == 0 ? " data-gx-onclick=\"" : " onclick=\"") + A(js + "gx.evt.execEvt(" + eventArgs + ",this);") + "\"";
       }
 
       static string Hidden(int visible) { return visible == 0 ? "display:none;" : ""; }
@@ -62,7 +63,7 @@ namespace GeneXus.Http
          string click = Click(eventArgs, enabled);
          var sb = new StringBuilder("<img id=\"").Append(A(name)).Append("\" src=\"").Append(A(url)).Append("\" alt=\"").Append(A(tooltip)).Append("\" title=\"").Append(A(tooltip)).Append('"');
          sb.Append(" class=\"").Append(A(cls)).Append('"');
-         string css = Hidden(visible) + (click.Length > 0 ? "cursor:pointer;" : enabled == 0 ? "opacity:0.4;" : "") + style;
+         string css = Hidden(visible) + (enabled == 0 ? "opacity:0.4;" : click.Length > 0 ? "cursor:pointer;" : "") + style;
          if (css.Length > 0) sb.Append(" style=\"").Append(A(css)).Append('"');
          return sb.Append(click).Append(' ').Append(tags).Append("/>").ToString();
       }
@@ -182,9 +183,7 @@ namespace GeneXus.Http
 
       public static void gx_button_ctrl(IGxContext context, string name, string js, string caption, string jsonclick, int kind, string tooltip, string p7, string style, string cls, int visible, int enabled, string shape, string eventArgs, string tags, string p15, string buttonType, string help)
       {
-         string click = Click(eventArgs, enabled);
-         if (click.Length > 0 && !string.IsNullOrEmpty(js))
-            click = " onclick=\"" + A(js + "gx.evt.execEvt(" + eventArgs + ",this);") + "\"";
+         string click = Click(eventArgs, enabled, js);
          context.WriteHtmlText("<input type=\"button\" id=\"" + A(name) + "\" name=\"" + A(name) + "\" value=\"" + A(caption) + "\" title=\"" + A(tooltip) + "\" class=\"" + A(cls) + "\""
             + (visible == 0 || !string.IsNullOrEmpty(style) ? " style=\"" + A(Hidden(visible) + style) + "\"" : "") + (enabled == 0 ? " disabled" : "") + click + " " + tags + "/>");
       }

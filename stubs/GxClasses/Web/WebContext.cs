@@ -258,17 +258,21 @@ namespace GeneXus.Application
       }
 
       /// <summary>The answer of a field's validation: the values it sends back (its oparms) by the
-      /// names of their form fields, the hidden values, the messages and the commands.</summary>
+      /// names of their form fields, the properties of controls that its oparms name, the hidden
+      /// values, the messages and the commands.</summary>
       public string ToValidationJSonString(JToken oparms)
       {
          var fields = new JObject();
+         var controls = new JObject();
          foreach (JToken p in oparms ?? new JArray())
             if (p["fld"] != null && values[(string)p["av"]] != null)
                fields[(string)p["fld"]] = values[(string)p["av"]];
+            else if (p["ctrl"] != null && props[(string)p["ctrl"]]?[(string)p["prop"]] is JToken v)
+               (controls[(string)p["ctrl"]] as JObject ?? (JObject)(controls[(string)p["ctrl"]] = new JObject()))[(string)p["prop"]] = v;
          var messages = new JArray();
          foreach (msglist.Item m in context.GX_msglist)
             messages.Add(new JObject { ["text"] = m.Text, ["type"] = m.Type });
-         return new JObject { ["gxValues"] = fields, ["gxHiddens"] = hidden, ["gxMessages"] = messages, ["gxCommands"] = Commands }.ToString(Newtonsoft.Json.Formatting.None);
+         return new JObject { ["gxValues"] = fields, ["gxProps"] = controls, ["gxHiddens"] = hidden, ["gxMessages"] = messages, ["gxCommands"] = Commands }.ToString(Newtonsoft.Json.Formatting.None);
       }
    }
 }

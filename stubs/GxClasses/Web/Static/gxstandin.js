@@ -140,17 +140,38 @@
     gx.evt.execEvt('', false, '', null);
   };
 
+  // A control's properties that an answer sets, as GxWebStd renders them: Visible 0 hides it,
+  // Enabled 0 greys an image (disables a button) and keeps its click code in data-gx-onclick.
+  function setProps(el, p) {
+    if (!el) return;
+    if (p.Visible) el.style.display = p.Visible === '0' ? 'none' : '';
+    if (!p.Enabled) return;
+    var on = p.Enabled !== '0', click = el.getAttribute('onclick') || el.getAttribute('data-gx-onclick');
+    if (el.tagName === 'IMG') { el.style.opacity = on ? '' : 0.4; el.style.cursor = on && click ? 'pointer' : ''; }
+    else if (el.type === 'button') el.disabled = !on;
+    if (click) { el.removeAttribute(on ? 'data-gx-onclick' : 'onclick'); el.setAttribute(on ? 'onclick' : 'data-gx-onclick', click); }
+  }
+
   // A field's validation: the page's handler runs on the server with the form's values
-  // (NAME.aspx?dyncall,HANDLER, an Ajax request); the values it sends back go into the form and
-  // its messages into the page's message list.
-  function validate(handler) {
-    var f = form(), xhr = new XMLHttpRequest();
+  // (NAME.aspx?dyncall,HANDLER, an Ajax request); the values it sends back go into the form, the
+  // properties into its controls and its messages into the page's message list. For a grid cell
+  // (FIELD_ROW, ROW a nested row's number followed by its parent's) the fields of its row and of
+  // the rows it is in go under their unsuffixed names, which the handler reads, and the values
+  // come back into that row's fields.
+  function validate(handler, row) {
+    var f = form(), xhr = new XMLHttpRequest(), data = new FormData(f), seen = {};
+    for (var r = row; r; r = r.substring(4))
+      new FormData(f).forEach(function (v, k) {
+        var n = k.slice(0, -r.length - 1);
+        if (k === n + '_' + r && !seen[n]) { seen[n] = 1; data.set(n, v); }
+      });
     xhr.open('POST', location.pathname + '?dyncall,' + handler);
     xhr.setRequestHeader('GxAjaxRequest', '1');
     xhr.setRequestHeader('Content-Type', 'application/x-www-form-urlencoded');
     xhr.onload = function () {
       var a = JSON.parse(xhr.responseText), k, viewer = document.getElementById('gxErrorViewer');
-      for (k in a.gxValues) set(f, k, a.gxValues[k]);
+      for (k in a.gxValues) set(f, row && f.elements[k + '_' + row] ? k + '_' + row : k, a.gxValues[k]);
+      for (k in a.gxProps) setProps(document.getElementById(k), a.gxProps[k]);
       for (k in a.gxHiddens) set(f, k, typeof a.gxHiddens[k] === 'string' ? a.gxHiddens[k] : JSON.stringify(a.gxHiddens[k]));
       if (viewer) {
         viewer.innerHTML = '';
@@ -164,18 +185,20 @@
       }
       runCommands(a.gxCommands);
     };
-    xhr.send(new URLSearchParams(new FormData(f)).toString());
+    xhr.send(new URLSearchParams(data).toString());
   }
 
   document.addEventListener('DOMContentLoaded', function () {
     fillGrids();
     var f = form(), valid = JSON.parse((f && f.elements['GX_Validations'] && f.elements['GX_Validations'].value) || '{}');
     // A changed grid cell runs its data-gxoch1 code (it marks its row modified: nIsMod_..); a
-    // field with a validation runs it.
+    // field with a validation runs it, a grid cell (FIELD_ROW) that of its FIELD.
     document.addEventListener('change', function (e) {
       var code = e.target && e.target.getAttribute && e.target.getAttribute('data-gxoch1');
       if (code) new Function(code).call(e.target);
-      if (valid[e.target.name]) validate(valid[e.target.name]);
+      var cell = /^(.*)_((?:\d{4})+)$/.exec(e.target.name) || [];
+      if (valid[e.target.name]) validate(valid[e.target.name], '');
+      else if (valid[cell[1]]) validate(valid[cell[1]], cell[2]);
     });
     document.body.style.opacity = 1;
     runCommands(JSON.parse((f && f.elements['GX_ServerCommands'] && f.elements['GX_ServerCommands'].value) || '[]'));
