@@ -73,6 +73,10 @@ namespace GeneXusPrograms.Tests
          Assert.Equal("wdmr_subir.aspx?tbcountry=CL&tbYear=2024&usrCod=ADMIN", popup);
 
          b.Get(popup);
+         // Without a file it imports nothing and returns all the same.
+         b.Post(popup, "EENTER.");
+         Assert.Equal("[{\"return\":[\"CL\",2024,\"ADMIN\"]}]", b.Value("GX_ServerCommands"));
+         Assert.Equal(0L, Db.Scalar("Default", "SELECT COUNT(*) FROM AgenteMetasMarcas"));
          b.PostFile(popup, "EENTER.", "vARCHIVO1", file);
 
          Assert.Equal("[{\"return\":[\"CL\",2024,\"ADMIN\"]}]", b.Value("GX_ServerCommands"));

@@ -18,11 +18,13 @@ namespace GeneXus.Programs
 
       public SdtExcelPackage(IGxContext context) { }
 
-      /// <summary>Opens the workbook of the file.</summary>
+      /// <summary>Opens the workbook of the file; no file (or no path) gives no workbook, whose
+      /// worksheets have no cells.</summary>
       public void excelpackageopen(string path)
       {
          dispose();
-         Package = new ExcelPackage(new FileInfo(GxPath.Resolve(Config.Folder, path)));
+         string p = GxPath.Resolve(Config.Folder, path);
+         if (File.Exists(p)) Package = new ExcelPackage(new FileInfo(p));
       }
 
       public void dispose()
@@ -40,7 +42,7 @@ namespace GeneXus.Programs
       public SdtExcelWorksheet excelposition(int index, SdtExcelPackage package)
       {
          var sheet = new SdtExcelWorksheet(null);
-         sheet.Sheet = package.Package.Workbook.Worksheets[index];
+         sheet.Sheet = package.Package?.Workbook.Worksheets[index];
          return sheet;
       }
    }
