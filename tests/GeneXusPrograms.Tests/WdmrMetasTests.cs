@@ -59,6 +59,8 @@ namespace GeneXusPrograms.Tests
             Db.Exec("Default", "DELETE FROM " + t);
          Db.Exec("Default", "DELETE FROM AGENTE WHERE tbCountry='CL' AND CODIGOAGENTE IN (1701, 1702, 1799)");
          Db.Exec("Default", "INSERT INTO AGENTE(tbCountry, CODIGOAGENTE, RZAGENTE, DMRAgente) VALUES('CL', 1701, 'Acme Motors', 0), ('CL', 1702, 'Beta Autos', 0)");
+         Db.Exec("Default", "DELETE FROM Marcas WHERE tbCountry='CL' AND tbFabrikat='V'");
+         Db.Exec("Default", "INSERT INTO Marcas(tbCountry, tbFabrikat, tbFabrikatName, tbFabrikatNameShort, tbFabrikatEstado) VALUES('CL', 'V', 'Volkswagen', 'VW', 0)");
          Db.Exec("Default", "DELETE FROM MarcasModelo WHERE tbCountry='CL' AND tbFabrikat='V' AND tbModGrup IN ('GOL', 'POL')");
          Db.Exec("Default", "INSERT INTO MarcasModelo(tbCountry, tbFabrikat, tbModGrup, tbModGrupName) VALUES('CL', 'V', 'GOL', 'Gol'), ('CL', 'V', 'POL', 'Polo')");
          string file = GoalsTests.Workbook("metas.xlsx",
