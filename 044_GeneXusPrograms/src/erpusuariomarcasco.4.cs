@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
 
       protected void Process( )
       {
-         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) )
          {
             /* Read Transaction buttons. */
             sEvt = cgiGet( "_EventName");

@@ -332,10 +332,14 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// On a POST the file field holds the path of the uploaded workbook.
+      /// Runs Start (a visitor without a signed-in user goes to login.aspx); on a POST the file
+      /// field holds the path of the uploaded workbook.
       /// </summary>
       protected void STRUP2Q0( )
       {
+         /* Execute Start event if defined. */
+         context.wbGlbDoneStart = 0;
+         E122Q2 ();
          context.wbGlbDoneStart = 1;
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
@@ -343,6 +347,18 @@ namespace GeneXus.Programs
             AV8Archivo1 = cgiGet( edtavArchivo1_Internalname);
             AssignAttri("", false, "AV8Archivo1", AV8Archivo1);
             GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+         }
+      }
+
+      protected void E122Q2( )
+      {
+         /* Start Routine */
+         returnInSub = false;
+         AV11SdtParametros.FromXml(AV12WebSession.Get("Parametros"), null, "", "");
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV11SdtParametros.gxTpr_Usrcod)) )
+         {
+            CallWebObject(formatLink("login.aspx"));
+            context.wjLocDisableFrm = 1;
          }
       }
 
@@ -421,6 +437,8 @@ namespace GeneXus.Programs
          AV8Archivo1 = "";
          AV9Archivo = "";
          AV10File = new GxFile(context.GetPhysicalPath());
+         AV11SdtParametros = new SdtSdtParametros(context);
+         AV12WebSession = context.GetSession();
          lblTextblock1_Jsonclick = "";
          TempTags = "";
          ClassString = "";
@@ -472,6 +490,8 @@ namespace GeneXus.Programs
       private IGxDataStore dsDefault ;
       private GXWebForm Form ;
       private GxFile AV10File ;
+      private SdtSdtParametros AV11SdtParametros ;
+      private IGxSession AV12WebSession ;
    }
 
 }

@@ -93,5 +93,16 @@ namespace GeneXusPrograms.Tests
          Assert.Contains("Gol", grid);
          Assert.Contains("Polo", grid);
       }
+
+      [Fact]
+      public void SubirWithoutASignInLoadsNothing()
+      {
+         Db.Exec("Default", "DELETE FROM AgenteMetasMarcas WHERE CODIGOAGENTE=1703");
+         string file = GoalsTests.Workbook("metas.xlsx", new object[] { "V", 1703, "GOL", "Gol", 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 });
+         var b = new Browser();
+         b.PostFile("wdmr_subir.aspx?tbcountry=CL&tbYear=2024&usrCod=NOBODY", "EENTER.", "vARCHIVO1", file);
+         Assert.EndsWith("login.aspx", b.Response.Headers.Location?.ToString());
+         Assert.Equal(0L, Db.Scalar("Default", "SELECT COUNT(*) FROM AgenteMetasMarcas WHERE CODIGOAGENTE=1703"));
+      }
    }
 }
