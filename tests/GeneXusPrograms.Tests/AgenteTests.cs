@@ -41,6 +41,9 @@ namespace GeneXusPrograms.Tests
          b.Post("agente.aspx?CL,0,INS", "EFIRST.");
          Assert.Equal(new[] { "77", "UPD", "Agente Setenta", "Venta de vehiculos" }, new[] { b.Value("CODIGOAGENTE"), b.Value("Mode"), b.Value("RZAGENTE"), b.Html.Contains("Venta de vehiculos") ? "Venta de vehiculos" : "" });
          Assert.Contains("Calle Dos 2", b.Html);
+         // the sites' address cell is 330 px wide: a CSS width, not a size of 330 characters
+         Assert.Contains("style=\\&quot;text-align:left;width:330px;", b.Html);
+         Assert.DoesNotContain("size=\\&quot;330", b.Html);
          b.Post("agente.aspx?CL,77,UPD", "EENTER.", new Dictionary<string, string> { ["RZAGENTE"] = "Agente Cambiado", ["AGENTEGIROCODIGO"] = "1",
             ["AGENTELOCALID_0001"] = "L1", ["AGENTEDIRDEST_0001"] = "Calle Nueva", ["AGENTEZONADEST_0001"] = "NORTE", ["AGENTETIPOUBICACION_0001"] = "V", ["nIsMod_74_0001"] = "1",
             ["AGENTELOCALID_0002"] = "L2", ["AGENTEDIRDEST_0002"] = "Calle Dos 2", ["AGENTEZONADEST_0002"] = "SUR", ["AGENTETIPOUBICACION_0002"] = "T" });

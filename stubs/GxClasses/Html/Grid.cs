@@ -41,7 +41,7 @@ namespace GeneXus.WebControls
          string html;
          switch (kind)
          {
-            case "edit": html = GxWebStd.Edit(S(p, 0), S(p, 1), S(p, 3), S(p, 11), S(p, 12), N(p, 16), N(p, 17), S(p, 19), N(p, 21), N(p, 25), S(p, 35)); break;
+            case "edit": html = GxWebStd.Edit(S(p, 0), S(p, 1), S(p, 3), S(p, 11), S(p, 12), N(p, 16), N(p, 17), S(p, 19), N(p, 21), S(p, 22), N(p, 25), S(p, 34)); break;
             case "combobox": html = GxWebStd.Combo((GXWebListControl)p[0], S(p, 1), S(p, 2), S(p, 21), S(p, 18), N(p, 9), N(p, 10)); break;
             case "checkbox":
                // the values of the two states are those of the click handler in the cell's tags

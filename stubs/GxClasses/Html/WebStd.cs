@@ -26,14 +26,15 @@ namespace GeneXus.Http
 
       static string Hidden(int visible) { return visible == 0 ? "display:none;" : ""; }
 
-      internal static string Edit(string name, string value, string tags, string cls, string style, int visible, int enabled, string type, int size, int maxLength, string align)
+      internal static string Edit(string name, string value, string tags, string cls, string style, int visible, int enabled, string type, int size, string unit, int maxLength, string align)
       {
          var sb = new StringBuilder("<input type=\"").Append(A(string.IsNullOrEmpty(type) ? "text" : type)).Append('"');
          sb.Append(" id=\"").Append(A(name)).Append("\" name=\"").Append(A(name)).Append("\" value=\"").Append(A(value)).Append('"');
-         if (size > 0) sb.Append(" size=\"").Append(size).Append('"');
+         // a width in characters is the field's size, one in pixels its CSS width
+         if (size > 0 && unit != "px") sb.Append(" size=\"").Append(size).Append('"');
          if (maxLength > 0) sb.Append(" maxlength=\"").Append(maxLength).Append('"');
          sb.Append(" class=\"").Append(A(enabled == 0 ? "ReadonlyAttribute" : cls)).Append('"');
-         string css = Hidden(visible) + (string.IsNullOrEmpty(align) ? "" : "text-align:" + align + ";") + (enabled == 0 ? "border:0;background:transparent;" : "") + style;
+         string css = Hidden(visible) + (string.IsNullOrEmpty(align) ? "" : "text-align:" + align + ";") + (enabled == 0 ? "border:0;background:transparent;" : "") + (size > 0 && unit == "px" ? "width:" + size + "px;" : "") + style;
          if (css.Length > 0) sb.Append(" style=\"").Append(A(css)).Append('"');
          if (enabled == 0) sb.Append(" readonly tabindex=\"-1\"");
          else sb.Append(' ').Append(tags);
@@ -162,7 +163,7 @@ namespace GeneXus.Http
 
       public static void gx_single_line_edit(IGxContext context, string name, string value, string formatted, string tags, string eventArgs, string link, string target, string tooltip, string placeholder, string jsonclick, int kind, string cls, string style, string roClass, string extra1, string extra2, int visible, int enabled, int numeric, string type, string inputMode, int width, string widthUnit, int height, string heightUnit, int maxLength, int p27, int p28, int p29, int p30, int p31, int p32, bool p33, string p34, string align, bool p36, string p37, string help)
       {
-         context.WriteHtmlText(Edit(name, value, tags, cls, style, visible, enabled, type, width, maxLength, align));
+         context.WriteHtmlText(Edit(name, value, tags, cls, style, visible, enabled, type, width, widthUnit, maxLength, align));
       }
 
       public static void gx_html_textarea(IGxContext context, string name, string value, string link, string target, int kind, int visible, int enabled, int border, int cols, string colsUnit, int rows, string rowsUnit, int p13, string style, string cls, string roClass, string extra, string maxLength, int p19, int p20, string p21, string p22, int p23, bool p24, string p25, string eventArgs, int p27, string help)
