@@ -92,8 +92,10 @@
 
   // The commands of an answer: a pop-up opened at its URL (in the page, over it), a message
   // control's ShowMessage(title, text) shown in its div, a redirect followed, and the return of a
-  // page opened as a pop-up (it closes, see gx.popupReturn).
+  // page opened as a pop-up (it closes, see gx.popupReturn) or by another page (see openedBy; a
+  // page that opens a pop-up in the same answer stays under it).
   function runCommands(cmds) {
+    var stays = (cmds || []).some(function (c) { return c.popup; });
     for (var i = 0; i < (cmds || []).length; i++) {
       var c = cmds[i], method = (c.exomethod || '').split('.'), div = document.getElementById(method[0]);
       if (c.popup) popup(c.popup, c.returns || []);
@@ -106,7 +108,30 @@
         box.appendChild(document.createTextNode(' ' + c.parms[1]));
         div.appendChild(box);
       } else if (c['return'] && window.frameElement && window.frameElement.gxReturns) parent.gx.popupReturn(window.frameElement, c['return']);
+      else if (c['return'] && openedBy && !stays) back(openedBy);
     }
+  }
+
+  // The page that opened this one: the referrer, when it is another page that posted the event
+  // which brought the browser here (its posted fields are kept, see execEvt); it stays known for
+  // this page's own posts. A page opened by its address has none.
+  var openedBy = (function () {
+    var key = 'gxOpener:' + location.pathname, ref = document.referrer ? new URL(document.referrer) : null;
+    if (!ref) sessionStorage.removeItem(key);
+    else if (ref.pathname !== location.pathname && sessionStorage.getItem('gxPosted:' + ref.pathname)) sessionStorage.setItem(key, ref.href);
+    return sessionStorage.getItem(key);
+  })();
+
+  // Back to the opener, drawn anew: it is posted without an event, with the fields it posted then.
+  // This page's own posted fields go, so that the opener does not take it for its own opener.
+  function back(url) {
+    var f = document.createElement('form'), posted = JSON.parse(sessionStorage.getItem('gxPosted:' + new URL(url).pathname) || '[]');
+    sessionStorage.removeItem('gxPosted:' + location.pathname);
+    f.method = 'post'; f.action = url;
+    document.body.appendChild(f);
+    for (var p = 0; p < posted.length; p++)
+      if (!/^_Event/.test(posted[p][0])) field(f, posted[p][0], posted[p][1]);
+    f.submit();
   }
 
   function popup(url, returns) {
