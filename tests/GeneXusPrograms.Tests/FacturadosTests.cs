@@ -48,6 +48,22 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
+      public void AChassisTypedLoadsTheVehicleWhoseValueIsSavedUnchanged()
+      {
+         var b = Fresh();
+         b.Post("facturados.aspx", "EENTER.", Vehicle("CL", "CH1", "vw", "Golf"));
+         b.Get("facturados.aspx");
+         var typed = new Dictionary<string, string> { ["FACTURADOSPAIS"] = "CL", ["FACTURADOSCHASIS"] = "CH1" };
+         var form = Browser.Answered(typed, b.Validate("facturados.aspx", "Valid_Facturadoschasis", typed));
+         // The number comes as the page draws it, with "," before its decimals.
+         Assert.Equal(new[] { "1234,5678", "1234,5678" }, new[] { form["FACTURADOSVALORFB"], form["Z295FacturadosValorFB"] });
+         form["FACTURADOSMODELO"] = "Golf GTI";
+         b.Post("facturados.aspx", "EENTER.", form);
+         Assert.Equal(new[] { "Data has been successfully updated." }, b.Messages());
+         Assert.Equal(new object[] { "Golf GTI", 1234.5678m }, Db.Rows("Default", "SELECT Modelo, ValorFB FROM FACTURADOS WHERE CHASIS='CH1'")[0]);
+      }
+
+      [Fact]
       public void ACountryOrBrandThatDoesNotExistIsShownAsAnErrorOnThePage()
       {
          var b = Fresh();

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace GeneXusPrograms.Tests
@@ -90,8 +88,7 @@ namespace GeneXusPrograms.Tests
          var answer = b.Validate("forum.aspx", "Valid_Forumchasis", typed);
          Assert.Equal(new[] { "Golf", "15/03/2021", "UPD" }, new[] { (string)answer["gxValues"]["FORUMMODELO"], (string)answer["gxValues"]["FORUMFECHAFACTURA"], (string)answer["gxHiddens"]["Mode"] });
          Assert.Equal("1", (string)answer["gxProps"]["BTN_DELETE2"]["Enabled"]);
-         foreach (var v in ((JObject)answer["gxValues"]).Properties().Concat(((JObject)answer["gxHiddens"]).Properties()))
-            typed[v.Name] = (string)v.Value;
+         typed = Browser.Answered(typed, answer);
          typed["FORUMMODELO"] = "Golf GTI";
          b.Post("forum.aspx", "EENTER.", typed);
          Assert.Equal(new[] { "Data has been successfully updated." }, b.Messages());
@@ -99,6 +96,9 @@ namespace GeneXusPrograms.Tests
 
          Assert.Equal("Volkswagen", (string)b.Validate("forum.aspx", "Valid_Forummarca", new Dictionary<string, string> { ["FORUMPAIS"] = "CL", ["FORUMMARCA"] = "vw" })["gxValues"]["FORUMMARCANAME"]);
          Assert.Equal("No existe 'Pais Marca'.", (string)b.Validate("forum.aspx", "Valid_Forummarca", new Dictionary<string, string> { ["FORUMPAIS"] = "CL", ["FORUMMARCA"] = "QQ" })["gxMessages"][0]["text"]);
+         // Only the handlers of the page's validations answer: its Enter's method runs no insert.
+         Assert.Null(b.Validate("forum.aspx", "btn_enter", new Dictionary<string, string> { ["FORUMPAIS"] = "CL", ["FORUMCHASIS"] = "CH2" }));
+         Assert.Equal(1L, Db.Scalar("Default", "SELECT COUNT(*) FROM Forum"));
       }
 
       [Fact]

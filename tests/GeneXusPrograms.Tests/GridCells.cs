@@ -11,9 +11,15 @@ namespace GeneXusPrograms.Tests
    {
       public static Dictionary<string, string> Of(Browser b, string grid, Dictionary<string, string> changes = null)
       {
-         var values = new Dictionary<string, string>();
          var data = Regex.Match(b.Html, "name=\"" + grid + "ContainerData\"[^>]*value=\"([^\"]*)\"");
-         foreach (var row in JObject.Parse(WebUtility.HtmlDecode(data.Groups[1].Value))["Rows"])
+         return Of(WebUtility.HtmlDecode(data.Groups[1].Value), changes);
+      }
+
+      /// <summary>The fields of a grid's JSON (a validation's answer carries it too).</summary>
+      public static Dictionary<string, string> Of(string json, Dictionary<string, string> changes = null)
+      {
+         var values = new Dictionary<string, string>();
+         foreach (var row in JObject.Parse(json)["Rows"])
             foreach (var cell in row["Cells"])
             {
                string html = (string)cell;

@@ -71,6 +71,24 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
+      public void AVinTypedLoadsTheVehicleWithItsEventsAndAChangedCommentIsSaved()
+      {
+         var b = Fresh();
+         b.Post("log_privotro.aspx", "EENTER.", Event(Event(Vehicle("VIN00000000000004", "Golf"), "0001", "10/01/2024", "10:00", true), "0002", "11/01/2024", "12:30", true));
+         b.Get("log_privotro.aspx");
+         var typed = new Dictionary<string, string> { ["TBCOUNTRY"] = "UY", ["SCH_VIN"] = "VIN00000000000004" };
+         var answer = b.Validate("log_privotro.aspx", "Valid_Sch_vin", typed);
+         // The answer draws the events grid, whose cells the browser posts.
+         var form = Browser.Answered(GridCells.Of((string)answer["gxGrids"]["Gridlog_privotro_sch_eveContainerData"], typed), answer);
+         Assert.Equal(new[] { "Golf", "10:00", "12:30" }, new[] { form["TGT_MODBEZ"], form["SCH_EVEHORA_0001"], form["SCH_EVEHORA_0002"] });
+         form["SCH_COMENTARIO"] = "Llega en camion";
+         b.Post("log_privotro.aspx", "EENTER.", form);
+         Assert.Equal(new[] { "Data has been successfully updated." }, b.Messages());
+         Assert.Equal("Llega en camion", Db.Scalar("Default", "SELECT Sch_Comentario FROM Log_Privotro WHERE Sch_Vin='VIN00000000000004'"));
+         Assert.Equal("Retiro 10:00,Retiro 12:30", Db.Scalar("Default", "SELECT GROUP_CONCAT(CONCAT(Sch_EveAgendamiento, ' ', Sch_EveHora) ORDER BY Sch_EveEstadoFecha) FROM Log_PrivotroSch_Eve WHERE Sch_Vin='VIN00000000000004'"));
+      }
+
+      [Fact]
       public void AStateOrBillOfLadingThatDoesNotExistIsShownAsAnError()
       {
          var b = Fresh();

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -52,14 +53,25 @@ namespace GeneXusPrograms.Tests
 
       /// <summary>A field's validation as the page's script runs it when the field changes: the
       /// form's fields, changed by the given ones, posted to page?dyncall,HANDLER as an Ajax request;
-      /// its answer (gxValues by field name, gxHiddens, gxMessages, gxCommands).</summary>
+      /// its answer (gxValues by field name, gxHiddens, gxGrids, gxMessages, gxCommands), null when
+      /// it answers nothing.</summary>
       public JObject Validate(string page, string handler, Dictionary<string, string> changes)
       {
          var fields = Fields();
          foreach (var c in changes) fields[c.Key] = c.Value;
          var request = new HttpRequestMessage(HttpMethod.Post, Address + page + "?dyncall," + handler) { Content = new FormUrlEncodedContent(fields) };
          request.Headers.Add("GxAjaxRequest", "1");
-         return JObject.Parse(http.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+         string text = http.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+         return text.Length == 0 ? null : JObject.Parse(text);
+      }
+
+      /// <summary>The fields as the page's script leaves them after a validation's answer: the
+      /// given ones with the values and hidden values it sent back.</summary>
+      public static Dictionary<string, string> Answered(Dictionary<string, string> fields, JObject answer)
+      {
+         foreach (var v in ((JObject)answer["gxValues"]).Properties().Concat(((JObject)answer["gxHiddens"]).Properties()))
+            fields[v.Name] = (string)v.Value;
+         return fields;
       }
 
       /// <summary>The named inputs of the page's form and their values.</summary>

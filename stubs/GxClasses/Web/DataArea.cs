@@ -137,20 +137,26 @@ namespace GeneXus.Http
          return GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase, null, Type.EmptyTypes, null);
       }
 
-      /// <summary>An Ajax call of one of the page's own methods by name (a field's validation):
-      /// the fields that its metadata reads (iparms) are set from the posted form, it runs, and the
-      /// answer gives what it sends back (ToValidationJSonString).</summary>
+      FieldInfo Field(string name)
+      {
+         return GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+      }
+
+      /// <summary>An Ajax call of a field's validation by its handler's name (one that the page's
+      /// VALID_ metadata names; any other call answers nothing): the fields that its metadata reads
+      /// (iparms) are set from the posted form, it runs, and the answer gives what it sends back
+      /// (ToValidationJSonString).</summary>
       protected void dyncall(string method)
       {
          MethodInfo m = Handler(method);
-         if (m == null) return;
          JObject ev = null;
          foreach (JObject e in DynEvents().Values)
             if (string.Equals((string)e["handler"], method, StringComparison.OrdinalIgnoreCase)) ev = e;
-         foreach (JToken p in ev == null ? new JArray() : ev["iparms"])
+         if (m == null || ev == null) return;
+         foreach (JToken p in ev["iparms"])
          {
             string fld = (string)p["fld"], pic = (string)p["pic"];
-            FieldInfo field = GetType().GetField((string)p["av"], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            FieldInfo field = Field((string)p["av"]);
             string value = fld == null ? null : context.HttpContext.Request.Unvalidated.Form[fld];
             if (field == null || value == null) continue;
             if (field.FieldType == typeof(string)) field.SetValue(this, pic == "@!" ? StringUtil.Upper(value) : value);
@@ -160,7 +166,7 @@ namespace GeneXus.Http
          m.Invoke(this, null);
          enableOutput();
          context.HttpContext.Response.ContentType = "application/json";
-         AddString(context.httpAjaxContext.ToValidationJSonString(ev?["oparms"]));
+         AddString(context.httpAjaxContext.ToValidationJSonString(ev["oparms"], name => Field(name)?.FieldType == typeof(decimal)));
       }
    }
 

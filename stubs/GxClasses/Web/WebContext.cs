@@ -214,7 +214,7 @@ namespace GeneXus.Application
    public class GxHttpAjaxContext
    {
       readonly IGxContext context;
-      readonly JObject values = new JObject(), props = new JObject(), hidden = new JObject();
+      readonly JObject values = new JObject(), props = new JObject(), hidden = new JObject(), grids = new JObject();
       internal readonly JArray Commands = new JArray();
 
       public GxHttpAjaxContext(IGxContext context) { this.context = context; }
@@ -246,7 +246,23 @@ namespace GeneXus.Application
 
       public void ajax_rsp_assign_hidden(string name, string value) { hidden[name] = value; }
 
-      public void ajax_rsp_assign_grid(string name, object grid, string control) { }
+      /// <summary>A grid that the page drew: the answer carries it as a full post does, in
+      /// NAMEContainerData, and each grid in one of its rows in NAMEContainerData_ROW (ROW the row's
+      /// number in four digits followed by the parent row's).</summary>
+      public void ajax_rsp_assign_grid(string name, object grid, string control)
+      {
+         if (context.isAjaxRequest() && grid is GeneXus.WebControls.GXWebGrid g) AddGrid(name.TrimStart('_'), JObject.Parse(g.ToJavascriptSource()), "");
+      }
+
+      void AddGrid(string name, JObject grid, string row)
+      {
+         grids[name + "ContainerData" + (row.Length > 0 ? "_" + row : "")] = grid.ToString(Newtonsoft.Json.Formatting.None);
+         var rows = (JArray)grid["Rows"];
+         for (int i = 0; i < rows.Count; i++)
+            foreach (var g in (JObject)rows[i]["Grids"])
+               AddGrid(g.Key, (JObject)g.Value, (i + 1).ToString("0000") + row);
+      }
+
       public void ajax_sending_grid_row(object row) { }
       public string getJSONContainerResponse(object grid) { return grid is GeneXus.WebControls.GXWebGrid g ? g.ToJavascriptSource() : ""; }
 
@@ -259,20 +275,25 @@ namespace GeneXus.Application
 
       /// <summary>The answer of a field's validation: the values it sends back (its oparms) by the
       /// names of their form fields, the properties of controls that its oparms name, the hidden
-      /// values, the messages and the commands.</summary>
-      public string ToValidationJSonString(JToken oparms)
+      /// values, the grids it drew, the messages and the commands. A number of a decimal variable
+      /// (isDecimal of its name) goes as the page draws it, with "," before its decimals.</summary>
+      public string ToValidationJSonString(JToken oparms, Func<string, bool> isDecimal)
       {
+         Func<string, JToken, JToken> form = (name, v) => v.Type == JTokenType.String && isDecimal(name) ? new JValue(((string)v).Replace('.', ',')) : v;
          var fields = new JObject();
          var controls = new JObject();
+         var hiddens = new JObject();
+         foreach (var h in hidden)
+            hiddens[h.Key] = form(h.Key, h.Value);
          foreach (JToken p in oparms ?? new JArray())
             if (p["fld"] != null && values[(string)p["av"]] != null)
-               fields[(string)p["fld"]] = values[(string)p["av"]];
+               fields[(string)p["fld"]] = form((string)p["av"], values[(string)p["av"]]);
             else if (p["ctrl"] != null && props[(string)p["ctrl"]]?[(string)p["prop"]] is JToken v)
                (controls[(string)p["ctrl"]] as JObject ?? (JObject)(controls[(string)p["ctrl"]] = new JObject()))[(string)p["prop"]] = v;
          var messages = new JArray();
          foreach (msglist.Item m in context.GX_msglist)
             messages.Add(new JObject { ["text"] = m.Text, ["type"] = m.Type });
-         return new JObject { ["gxValues"] = fields, ["gxProps"] = controls, ["gxHiddens"] = hidden, ["gxMessages"] = messages, ["gxCommands"] = Commands }.ToString(Newtonsoft.Json.Formatting.None);
+         return new JObject { ["gxValues"] = fields, ["gxProps"] = controls, ["gxHiddens"] = hiddens, ["gxGrids"] = grids, ["gxMessages"] = messages, ["gxCommands"] = Commands }.ToString(Newtonsoft.Json.Formatting.None);
       }
    }
 }

@@ -12,7 +12,8 @@
   var gx = window.gx = {};
   var gridEvt = '';
   function form() { return document.forms['MAINFORM'] || document.forms[0]; }
-  function set(f, name, value) { if (f.elements[name]) f.elements[name].value = value; }
+  // A field; a read-only combo is a select and a hidden field of one name: both are set.
+  function set(f, name, value) { var e = f.elements[name]; if (e instanceof RadioNodeList) for (var i = 0; i < e.length; i++) e[i].value = value; else if (e) e.value = value; }
   function noop() { return true; }
 
   gx.evt = {
@@ -42,16 +43,19 @@
 
   // A grid sent as JSON: {Props, Columns, Rows: [{Cells: [html...]}]} into NAMEContainerDiv. A grid
   // inside a row of another (a data-gx-subfile cell) comes in NAMEContainerData_ROW, ROW being the
-  // row's number in four digits followed by the parent row's, and goes into that cell.
+  // row's number in four digits followed by the parent row's, and goes into that cell. Given the
+  // fields of a validation's answer (only), it draws only the grids among them, their divs emptied
+  // first so that a grid inside a row of another is drawn after that one.
   function pad(n) { return ('000' + n).slice(-4); }
-  function fillGrids() {
+  function fillGrids(only) {
     var done = {}, again = true;
+    for (var k in only || {}) { var d = document.getElementById(k.replace('ContainerData', 'ContainerDiv')); if (d) d.innerHTML = ''; }
     while (again) {
       again = false;
       var inputs = document.querySelectorAll('input[name*="ContainerData"]');
       for (var i = 0; i < inputs.length; i++) {
         var m = /^(.*)ContainerData(_\d+)?$/.exec(inputs[i].name);
-        if (!m || done[inputs[i].name]) continue;
+        if (!m || done[inputs[i].name] || (only && !(inputs[i].name in only))) continue;
         var div = document.getElementById(m[1] + 'ContainerDiv' + (m[2] || ''));
         if (!div) continue;
         done[inputs[i].name] = again = true;
@@ -172,7 +176,10 @@
       var a = JSON.parse(xhr.responseText), k, viewer = document.getElementById('gxErrorViewer');
       for (k in a.gxValues) set(f, row && f.elements[k + '_' + row] ? k + '_' + row : k, a.gxValues[k]);
       for (k in a.gxProps) setProps(document.getElementById(k), a.gxProps[k]);
-      for (k in a.gxHiddens) set(f, k, typeof a.gxHiddens[k] === 'string' ? a.gxHiddens[k] : JSON.stringify(a.gxHiddens[k]));
+      // Hidden values (a row's added when the form lacks it), then the grids the handler drew.
+      for (k in a.gxHiddens) field(f, k, typeof a.gxHiddens[k] === 'string' ? a.gxHiddens[k] : JSON.stringify(a.gxHiddens[k]));
+      for (k in a.gxGrids) field(f, k, a.gxGrids[k]);
+      fillGrids(a.gxGrids);
       if (viewer) {
         viewer.innerHTML = '';
         for (k = 0; k < a.gxMessages.length; k++) {
