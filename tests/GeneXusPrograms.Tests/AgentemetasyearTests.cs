@@ -68,6 +68,24 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
+      public void AQuantityTypedInTheBrowserKeepsTheBrandAndIsSaved()
+      {
+         Targets();
+         var b = new Browser();
+         b.Get("agentemetasyear.aspx?CL,10,VW,GOL,2025,INS");
+         b.Post("agentemetasyear.aspx?CL,10,VW,GOL,2025,INS", "EENTER.", Months("1", "10"));
+         b.Get("agentemetasyear.aspx?CL,10,VW,GOL,2025,UPD");
+         // The read-only brand combo is posted in its field; its validation answers it back.
+         var typed = Months("1", "15");
+         typed["TBMES"] = "1";
+         typed["TBCANTIDAD"] = "15";
+         var form = Browser.Answered(typed, b.Validate("agentemetasyear.aspx", "Valid_Tbcantidad", typed));
+         Assert.Equal("VW", form["TBFABRIKAT"]);
+         b.Post("agentemetasyear.aspx?CL,10,VW,GOL,2025,UPD", "EENTER.", form);
+         Assert.Equal(15, System.Convert.ToInt32(Db.Scalar("Default", "SELECT tbCantidad FROM AgenteMetasMarcasYearMes WHERE tbCountry='CL' AND tbMes=1")));
+      }
+
+      [Fact]
       public void AYearWithoutItsTargetOrAMonthOutOfRangeIsNotSaved()
       {
          Targets();

@@ -28,6 +28,8 @@ namespace GeneXusPrograms.Tests
          Fresh();
          var b = new Browser();
          b.Get("log_usuariosccs.aspx?UY,,ESTE,INS");
+         // A brand picked in the grid is validated as the row's cell, under its unsuffixed name.
+         Assert.Empty(b.Validate("log_usuariosccs.aspx", "Valid_Tbfabrikat", new Dictionary<string, string> { ["TBFABRIKAT_0001"] = "VW", ["TBFABRIKAT"] = "VW" })["gxMessages"]);
          b.Post("log_usuariosccs.aspx?tbcountry=UY&CCSUsrCodigo=&CCSGrupoID=ESTE&Mode=INS", "EENTER.", new Dictionary<string, string>
          {
             ["CCSUSRCODIGO"] = "ana", ["CCSUSRNOMBRE"] = "Ana", ["CCSUSRESTADO"] = "0",

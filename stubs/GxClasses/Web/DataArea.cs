@@ -144,8 +144,9 @@ namespace GeneXus.Http
 
       /// <summary>An Ajax call of a field's validation by its handler's name (one that the page's
       /// VALID_ metadata names; any other call answers nothing): the fields that its metadata reads
-      /// (iparms) are set from the posted form, it runs, and the answer gives what it sends back
-      /// (ToValidationJSonString).</summary>
+      /// (iparms) are set from the posted form, a combo box's CurrentValue from its field (its
+      /// NAME_Internalname, a grid cell's unsuffixed name), it runs, and the answer gives what it
+      /// sends back (ToValidationJSonString).</summary>
       protected void dyncall(string method)
       {
          MethodInfo m = Handler(method);
@@ -157,8 +158,11 @@ namespace GeneXus.Http
          {
             string fld = (string)p["fld"], pic = (string)p["pic"];
             FieldInfo field = Field((string)p["av"]);
+            var combo = field?.GetValue(this) as GeneXus.WebControls.GXWebListControl;
+            if (fld == null && combo != null) fld = Field(p["av"] + "_Internalname")?.GetValue(this) as string;
             string value = fld == null ? null : context.HttpContext.Request.Unvalidated.Form[fld];
             if (field == null || value == null) continue;
+            if (combo != null) { combo.CurrentValue = value; continue; }
             if (field.FieldType == typeof(string)) field.SetValue(this, pic == "@!" ? StringUtil.Upper(value) : value);
             else if (field.FieldType == typeof(DateTime)) field.SetValue(this, context.localUtil.CToD(value, 2));
             else field.SetValue(this, Convert.ChangeType(context.localUtil.CToN(value, ",", "."), field.FieldType));
