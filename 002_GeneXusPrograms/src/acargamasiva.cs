@@ -492,6 +492,9 @@ namespace GeneXus.Programs {
                }
             }
             AV28i = (short)(context.FileIOInstance.dfrclose());
+            GxFile cfgFile = new GxFile(context.GetPhysicalPath());
+            cfgFile.Source = "c:\\galnetra\\LeeFTP.cfg";
+            cfgFile.Delete();
          }
       }
 
@@ -527,12 +530,11 @@ namespace GeneXus.Programs {
             AV28i = (short)(context.FileIOInstance.dfwnext());
             AV28i = (short)(context.FileIOInstance.dfwptxt( StringUtil.Trim( AV18ParFTPPasswd), 0));
             AV28i = (short)(context.FileIOInstance.dfwnext());
-            // The transfer runs in ascii mode.
-            AV28i = (short)(context.FileIOInstance.dfwptxt( "ascii", 0));
+            // The transfer runs in binary mode.
+            AV28i = (short)(context.FileIOInstance.dfwptxt( "binary", 0));
             AV28i = (short)(context.FileIOInstance.dfwnext());
-            // The remote name is the upper-cased, trimmed name taken from the table. Because of
-            // that, the download relies on the FTP server matching the name that way.
-            AV24Texto = "get "+StringUtil.Trim( AV8ArchivoNombre)+" "+StringUtil.Trim( AV10Destino);
+            // The remote name is the trimmed name taken from the table, in its original case.
+            AV24Texto = "get "+StringUtil.Trim( A246ArchivoNombre)+" "+StringUtil.Trim( AV10Destino);
             AV28i = (short)(context.FileIOInstance.dfwptxt( AV24Texto, 0));
             AV28i = (short)(context.FileIOInstance.dfwnext());
             AV28i = (short)(context.FileIOInstance.dfwptxt( "quit", 0));
@@ -547,6 +549,9 @@ namespace GeneXus.Programs {
             // caller builds the path and imports.
             AV28i = (short)(GXUtil.Shell("c:\\galnetra\\GetFTP.bat", 1, 0));
             AV28i = (short)(GXUtil.Sleep( 1));
+            GxFile cfgFile = new GxFile(context.GetPhysicalPath());
+            cfgFile.Source = "c:\\galnetra\\GetFTP.cfg";
+            cfgFile.Delete();
          }
       }
 
