@@ -68,6 +68,10 @@ namespace GeneXus.Programs
                                  ref string aP2_ParRutaProceso ,
                                  ref short aP3_zip )
       {
+         this.AV10tbcountry = aP0_tbcountry;
+         this.AV8ArchivoRuta = aP1_ArchivoRuta;
+         this.AV9ParRutaProceso = aP2_ParRutaProceso;
+         this.AV191zip = aP3_zip;
          descomprime objdescomprime;
          objdescomprime = new descomprime();
          objdescomprime.AV10tbcountry = aP0_tbcountry;
