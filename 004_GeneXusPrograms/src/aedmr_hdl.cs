@@ -242,6 +242,10 @@ namespace GeneXus.Programs {
             A140tbFabrikat = P001A2_A140tbFabrikat[0];
             A257tbFabrikatEstado = P001A2_A257tbFabrikatEstado[0];
             n257tbFabrikatEstado = P001A2_n257tbFabrikatEstado[0];
+            if ( AV10i > AV14tbFabrikat.Length )
+            {
+               Array.Resize(ref AV14tbFabrikat, AV10i);
+            }
             AV14tbFabrikat[AV10i-1] = A140tbFabrikat;
             AV10i = (short)(AV10i+1);
             pr_default.readNext(0);
@@ -386,7 +390,7 @@ namespace GeneXus.Programs {
          else
          {
             ((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_Ak = NumberUtil.Round( AV77ak/ (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_I), 2);
-            ((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_J = NumberUtil.Round( (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_T)/ (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_I), 2);
+            ((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_J = NumberUtil.Round( (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_T)*100/ (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_I), 2);
          }
          S141 ();
          if ( returnInSub )

@@ -27,5 +27,19 @@ namespace GeneXusPrograms.Tests
          Assert.True(line.Success);
          Assert.Equal(new[] { "2", "1", "1", "1", "100", "10" }, Regex.Matches(line.Groups[1].Value, ">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value.Trim()).Where(v => v.Length > 0));
       }
+
+      [Fact]
+      public void PrintsTheMonthsFulfilmentAsAPercent()
+      {
+         PdmrHdlTests.LoadDmrRows();
+         // One vehicle delivered (GARDAT) in May against the month's target of 10: 10 %.
+         Db.Exec("Default", "INSERT INTO ModelosLancia VALUES('CL', 'K5', 'V', '123', 'G1', 'Golf', 'MC1', '2024', '2024-05-10', 'V', 'K', 'X', '30', 'N', NULL)");
+         var b = Downloads.SignedIn();
+
+         string html = b.Get("aedmr_hdl.aspx?CL,V,123,2024,5,0");
+
+         Assert.Contains("<td BGCOLOR=\"FA8258\"> 10.00%</td>", html);
+         Assert.Contains("<td BGCOLOR=\"FACC2E\"><B> 10.00%</td>", html);
+      }
    }
 }
