@@ -92,6 +92,7 @@ namespace GeneXus.Programs {
 		                                                                  ref string aP6_usrCod ,
 		                                                                  ref GXBaseCollection<SdtSdtDMR_ccs_SdtDMR_ccsItem> aP7_sdtdmr_ccs )
 		{
+			aP8_sdtdmr_mdl = new GXBaseCollection<SdtSdtDMR_ccs_SdtDMR_ccsItem>( context, "SdtDMR_ccsItem", "DmrReport");
 			execute(ref aP0_tbCountry, ref aP1_fabFab, ref aP2_HDL, ref aP3_anho, ref aP4_mes, ref aP5_tipo, ref aP6_usrCod, ref aP7_sdtdmr_ccs, ref aP8_sdtdmr_mdl);
 			return AV62sdtdmr_mdl ;
 		}
