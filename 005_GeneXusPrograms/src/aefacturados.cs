@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
          {
             AV9response.AppendHeader("Content-Type", "application/vnd.ms-excel");
          }
-         AV8FileName = "Facturados.xlsx";
+         AV8FileName = "Facturados.xls";
          if ( ! (context.isAjaxRequest( )) )
          {
             // The header sends the file as "inline" with the fixed name. Trim keeps padding from
