@@ -126,10 +126,10 @@ namespace GeneXus.Programs
 			if ( ! context.isAjaxRequest( ) )
 			{
 				// The header is added only outside AJAX requests. The body is an HTML table, which
-				// spreadsheet programs open from the Excel MIME type and the .xlsx name.
+				// spreadsheet programs open from the Excel MIME type and the .xls name.
 				AV9response.AppendHeader("Content-Type", "application/vnd.ms-excel");
 			}
-			AV8FileName = "Forum.xlsx";
+			AV8FileName = "Forum.xls";
 			if ( ! context.isAjaxRequest( ) )
 			{
 				AV9response.AppendHeader("Content-Disposition", "inline;filename="+StringUtil.Trim( AV8FileName));

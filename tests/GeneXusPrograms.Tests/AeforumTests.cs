@@ -20,7 +20,7 @@ namespace GeneXusPrograms.Tests
          string html = b.Get("aeforum.aspx?tbFabrikat=VW");
 
          Assert.Equal("application/vnd.ms-excel", b.Response.Content.Headers.ContentType.MediaType);
-         Assert.Contains("filename=Forum.xlsx", b.Response.Content.Headers.GetValues("Content-Disposition").First());
+         Assert.Contains("filename=Forum.xls", b.Response.Content.Headers.GetValues("Content-Disposition").First());
          var rows = Regex.Matches(html, "<TR>(.*?)</TR>").Cast<Match>().Skip(2)
             .Select(r => string.Join("|", Regex.Matches(r.Groups[1].Value, "<TD>(.*?)</TD>").Cast<Match>().Select(c => c.Groups[1].Value.Trim()))).ToList();
          Assert.Equal(2, rows.Count);
