@@ -130,7 +130,7 @@ public class aepia : GXWebProcedure, IRequiresSessionState
 		}
 		// The body written below is an HTML table, not a workbook. The file name and the content
 		// type only decide how the browser offers the download.
-		AV8FileName = "Tagestab_pia.xlsx";
+		AV8FileName = "Tagestab_pia.xls";
 		if ( ! context.isAjaxRequest( ) )
 		{
 			AV9response.AppendHeader("Content-Disposition", "inline;filename="+StringUtil.Trim( AV8FileName));

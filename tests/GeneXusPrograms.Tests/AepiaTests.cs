@@ -17,7 +17,7 @@ namespace GeneXusPrograms.Tests
          var b = new Browser();
          var rows = Downloads.Rows(b.Get("aepia.aspx")).Where(r => r.StartsWith("T5")).ToList();
 
-         Assert.Contains("filename=Tagestab_pia.xlsx", b.Response.Content.Headers.GetValues("Content-Disposition").First());
+         Assert.Contains("filename=Tagestab_pia.xls", b.Response.Content.Headers.GetValues("Content-Disposition").First());
          var row = Assert.Single(rows).Split('|');
          Assert.Equal(new[] { "T5PIA1", "QA", "", "VIN1" }, row.Take(4));
          Assert.Equal("Golf", row[7]);
