@@ -179,8 +179,12 @@ namespace GeneXus.Programs
 				// The same state column is assigned twice. Only the brand value is used below.
 				A257tbFabrikatEstado = P000K2_A257tbFabrikatEstado[0];
 				n257tbFabrikatEstado = P000K2_n257tbFabrikatEstado[0];
-				// The array has ten slots, so P000K2 must return at most ten rows for this country
-				// and user.
+				// The array has ten slots and grows for a user with more brands, so every row of
+				// P000K2 for this country and user reaches the IN list of P000K3.
+				if ( AV16i > AV15tbFabrikat.Length )
+				{
+					Array.Resize(ref AV15tbFabrikat, AV16i);
+				}
 				AV15tbFabrikat[AV16i-1] = A140tbFabrikat;
 				AV16i = (short)(AV16i+1);
 				pr_default.readNext(0);

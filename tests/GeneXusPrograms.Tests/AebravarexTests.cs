@@ -23,5 +23,32 @@ namespace GeneXusPrograms.Tests
          Assert.Equal(new[] { "T5BX1|QA|" }, year.Select(r => r.Substring(0, 9)));
          Assert.Equal(new[] { "T5BX2|QB|", "T5BX1|QA|" }, all.Select(r => r.Substring(0, 9)));
       }
+
+      [Fact]
+      public void ListsEveryBrandOfAUserWithMoreThanTen()
+      {
+         string[] brands = { "R0", "R1", "R2", "R3", "R4", "R5", "R6", "R7", "R8", "R9", "RA" };
+         Db.Exec("Default", "DELETE FROM tagestab WHERE tbCountry='CL' AND FZGKOMM LIKE 'T5R%'");
+         var b = Downloads.SignedIn();
+         try
+         {
+            foreach (string f in brands)
+            {
+               Db.Exec("Default", "INSERT INTO Marcas(tbCountry, tbFabrikat, tbFabrikatName, tbFabrikatEstado) VALUES('CL', @p0, 'Marca R', 0)", f);
+               Db.Exec("Default", "INSERT INTO ERPUsuarioMarcas(tbCountry, tbFabrikat, UsrCod) VALUES('CL', @p0, @p1)", f, Downloads.User);
+               Db.Exec("Default", "INSERT INTO tagestab(tbCountry, FZGKOMM, FABFAB, MJGI) VALUES('CL', @p0, @p1, '2024')", "T5R" + f, f);
+            }
+
+            var rows = Downloads.Rows(b.Get("aebravarex.aspx?CL,2024")).Where(r => r.StartsWith("T5R")).ToList();
+
+            // Thirteen brands in all: the vehicles of the eleven R brands are all listed.
+            Assert.Equal(brands.Length, rows.Count);
+         }
+         finally
+         {
+            Db.Exec("Default", "DELETE FROM ERPUsuarioMarcas WHERE tbCountry='CL' AND tbFabrikat LIKE 'R_'");
+            Db.Exec("Default", "DELETE FROM Marcas WHERE tbCountry='CL' AND tbFabrikat LIKE 'R_'");
+         }
+      }
    }
 }
