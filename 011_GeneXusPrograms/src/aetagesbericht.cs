@@ -172,7 +172,11 @@ namespace GeneXus.Programs
 				A257tbFabrikatEstado = P002I2_A257tbFabrikatEstado[0];
 				n257tbFabrikatEstado = P002I2_n257tbFabrikatEstado[0];
 				// AV10i starts at 1 and the array is zero-based, hence the -1. The array has
-				// exactly 10 entries.
+				// 10 entries and grows for a user with more brands.
+				if ( AV10i > AV14tbFabrikat.Length )
+				{
+					Array.Resize(ref AV14tbFabrikat, AV10i);
+				}
 				AV14tbFabrikat[AV10i-1] = A140tbFabrikat;
 				AV10i = (short)(AV10i+1);
 				pr_default.readNext(0);
