@@ -53,10 +53,9 @@ namespace GeneXus.Programs {
 			// vehicle loop starts. The header fields above are optional, but when present they
 			// must appear in this order.
 			AV119XMLReader.Read();
-			// Each pass builds one vehicle. The loop ends only when the reader sits on a node
-			// named Items again, so a file without that node keeps reading until the reader stops
-			// advancing.
-			while ( ! ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) == 0 ) )
+			// Each pass builds one vehicle. The loop ends when the reader sits on a node
+			// named Items again, or when the reader reaches the end of the file.
+			while ( ! ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) == 0 ) && AV119XMLReader.EOF == 0 )
 			{
 				AV109SchVI_Det = new SdtschVI_Det(context);
 				if ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
@@ -67,7 +66,7 @@ namespace GeneXus.Programs {
 				// Child nodes of one vehicle are consumed until the next Item or the Items node.
 				// Each field is matched by name without regard to case, so the order of the fields
 				// in the file does not matter.
-				while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 && StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
+				while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 && StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 && AV119XMLReader.EOF == 0 )
 				{
 					AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
 					// A pipe in any value is stored as an ampersand. The replacement is done
