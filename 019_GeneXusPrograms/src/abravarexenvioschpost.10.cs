@@ -63,6 +63,9 @@ namespace GeneXus.Programs {
 			// transfer result is never checked here.
 			AV39i = (short)((int)(GXUtil.Shell( "c:\\bmt\\MovSch.bat", 1, 0)));
 			AV39i = GXUtil.Sleep( 1);
+			GxFile cfgFile = new GxFile(context.GetPhysicalPath());
+			cfgFile.Source = "c:\\bmt\\MovSch.cfg";
+			cfgFile.Delete();
 		}
 
 		protected void S211( )
