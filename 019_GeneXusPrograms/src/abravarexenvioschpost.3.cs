@@ -54,9 +54,10 @@ namespace GeneXus.Programs {
          }
          // This extra Read steps past the current node before the detail loop starts.
          AV119XMLReader.Read();
-         // The outer loop ends when the reader reaches an element named Items. Each pass builds
-         // one item from the nodes that come before the next Item or Items name.
-         while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
+         // The outer loop ends when the reader reaches an element named Items or the end of the
+         // document. Each pass builds one item from the nodes that come before the next Item or
+         // Items name.
+         while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) && AV119XMLReader.EOF == 0 )
          {
             // A new detail object is created for each item, so values from the previous item never
             // carry over into fields that are missing here.
@@ -65,7 +66,7 @@ namespace GeneXus.Programs {
             {
                AV119XMLReader.Read();
             }
-            while ( (StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0) && (StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0) )
+            while ( (StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0) && (StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0) && AV119XMLReader.EOF == 0 )
             {
                AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
                // The pipe character is turned into an ampersand in every field value before it is
