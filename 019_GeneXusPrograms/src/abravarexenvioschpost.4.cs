@@ -131,14 +131,14 @@ namespace GeneXus.Programs {
          {
             AV116TextoXml = "";
             AV180Sw = 0;
-            // The JSON is assembled by hand and values are inserted raw. A quote or backslash in
-            // any field will produce malformed JSON for the receiver.
+            // The JSON is assembled by hand. Quotes and backslashes in values are escaped before
+            // they are inserted.
             AV41Json = "{" + StringUtil.NewLine( );
             AV41Json = AV41Json + "\"cabecera\": {" + StringUtil.NewLine( );
-            AV41Json = AV41Json + "\"recordType\": \"" + StringUtil.Trim( AV77SchDL_Cab.gxTpr_Recordtype) + "\"," + StringUtil.NewLine( );
-            AV41Json = AV41Json + "\"importNr\": \"" + StringUtil.Trim( AV77SchDL_Cab.gxTpr_Importernr) + "\"," + StringUtil.NewLine( );
-            AV41Json = AV41Json + "\"forwarderNr\": \"" + StringUtil.Trim( AV77SchDL_Cab.gxTpr_Forwardernr) + "\"," + StringUtil.NewLine( );
-            AV41Json = AV41Json + "\"fileName\": \"" + StringUtil.Trim( AV77SchDL_Cab.gxTpr_Filename) + "\"" + StringUtil.NewLine( );
+            AV41Json = AV41Json + "\"recordType\": \"" + JsonText( StringUtil.Trim( AV77SchDL_Cab.gxTpr_Recordtype)) + "\"," + StringUtil.NewLine( );
+            AV41Json = AV41Json + "\"importNr\": \"" + JsonText( StringUtil.Trim( AV77SchDL_Cab.gxTpr_Importernr)) + "\"," + StringUtil.NewLine( );
+            AV41Json = AV41Json + "\"forwarderNr\": \"" + JsonText( StringUtil.Trim( AV77SchDL_Cab.gxTpr_Forwardernr)) + "\"," + StringUtil.NewLine( );
+            AV41Json = AV41Json + "\"fileName\": \"" + JsonText( StringUtil.Trim( AV77SchDL_Cab.gxTpr_Filename)) + "\"" + StringUtil.NewLine( );
             AV41Json = AV41Json + "}," + StringUtil.NewLine( );
             AV41Json = AV41Json + "\"detalles\": [" + StringUtil.NewLine( );
             AV129suma = 0;
@@ -149,18 +149,18 @@ namespace GeneXus.Programs {
             {
                AV78SchDL_Det = ((SdtschDL_Det)AV20cSchDL_Det.Item(AV202GXV7));
                AV41Json = AV41Json + "{" + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"addressType\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Addresstype) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"dealerNr\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Dealernr) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"shortName\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Shortname) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"dealerName\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Dealername) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"dealerName2\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Dealername2) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"street\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Street) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"country\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Country) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"zip\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Zip) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"town\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Town) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"tel\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Tel) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"fax\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Fax) + "\"," + StringUtil.NewLine( );
-               AV41Json = AV41Json + "    \"email\": \"" + StringUtil.Trim( AV78SchDL_Det.gxTpr_Email) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"addressType\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Addresstype)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"dealerNr\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Dealernr)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"shortName\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Shortname)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"dealerName\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Dealername)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"dealerName2\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Dealername2)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"street\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Street)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"country\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Country)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"zip\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Zip)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"town\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Town)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"tel\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Tel)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"fax\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Fax)) + "\"," + StringUtil.NewLine( );
+               AV41Json = AV41Json + "    \"email\": \"" + JsonText( StringUtil.Trim( AV78SchDL_Det.gxTpr_Email)) + "\"," + StringUtil.NewLine( );
                // Every detail is sent with schProcesado false. The reply uses the same flag per
                // line to report which lines the service accepted.
                AV41Json = AV41Json + "    \"schProcesado\": false" + StringUtil.NewLine( );
