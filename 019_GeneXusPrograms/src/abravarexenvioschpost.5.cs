@@ -87,9 +87,9 @@ namespace GeneXus.Programs {
 			}
 			// Skips one more node after the header before vehicle blocks are scanned.
 			AV119XMLReader.Read();
-			// The outer loop runs until the reader sits on an Items node. A file with no Items
-			// node would keep this loop going, because nothing else ends it.
-			while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
+			// The outer loop runs until the reader sits on an Items node or the end of the
+			// file is reached.
+			while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) && AV119XMLReader.EOF == 0 )
 			{
 				AV69SchAV_Det = new SdtschAV_Det(context);
 				if ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
 				AV168CodigoColor = "";
 				// Collects child fields until the next Item or Items node, so each Item block
 				// fills one fresh SdtschAV_Det.
-				while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) )
+				while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) && AV119XMLReader.EOF == 0 )
 				{
 					AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
 					// Every "|" in a value becomes "&" before it is stored, so for example "A|B"
