@@ -54,9 +54,9 @@ namespace GeneXus.Programs {
 			}
 			AV116TextoXml = "";
 			AV119XMLReader.Read();
-			// The outer loop ends only when the reader's current name is Items. That name is
-			// checked again after each Item, so the end tag stops the scan.
-			while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
+			// The outer loop ends when the reader's current name is Items or the input ends. That
+			// name is checked again after each Item, so the end tag stops the scan.
+			while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 && AV119XMLReader.EOF == 0 )
 			{
 				AV106SchTI_Det = new SdtschTI_Det(context);
 				if ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 				// Reads sibling elements until the next Item or the closing Items element. AV47ok
 				// stays 0 when there are no fields in between, so an empty Item adds neither a
 				// detail nor an error line.
-				while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 && StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
+				while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 && StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 && AV119XMLReader.EOF == 0 )
 				{
 					AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
 					// Every "|" in a field value is turned into "&" before the value is stored.
