@@ -50,7 +50,7 @@ namespace GeneXus.Programs {
 			// Outer loop runs once per Item and ends when the reader reaches the Items node. Each
 			// pass builds a fresh detail object so earlier records in the collection are not
 			// overwritten.
-			while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
+			while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) && AV119XMLReader.EOF == 0 )
 			{
 				AV88SchDS_Det = new SdtschDS_Det(context);
 				// Every field starts as "---" so that missing XML elements still give a non-empty
@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 				// Reads the fields of one item until the next Item or the closing Items node.
 				// Fields are matched by name without regard to case and in any order; unknown
 				// names are ignored.
-				while ( (StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0) && (StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0) )
+				while ( (StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0) && (StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0) && AV119XMLReader.EOF == 0 )
 				{
 					AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
 					// A pipe in any field value is stored as an ampersand.
@@ -123,10 +123,10 @@ namespace GeneXus.Programs {
 				AV180Sw = 0;
 				AV41Json = "{" + StringUtil.NewLine( );
 				AV41Json = AV41Json + "\"cabecera\": {" + StringUtil.NewLine( );
-				AV41Json = AV41Json + "\"recordType\": \"" + StringUtil.Trim( AV87SchDS_Cab.gxTpr_Recordtype) + "\"," + StringUtil.NewLine( );
-				AV41Json = AV41Json + "\"importNr\": \"" + StringUtil.Trim( AV87SchDS_Cab.gxTpr_Importernr) + "\"," + StringUtil.NewLine( );
-				AV41Json = AV41Json + "\"forwarderNr\": \"" + StringUtil.Trim( AV87SchDS_Cab.gxTpr_Forwardernr) + "\"," + StringUtil.NewLine( );
-				AV41Json = AV41Json + "\"fileName\": \"" + StringUtil.Trim( AV87SchDS_Cab.gxTpr_Filename) + "\"" + StringUtil.NewLine( );
+				AV41Json = AV41Json + "\"recordType\": \"" + JsonText( StringUtil.Trim( AV87SchDS_Cab.gxTpr_Recordtype)) + "\"," + StringUtil.NewLine( );
+				AV41Json = AV41Json + "\"importNr\": \"" + JsonText( StringUtil.Trim( AV87SchDS_Cab.gxTpr_Importernr)) + "\"," + StringUtil.NewLine( );
+				AV41Json = AV41Json + "\"forwarderNr\": \"" + JsonText( StringUtil.Trim( AV87SchDS_Cab.gxTpr_Forwardernr)) + "\"," + StringUtil.NewLine( );
+				AV41Json = AV41Json + "\"fileName\": \"" + JsonText( StringUtil.Trim( AV87SchDS_Cab.gxTpr_Filename)) + "\"" + StringUtil.NewLine( );
 				AV41Json = AV41Json + "}," + StringUtil.NewLine( );
 				AV41Json = AV41Json + "\"detalles\": [" + StringUtil.NewLine( );
 				AV128cantidad = AV23cSchDS_Det.Count;
@@ -137,13 +137,13 @@ namespace GeneXus.Programs {
 				{
 					AV88SchDS_Det = ((SdtschDS_Det)AV23cSchDS_Det.Item(AV219GXV23));
 					AV41Json = AV41Json + "{" + StringUtil.NewLine( );
-					AV41Json = AV41Json + "\"brand\": \"" + StringUtil.Trim( AV88SchDS_Det.gxTpr_Brand) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "\"commYear\": \"" + StringUtil.Trim( AV88SchDS_Det.gxTpr_Commyear) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "\"commNr\": \"" + StringUtil.Trim( AV88SchDS_Det.gxTpr_Commnr) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "\"chassisNr\": \"" + StringUtil.Trim( AV88SchDS_Det.gxTpr_Chassisnr) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "\"forwarderKey\": \"" + StringUtil.Trim( AV88SchDS_Det.gxTpr_Forwarderkey) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "\"orderNr\": \"" + StringUtil.Trim( AV88SchDS_Det.gxTpr_Ordernr) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "\"stornoNr\": \"" + StringUtil.Trim( AV88SchDS_Det.gxTpr_Stornonr) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "\"brand\": \"" + JsonText( StringUtil.Trim( AV88SchDS_Det.gxTpr_Brand)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "\"commYear\": \"" + JsonText( StringUtil.Trim( AV88SchDS_Det.gxTpr_Commyear)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "\"commNr\": \"" + JsonText( StringUtil.Trim( AV88SchDS_Det.gxTpr_Commnr)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "\"chassisNr\": \"" + JsonText( StringUtil.Trim( AV88SchDS_Det.gxTpr_Chassisnr)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "\"forwarderKey\": \"" + JsonText( StringUtil.Trim( AV88SchDS_Det.gxTpr_Forwarderkey)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "\"orderNr\": \"" + JsonText( StringUtil.Trim( AV88SchDS_Det.gxTpr_Ordernr)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "\"stornoNr\": \"" + JsonText( StringUtil.Trim( AV88SchDS_Det.gxTpr_Stornonr)) + "\"," + StringUtil.NewLine( );
 					AV41Json = AV41Json + "\"schProcesado\": false" + StringUtil.NewLine( );
 					AV129suma = (short)(AV129suma+1);
 					// The last object gets no trailing comma. For 3 records, objects 1 and 2 end
