@@ -279,20 +279,21 @@ namespace GeneXus.Programs {
                   {
                      GX_msglist.addItem(AV29Destino);
                      // The file is opened with a record length of 1025. Each line is read as text
-                     // of up to 1024 characters. The first dfrnext call advances before the loop
-                     // starts.
+                     // of up to 1024 characters. The first dfrnext call reads the first line before
+                     // the loop starts.
                      AV37i = context.FileIOInstance.dfropen( AV29Destino, 1025, "", "", "UTF-8");
                      AV37i = context.FileIOInstance.dfrnext();
                      AV115TextoXml = "";
                      // dfrnext returns 0 while a record is available. Lines are concatenated with
                      // no separator, so line breaks are lost.
-                     while ( context.FileIOInstance.dfrnext() == 0 )
+                     while ( AV37i == 0 )
                      {
                         GXt_int1 = context.FileIOInstance.dfrgtxt( out  AV62Paso, 1024);
                         AV37i = GXt_int1;
                         // "&" is replaced with "|" because this text is later appended to the HTML
                         // mail body.
                         AV115TextoXml = AV115TextoXml + StringUtil.StringReplace( AV62Paso, "&", "|");
+                        AV37i = context.FileIOInstance.dfrnext();
                      }
                      AV37i = context.FileIOInstance.dfrclose();
                      // The service location is rebuilt for every file from the country parameters,
@@ -414,6 +415,13 @@ namespace GeneXus.Programs {
                         AV40MailMsg.HTMLText = AV40MailMsg.HTMLText + AV18CorreosPie;
                         // S121 adds the method's own To addresses to the message before it is
                         // handed to erpenviocorreos.
+                        AV40MailMsg.To.Clear();
+                        if ( StringUtil.RTrim( A223CorreosParaName) != "" )
+                        {
+                           AV41mailRecipient.Address = StringUtil.Trim( A222CorreosParaMail);
+                           AV41mailRecipient.Name = StringUtil.Trim( A223CorreosParaName);
+                           AV40MailMsg.To.Add(AV41mailRecipient);
+                        }
                         S121 ();
                         if ( returnInSub )
                         {
