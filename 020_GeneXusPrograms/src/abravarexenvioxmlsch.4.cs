@@ -50,7 +50,7 @@ namespace GeneXus.Programs
 			}
 			// Skips one more node after the header fields before the item loop starts.
 			AV118XMLReader.Read();
-			while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+			while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
 			{
 				AV108SchVI_Det = new SdtschVI_Det(context);
 				// Every field is reset to "---", or to "0" for the customer price fields, so a
@@ -79,8 +79,8 @@ namespace GeneXus.Programs
 				AV108SchVI_Det.gxTpr_Vatpr = "---";
 				AV108SchVI_Det.gxTpr_Schcode = "---";
 				AV108SchVI_Det.gxTpr_Schdescripcion = "---";
-				// The outer loop ends only when the reader lands on "Items". If the document never
-				// reaches a node of that name, the loops keep reading until that name appears.
+				// The outer loop ends when the reader lands on "Items". If the document never
+				// reaches a node of that name, the loops stop at the end of the document.
 				if ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
 				{
 					AV118XMLReader.Read();
@@ -88,7 +88,7 @@ namespace GeneXus.Programs
 				// Reads the fields of one item until the next "Item" node or the closing "Items".
 				// Any element name not matched below is skipped, and the default set above stays
 				// in place.
-				while ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 && StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+				while ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 && StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
 				{
 					AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
 					// Every "|" in a field value is turned into "&" before it is stored.
