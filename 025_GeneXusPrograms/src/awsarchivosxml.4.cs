@@ -479,8 +479,9 @@ namespace GeneXus.Programs
             else
             {
                // Types without a fixed prefix, SI among them, start the file name with the trimmed
-               // Filename from the request head.
-               AV62nombre = StringUtil.Trim( AV69FileNamep);
+               // Filename from the request head, where characters outside letters, digits, '.',
+               // '_' and '-' become '_'.
+               AV62nombre = Regex.Replace( StringUtil.Trim( AV69FileNamep) ?? "", "[^A-Za-z0-9._-]", "_");
             }
             // Assuming Random returns below 1, this gives 0 to 999. Two requests in the same
             // second can still draw the same number.
