@@ -204,14 +204,6 @@ namespace GeneXus.Programs
 					cleanup();
 					if (true) return;
 				}
-				AV37Texto = AV35Tab[4] + "<StornoNr>" + XmlText( StringUtil.Trim( AV19iDS.gxTpr_Stornonr)) + "</StornoNr>";
-				/* Execute user subroutine: S131 */
-				S131 ();
-				if ( returnInSub )
-				{
-					cleanup();
-					if (true) return;
-				}
 				AV37Texto = AV35Tab[3] + "</Item>";
 				/* Execute user subroutine: S131 */
 				S131 ();
