@@ -200,8 +200,9 @@ public class pbrowneenviaarchivos: GXProcedure
          // The stored column already holds base64 text. Trimming removes padding spaces before it
          // is sent.
          AV21SdtFenvatroArchivo.gxTpr_Archivo.gxTpr_Base64data = StringUtil.Trim( A829BrwArchivo);
-         AV21SdtFenvatroArchivo.gxTpr_Archivo.gxTpr_Expectedsize = 4000;
-         AV21SdtFenvatroArchivo.gxTpr_Archivo.gxTpr_Expectedcrc32 = "3C0DFB9F";
+         byte[] fileBytes = Convert.FromBase64String(AV21SdtFenvatroArchivo.gxTpr_Archivo.gxTpr_Base64data);
+         AV21SdtFenvatroArchivo.gxTpr_Archivo.gxTpr_Expectedsize = fileBytes.Length;
+         AV21SdtFenvatroArchivo.gxTpr_Archivo.gxTpr_Expectedcrc32 = Crc32Hex(fileBytes);
          AV22bHttpClient.AddString(AV21SdtFenvatroArchivo.ToJSonString(false, true));
          AV22bHttpClient.Execute("POST", AV18url);
          // Gx_msg is overwritten on each pass, so the caller only receives the response to the
@@ -261,6 +262,20 @@ public class pbrowneenviaarchivos: GXProcedure
          dsDefault.SmartCacheProvider.SetUpdated("PriteRa") ;
       }
       cleanup();
+   }
+
+   private static string Crc32Hex( byte[] data )
+   {
+      uint crc = 0xFFFFFFFF;
+      foreach ( byte b in data )
+      {
+         crc ^= b;
+         for ( int k = 0; k < 8; k++ )
+         {
+            crc = ((crc & 1) != 0) ? ((crc >> 1) ^ 0xEDB88320) : (crc >> 1);
+         }
+      }
+      return (~crc).ToString("X8");
    }
 
    public override void cleanup( )
