@@ -185,13 +185,6 @@ namespace GeneXus.Programs {
                cleanup();
                if (true) return;
             }
-            AV37Texto = AV35Tab[4] + "<StornoNr>" + SecurityElement.Escape( StringUtil.Trim( AV19iDS.gxTpr_Stornonr)) + "</StornoNr>";
-            S131 ();
-            if ( returnInSub )
-            {
-               cleanup();
-               if (true) return;
-            }
             AV37Texto = AV35Tab[3] + "</Item>";
             S131 ();
             if ( returnInSub )
