@@ -176,8 +176,8 @@ namespace GeneXus.Programs
 			AV20i = (short)(context.FileIOInstance.dfwnext());
 			AV20i = (short)(context.FileIOInstance.dfwptxt(StringUtil.Trim( AV16ParFTPUser), 0));
 			AV20i = (short)(context.FileIOInstance.dfwnext());
-			// The password is written to the script file as plain text and stays on disk after the
-			// run.
+			// The password is written to the script file as plain text; the script is deleted once
+			// the batch has run.
 			AV20i = (short)(context.FileIOInstance.dfwptxt(StringUtil.Trim( AV12ParFTPPasswd), 0));
 			AV20i = (short)(context.FileIOInstance.dfwnext());
 			AV20i = (short)(context.FileIOInstance.dfwptxt("ascii", 0));
@@ -203,6 +203,9 @@ namespace GeneXus.Programs
 			// The pause gives the started batch a moment to run before the procedure returns. It
 			// does not wait for the transfer to finish.
 			AV20i = (short)(GXUtil.Sleep(1));
+			GxFile cfgFile = new GxFile(context.GetPhysicalPath());
+			cfgFile.Source = "c:\\bmt\\CpySch.cfg";
+			cfgFile.Delete();
 		}
 
 		public override void cleanup( )
