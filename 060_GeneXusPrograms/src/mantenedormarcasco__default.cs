@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
          }
          scmdbuf = scmdbuf + sWhereString;
          // Paging relies on this ORDER BY, since OFFSET/FETCH in SQL Server requires one.
-         scmdbuf = scmdbuf + " ORDER BY [tbCountry]";
+         scmdbuf = scmdbuf + " ORDER BY [tbCountry], [tbFabrikat]";
          // A page size of zero or less fetches up to 1e9 rows, so a non-positive @GXPagingTo2
          // means no upper limit; for example From2 = 20, To2 = 10 returns rows 21 to 30.
          scmdbuf = scmdbuf + " OFFSET @GXPagingFrom2 ROWS FETCH NEXT CAST((SELECT CASE WHEN @GXPagingTo2 > 0 THEN @GXPagingTo2 ELSE 1e9 END) AS INTEGER) ROWS ONLY";
