@@ -497,10 +497,8 @@ namespace GeneXus.Programs {
                   n591Tgt_Motn = false;
                   A592Tgt_Modbez = AV33Tgt_Modbez;
                   n592Tgt_Modbez = false;
-                  // This writes AV36Tgt_GARDAT, which nothing in this procedure ever assigns, so
-                  // this update sets the invoice date to DateTime.MinValue. The feed date was read
-                  // into AV10Tgt_FakDat instead.
-                  A593Tgt_FakDat = AV36Tgt_GARDAT;
+                  // This writes the feed date that cursor 9 read into AV10Tgt_FakDat.
+                  A593Tgt_FakDat = AV10Tgt_FakDat;
                   n593Tgt_FakDat = false;
                   A594Tgt_Color = AV34Tgt_Color;
                   n594Tgt_Color = false;
