@@ -50,7 +50,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[3] = 1;
 			}
-			sOrderString += " ORDER BY [tbCountry]";
+			sOrderString += " ORDER BY [tbCountry], [UsrCod]";
 			GXv_Object2[0] = "SELECT " + sSelectString + sFromString + scmdbuf + sOrderString + " OFFSET @GXPagingFrom2 ROWS FETCH NEXT CAST((SELECT CASE WHEN @GXPagingTo2 > 0 THEN @GXPagingTo2 ELSE 1e9 END) AS INTEGER) ROWS ONLY";
 			GXv_Object2[1] = GXv_int1;
 			return GXv_Object2 ;
