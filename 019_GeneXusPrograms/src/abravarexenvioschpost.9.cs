@@ -352,6 +352,9 @@ namespace GeneXus.Programs {
 			AV39i = (short)(GXUtil.Shell("c:\\bmt\\LeeSch.bat", 1, 0));
 			// Short pause after the shell call before the listing file is opened.
 			AV39i = GXUtil.Sleep(1);
+			GxFile cfgFile = new GxFile(context.GetPhysicalPath());
+			cfgFile.Source = "c:\\bmt\\LeeSch.cfg";
+			cfgFile.Delete();
 			AV39i = context.FileIOInstance.dfropen("c:\\bmt\\Sch.lst", 200, "", "", "");
 			while ( context.FileIOInstance.dfrnext() == 0 )
 			{
@@ -442,6 +445,9 @@ namespace GeneXus.Programs {
 			AV39i = context.FileIOInstance.dfwclose();
 			AV39i = (short)(GXUtil.Shell("c:\\bmt\\GetSch.bat", 1, 0));
 			AV39i = GXUtil.Sleep(1);
+			GxFile cfgFile = new GxFile(context.GetPhysicalPath());
+			cfgFile.Source = "c:\\bmt\\GetSch.cfg";
+			cfgFile.Delete();
 		}
 
 		/// <summary>

@@ -42,6 +42,9 @@ namespace GeneXus.Programs {
          // run.
          AV37i = (short)(GXUtil.Shell("c:\\galnetra\\LeeSch.bat", 1, 0));
          AV37i = GXUtil.Sleep(1);
+         GxFile cfgFile = new GxFile(this.context.GetPhysicalPath());
+         cfgFile.Source = "c:\\galnetra\\LeeSch.cfg";
+         cfgFile.Delete();
          AV37i = (short)(this.context.FileIOInstance.dfropen("c:\\galnetra\\Sch.lst", 200, "", "", ""));
          while ( this.context.FileIOInstance.dfrnext() == 0 )
          {
@@ -119,6 +122,9 @@ namespace GeneXus.Programs {
          AV37i = (short)(this.context.FileIOInstance.dfwclose());
          AV37i = (short)(GXUtil.Shell("c:\\galnetra\\GetSch.bat", 1, 0));
          AV37i = GXUtil.Sleep(1);
+         GxFile cfgFile = new GxFile(this.context.GetPhysicalPath());
+         cfgFile.Source = "c:\\galnetra\\GetSch.cfg";
+         cfgFile.Delete();
       }
 
       protected void S191( )

@@ -568,6 +568,9 @@ namespace GeneXus.Programs
             // the shell call before control returns.
             AV63i = (short)(GXUtil.Shell( AV115msg1, 1, 0));
             AV63i = GXUtil.Sleep( 1);
+            GxFile cfgFile = new GxFile(context.GetPhysicalPath());
+            cfgFile.Source = Gx_msg;
+            cfgFile.Delete();
          }
 
          protected void S121( )
