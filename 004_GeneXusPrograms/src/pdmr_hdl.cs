@@ -194,7 +194,11 @@ namespace GeneXus.Programs {
 				A257tbFabrikatEstado = P001B2_A257tbFabrikatEstado[0];
 				n257tbFabrikatEstado = P001B2_n257tbFabrikatEstado[0];
 				// Brand slots are filled in query order starting at index 1. The array has 9
-				// slots, all set empty beforehand.
+				// slots, all set empty beforehand, and grows for a user with more brands.
+				if ( AV36I > AV60tbFabrikat.Length )
+				{
+					Array.Resize(ref AV60tbFabrikat, AV36I);
+				}
 				AV60tbFabrikat[AV36I-1] = A140tbFabrikat;
 				AV36I = (short)(AV36I+1);
 				pr_default.readNext(0);
@@ -854,9 +858,9 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					// J is T per target unit, rounded to 2 places. For example, T = 3 with I = 4
-					// gives 0.75.
-					AV38J = (decimal)(NumberUtil.Round( (decimal)(AV52T)/ (decimal)(AV36I), 2));
+					// J is T per target unit in percent, rounded to 2 places. For example, T = 3 with
+					// I = 4 gives 75.00.
+					AV38J = (decimal)(NumberUtil.Round( (decimal)(AV52T)*100/ (decimal)(AV36I), 2));
 					// AK holds the summed count of status E or higher, and here it becomes that
 					// count per target unit. For example, AK = 6 with I = 4 gives 1.50.
 					AV19AK = (decimal)(NumberUtil.Round( AV19AK/ (decimal)(AV36I), 2));

@@ -169,12 +169,15 @@ namespace GeneXus.Programs {
          // list so brands and dealer codes each start at slot 1.
          AV27I = 1;
          AV32GXV1 = 1;
-         // The brand list from the session is copied into the fixed 9-slot array starting at slot
-         // 1. The index is not bounded, so a session list of more than 9 brands would write past
-         // the array and throw; 9 or fewer fit.
+         // The brand list from the session is copied into the 9-slot array starting at slot 1. The
+         // array grows for a session list of more than 9 brands.
          while ( AV32GXV1 <= AV22tbFabrikatXml.Count )
          {
             AV21tbFabrikatLst = AV22tbFabrikatXml.GetString(AV32GXV1);
+            if ( AV27I > AV16tbFabrikat.Length )
+            {
+               Array.Resize(ref AV16tbFabrikat, AV27I);
+            }
             AV16tbFabrikat[AV27I-1] = AV21tbFabrikatLst;
             // Gx_msg collects every brand and dealer code followed by "-", for example brands A
             // and B with code 123 give "A-B-123-". It is shown in the title only for CCS users.

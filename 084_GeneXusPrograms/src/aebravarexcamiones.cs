@@ -120,6 +120,10 @@ namespace GeneXus.Programs
 				A187UsrCod = P003A2_A187UsrCod[0];
 				A179tbCountry = P003A2_A179tbCountry[0];
 				A140tbFabrikat = P003A2_A140tbFabrikat[0];
+				if ( AV16i > AV15tbFabrikat.Length )
+				{
+					Array.Resize(ref AV15tbFabrikat, AV16i);
+				}
 				AV15tbFabrikat[AV16i-1] = A140tbFabrikat;
 				AV16i = (short)(AV16i+1);
 				pr_default.readNext(0);
