@@ -146,9 +146,9 @@ namespace GeneXus.Programs {
             AV9response.AppendHeader("Content-Type", "application/vnd.ms-excel");
          }
          AV8FileName = StringUtil.Trim( "Diferencias");
-         // The file name ends in .xlsx although the body is an HTML table; the spreadsheet
-         // application is relied on to open HTML content.
-         AV8FileName = AV8FileName + ".xlsx";
+         // The body is an HTML table, which the spreadsheet application opens under the .xls
+         // name.
+         AV8FileName = AV8FileName + ".xls";
          if ( ! context.isAjaxRequest( ) )
          {
             AV9response.AppendHeader("Content-Disposition", "inline;filename=" + StringUtil.Trim( AV8FileName));

@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
          {
             AV9response.AppendHeader("Content-Type", "application/vnd.ms-excel");
          }
-         AV8FileName = "Homologados.xlsx";
+         AV8FileName = "Homologados.xls";
          if ( ! context.isAjaxRequest( ) )
          {
             AV9response.AppendHeader("Content-Disposition", "inline;filename="+StringUtil.Trim( AV8FileName));

@@ -20,7 +20,7 @@ namespace GeneXusPrograms.Tests
          var rows = Downloads.Rows(b.Get("aediferencias.aspx?tbFabrikat=QA"));
 
          Assert.Equal("application/vnd.ms-excel", b.Response.Content.Headers.ContentType.MediaType);
-         Assert.Contains("filename=Diferencias.xlsx", b.Response.Content.Headers.GetValues("Content-Disposition").First());
+         Assert.Contains("filename=Diferencias.xls", b.Response.Content.Headers.GetValues("Content-Disposition").First());
          Assert.Equal(new[] { "Marca A|DCH1|K1|D1|76123456|Dealer Uno|C1|Rojo|MOD1|Golf|M1|2024|F100|05/03/2024|12500000|11800000|700000" }, rows);
       }
    }

@@ -28,7 +28,7 @@ namespace GeneXusPrograms.Tests
 
          var rows = Downloads.Rows(b.Get("aehomologados.aspx?tbFabrikat=QA"));
 
-         Assert.Contains("filename=Homologados.xlsx", b.Response.Content.Headers.GetValues("Content-Disposition").First());
+         Assert.Contains("filename=Homologados.xls", b.Response.Content.Headers.GetValues("Content-Disposition").First());
          Assert.Equal(new[] { "Marca A|HCH1|MOT9|Amarok|555|F9|01/02/2024|COD1|03/02/2024" }, rows);
       }
 
