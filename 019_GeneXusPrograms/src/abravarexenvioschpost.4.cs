@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
          AV119XMLReader.Read();
          // Each pass gathers one item's child elements until the next "Item" or the closing
          // "Items" element, so the element order inside an item does not matter.
-         while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
+         while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 && AV119XMLReader.EOF == 0 )
          {
             AV78SchDL_Det = new SdtschDL_Det(context);
             // The outer condition already guarantees this holds on every pass, so one Read always
@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
             {
                AV119XMLReader.Read();
             }
-            while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) )
+            while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) && AV119XMLReader.EOF == 0 )
             {
                AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
                // Any "|" in a value becomes "&" before it is stored. This applies to every field,

@@ -67,7 +67,7 @@ public partial class abravarexenvioschpost : GXProcedure
       // Moves past the end of the header before the item loop starts.
       AV119XMLReader.Read();
       // Each pass handles one Item. The outer loop stops at the Items tag.
-      while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
+      while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 && AV119XMLReader.EOF == 0 )
       {
          AV81SchDO_Det = new SdtschDO_Det(context) ;
          if ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 )
@@ -78,7 +78,7 @@ public partial class abravarexenvioschpost : GXProcedure
          // previous vehicle.
          AV28DealerCode = "";
          AV29DealerOwnerNr = "";
-         while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) )
+         while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Item")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Items")) != 0 ) && AV119XMLReader.EOF == 0 )
          {
             AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
             // Every "|" in an element value becomes "&" before it is stored.
@@ -109,7 +109,7 @@ public partial class abravarexenvioschpost : GXProcedure
                AV119XMLReader.Read();
                // DealerFrom fields are read until its closing tag or the DealerTo element,
                // whichever comes first.
-               while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "DealerFrom")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "DealerTo")) != 0 ) )
+               while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "DealerFrom")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "DealerTo")) != 0 ) && AV119XMLReader.EOF == 0 )
                {
                   AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
                   AV65Paso = StringUtil.StringReplace( AV65Paso, "|", "&");
@@ -166,7 +166,7 @@ public partial class abravarexenvioschpost : GXProcedure
                AV168CodigoColor = "";
                // DealerTo fields are read until its closing tag or DetectFlag. Every pass reads,
                // unlike the DealerFrom loop.
-               while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "DealerTo")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "DetectFlag")) != 0 ) )
+               while ( ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "DealerTo")) != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "DetectFlag")) != 0 ) && AV119XMLReader.EOF == 0 )
                {
                   AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
                   AV65Paso = StringUtil.StringReplace( AV65Paso, "|", "&");
@@ -235,7 +235,7 @@ public partial class abravarexenvioschpost : GXProcedure
             if ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Activities")) == 0 )
             {
                AV119XMLReader.Read();
-               while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Activities")) != 0 )
+               while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Activities")) != 0 && AV119XMLReader.EOF == 0 )
                {
                   AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
                   AV65Paso = StringUtil.StringReplace( AV65Paso, "|", "&");
@@ -243,7 +243,7 @@ public partial class abravarexenvioschpost : GXProcedure
                   {
                      AV119XMLReader.Read();
                      AV79SchDO_Activities = new SdtschDO_Activities(context) ;
-                     while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Activity")) != 0 )
+                     while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Activity")) != 0 && AV119XMLReader.EOF == 0 )
                      {
                         AV65Paso = StringUtil.Trim( AV119XMLReader.Value);
                         AV65Paso = StringUtil.StringReplace( AV65Paso, "|", "&");

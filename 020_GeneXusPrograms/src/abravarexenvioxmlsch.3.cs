@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
          // fields are optional, but they must appear in the order ImporterNr, ForwarderNr,
          // RecordType, Filename, or any that are out of order are skipped.
          AV118XMLReader.Read();
-         while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+         while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
          {
             // A fresh detail object is created for each item, and every field starts as "---".
             // That way, values from the previous item never carry over into one that lacks them.
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
             // Child elements are consumed until the next "Item" or the closing "Items". Each
             // element is matched by name, so their order inside an item does not matter, and a
             // repeated element keeps its last value.
-            while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 ) && ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) )
+            while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 ) && ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) && AV118XMLReader.EOF == 0 )
             {
                AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
                // Every "|" in a value becomes "&" before it is stored. This applies to all fields,
@@ -269,7 +269,7 @@ namespace GeneXus.Programs {
          // This extra read has the same purpose as in the model parser. Header fields are matched
          // only in the fixed order ImporterNr, ForwarderNr, RecordType, Filename.
          AV118XMLReader.Read();
-         while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+         while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
          {
             AV77SchDL_Det = new SdtschDL_Det(context);
             // "X" is the default rather than "---". This keeps items without an AddressType
@@ -292,7 +292,7 @@ namespace GeneXus.Programs {
             {
                AV118XMLReader.Read();
             }
-            while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 ) && ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) )
+            while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 ) && ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) && AV118XMLReader.EOF == 0 )
             {
                AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
                // Same substitution as for models: every "|" in a value becomes "&".

@@ -52,7 +52,7 @@ namespace GeneXus.Programs
 			AV118XMLReader.Read();
 			// Each pass builds one vehicle and ends when the reader reaches the Items node; a file
 			// with no Items node keeps this loop reading.
-			while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+			while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
 			{
 				AV80SchDO_Det = new SdtschDO_Det(context);
 				AV80SchDO_Det.gxTpr_Brand = "---";
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 				AV64DealerOwnerNr = "";
 				// Fields are read until the next Item or the closing Items node, so the order of
 				// fields inside a vehicle does not matter except around the dealer blocks.
-				while ( (StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0) && (StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0) )
+				while ( (StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0) && (StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0) && AV118XMLReader.EOF == 0 )
 				{
 					AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
 					// Every value has "|" replaced with "&" before it is stored, and the same is
@@ -134,7 +134,7 @@ namespace GeneXus.Programs
 						AV118XMLReader.Read();
 						// The DealerFrom block also stops at DealerTo, so a DealerTo that follows
 						// at once is still processed by the block at line 164.
-						while ( (StringUtil.StrCmp(AV118XMLReader.Name, "DealerFrom") != 0) && (StringUtil.StrCmp(AV118XMLReader.Name, "DealerTo") != 0) )
+						while ( (StringUtil.StrCmp(AV118XMLReader.Name, "DealerFrom") != 0) && (StringUtil.StrCmp(AV118XMLReader.Name, "DealerTo") != 0) && AV118XMLReader.EOF == 0 )
 						{
 							AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
 							AV62Paso = StringUtil.StringReplace( AV62Paso, "|", "&");
@@ -186,7 +186,7 @@ namespace GeneXus.Programs
 						AV118XMLReader.Read();
 						// The DealerTo block stops at its closing tag or at DetectFlag; DetectFlag
 						// is never stored, so the detail keeps "---" for it.
-						while ( (StringUtil.StrCmp(AV118XMLReader.Name, "DealerTo") != 0) && (StringUtil.StrCmp(AV118XMLReader.Name, "DetectFlag") != 0) )
+						while ( (StringUtil.StrCmp(AV118XMLReader.Name, "DealerTo") != 0) && (StringUtil.StrCmp(AV118XMLReader.Name, "DetectFlag") != 0) && AV118XMLReader.EOF == 0 )
 						{
 							AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
 							AV62Paso = StringUtil.StringReplace( AV62Paso, "|", "&");
@@ -250,7 +250,7 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(AV118XMLReader.Name, "Activities") == 0 )
 					{
 						AV118XMLReader.Read();
-						while ( StringUtil.StrCmp(AV118XMLReader.Name, "Activities") != 0 )
+						while ( StringUtil.StrCmp(AV118XMLReader.Name, "Activities") != 0 && AV118XMLReader.EOF == 0 )
 						{
 							AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
 							AV62Paso = StringUtil.StringReplace( AV62Paso, "|", "&");
@@ -260,7 +260,7 @@ namespace GeneXus.Programs
 								AV78SchDO_Activities = new SdtschDO_Activities(context);
 								// Only ActCode and CostHolder are kept from each Activity, and one
 								// activity record is added per Activity element.
-								while ( StringUtil.StrCmp(AV118XMLReader.Name, "Activity") != 0 )
+								while ( StringUtil.StrCmp(AV118XMLReader.Name, "Activity") != 0 && AV118XMLReader.EOF == 0 )
 								{
 									AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
 									AV62Paso = StringUtil.StringReplace( AV62Paso, "|", "&");

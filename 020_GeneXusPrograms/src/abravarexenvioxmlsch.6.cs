@@ -53,7 +53,7 @@ namespace GeneXus.Programs
             // The loops below stop when the reader's Name matches their own element again, which
             // is taken as that element's closing tag. This loop runs until the closing Head, so
             // each pass of it reads one Invoice.
-            while ( StringUtil.StrCmp(AV118XMLReader.Name, "Head") != 0 )
+            while ( StringUtil.StrCmp(AV118XMLReader.Name, "Head") != 0 && AV118XMLReader.EOF == 0 )
             {
                AV93SchIR_Invs = new SdtschIR_Invs(context);
                // Every header field starts as "---" so that a field absent from the XML can be
@@ -69,7 +69,7 @@ namespace GeneXus.Programs
                AV93SchIR_Invs.gxTpr_Proformaflag = "---";
                AV93SchIR_Invs.gxTpr_Schcode = "---";
                AV93SchIR_Invs.gxTpr_Schdescripcion = "---";
-               while ( StringUtil.StrCmp(AV118XMLReader.Name, "Invoice") != 0 )
+               while ( StringUtil.StrCmp(AV118XMLReader.Name, "Invoice") != 0 && AV118XMLReader.EOF == 0 )
                {
                   AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
                   // Any "|" in a value becomes "&". The same replacement is applied to item and
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
                   if ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") == 0 )
                   {
                      AV118XMLReader.Read();
-                     while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+                     while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
                      {
                         // This skips the opening Item tag so that the loop below does not stop on
                         // it at once. The loop treats the next Item name it meets as the close.
@@ -119,7 +119,7 @@ namespace GeneXus.Programs
                            AV118XMLReader.Read();
                         }
                         AV94SchIR_Items = new SdtschIR_Items(context);
-                        while ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 )
+                        while ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 && AV118XMLReader.EOF == 0 )
                         {
                            AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
                            AV62Paso = StringUtil.StringReplace( AV62Paso, "|", "&");
@@ -143,10 +143,10 @@ namespace GeneXus.Programs
                            if ( StringUtil.StrCmp(AV118XMLReader.Name, "Services") == 0 )
                            {
                               AV118XMLReader.Read();
-                              while ( StringUtil.StrCmp(AV118XMLReader.Name, "Services") != 0 )
+                              while ( StringUtil.StrCmp(AV118XMLReader.Name, "Services") != 0 && AV118XMLReader.EOF == 0 )
                               {
                                  AV95SchIR_Services = new SdtschIR_Services(context);
-                                 while ( StringUtil.StrCmp(AV118XMLReader.Name, "Service") != 0 )
+                                 while ( StringUtil.StrCmp(AV118XMLReader.Name, "Service") != 0 && AV118XMLReader.EOF == 0 )
                                  {
                                     AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
                                     AV62Paso = StringUtil.StringReplace( AV62Paso, "|", "&");

@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
          AV118XMLReader.Read();
          // The outer loop runs until the reader lands on an element named Items, one pass per
          // item. If the document never reaches such an element, this loop does not end on its own.
-         while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+         while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
          {
             AV87SchDS_Det = new SdtschDS_Det(context);
             // Every field starts as "---", so a tag absent from an item stays "---" rather than
@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
             }
             // The inner loop reads the fields of one item and stops at the next Item or at Items.
             // Unknown tag names are read past without effect.
-            while ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 && StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+            while ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 && StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
             {
                AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
                // Every "|" in a value becomes "&", so for example "A|B" is stored as "A&B".
@@ -227,8 +227,8 @@ namespace GeneXus.Programs {
             AV118XMLReader.Read();
          }
          AV118XMLReader.Read();
-         // This ends only on an Items element, as in S211.
-         while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+         // This ends on an Items element or at the end of the document, as in S211.
+         while ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
          {
             AV84SchDR_Det = new SdtschDR_Det(context);
             // Default "---" marks a field absent from the item; Schcode and Schdescripcion are
@@ -255,7 +255,7 @@ namespace GeneXus.Programs {
             {
                AV118XMLReader.Read();
             }
-            while ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 && StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 )
+            while ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 && StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 && AV118XMLReader.EOF == 0 )
             {
                AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
                AV62Paso = StringUtil.StringReplace( AV62Paso, "|", "&");

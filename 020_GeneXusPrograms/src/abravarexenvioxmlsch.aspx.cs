@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 			// The outer loop ends only when the reader reaches the element named "Items". Each
 			// pass builds one record, and a file with no items exits at once with an empty
 			// collection.
-			while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) )
+			while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) && AV118XMLReader.EOF == 0 )
 			{
 				AV68SchAV_Det = new SdtschAV_Det(context);
 				// Each field starts as "---" so that a field missing from the XML can be told
@@ -84,7 +84,7 @@ namespace GeneXus.Programs
 				}
 				// This loop reads the leaf elements of one item until the next "Item" or the
 				// "Items" end. Element names not listed below are read past and ignored.
-				while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 ) && ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) )
+				while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 ) && ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) && AV118XMLReader.EOF == 0 )
 				{
 					AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
 					// Every field value has "|" turned into "&" before it is stored. For example,
@@ -270,7 +270,7 @@ namespace GeneXus.Programs
 			// come before the service response lines.
 			AV115TextoXml = "";
 			AV118XMLReader.Read();
-			while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) )
+			while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) && AV118XMLReader.EOF == 0 )
 			{
 				AV105SchTI_Det = new SdtschTI_Det(context);
 				AV105SchTI_Det.gxTpr_Brand = "---";
@@ -296,7 +296,7 @@ namespace GeneXus.Programs
 				// AV44ok becomes 1 only after at least one field element has been read. An Item
 				// with no child elements is skipped without a report line.
 				AV44ok = 0;
-				while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 ) && ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) )
+				while ( ( StringUtil.StrCmp(AV118XMLReader.Name, "Item") != 0 ) && ( StringUtil.StrCmp(AV118XMLReader.Name, "Items") != 0 ) && AV118XMLReader.EOF == 0 )
 				{
 					AV62Paso = StringUtil.Trim( AV118XMLReader.Value);
 					AV62Paso = StringUtil.StringReplace( AV62Paso, "|", "&");
