@@ -156,14 +156,13 @@ namespace GeneXus.Programs {
 			AV180Sw = 0;
 			if ( AV164hay == 1 )
 			{
-				// The JSON is built by plain string concatenation. Values are trimmed but not
-				// escaped, so a quote or backslash in a field ends up inside the output as is.
+				// The JSON is built by plain string concatenation. Values are trimmed and escaped.
 				AV41Json = "{" + StringUtil.NewLine( );
 				AV41Json = AV41Json + "\"cabecera\": {" + StringUtil.NewLine( );
-				AV41Json = AV41Json + "\"recordType\": \"" + StringUtil.Trim( AV105SchTI_Cab.gxTpr_Recordtype) + "\"," + StringUtil.NewLine( );
-				AV41Json = AV41Json + "\"importNr\": \"" + StringUtil.Trim( AV105SchTI_Cab.gxTpr_Importernr) + "\"," + StringUtil.NewLine( );
-				AV41Json = AV41Json + "\"forwarderNr\": \"" + StringUtil.Trim( AV105SchTI_Cab.gxTpr_Forwardernr) + "\"," + StringUtil.NewLine( );
-				AV41Json = AV41Json + "\"fileName\": \"" + StringUtil.Trim( AV105SchTI_Cab.gxTpr_Filename) + "\"" + StringUtil.NewLine( );
+				AV41Json = AV41Json + "\"recordType\": \"" + JsonText( StringUtil.Trim( AV105SchTI_Cab.gxTpr_Recordtype)) + "\"," + StringUtil.NewLine( );
+				AV41Json = AV41Json + "\"importNr\": \"" + JsonText( StringUtil.Trim( AV105SchTI_Cab.gxTpr_Importernr)) + "\"," + StringUtil.NewLine( );
+				AV41Json = AV41Json + "\"forwarderNr\": \"" + JsonText( StringUtil.Trim( AV105SchTI_Cab.gxTpr_Forwardernr)) + "\"," + StringUtil.NewLine( );
+				AV41Json = AV41Json + "\"fileName\": \"" + JsonText( StringUtil.Trim( AV105SchTI_Cab.gxTpr_Filename)) + "\"" + StringUtil.NewLine( );
 				AV41Json = AV41Json + "}," + StringUtil.NewLine( );
 				AV41Json = AV41Json + "\"detalles\": [" + StringUtil.NewLine( );
 				AV128cantidad = AV26cSchTI_Det.Count;
@@ -175,20 +174,20 @@ namespace GeneXus.Programs {
 					AV106SchTI_Det = ((SdtschTI_Det)AV26cSchTI_Det.Item(AV209GXV13));
 					AV41Json = AV41Json + "{" + StringUtil.NewLine( );
 					AV183brand = StringUtil.Trim( AV106SchTI_Det.gxTpr_Brand);
-					AV41Json = AV41Json + "    \"brand\": \"" + StringUtil.Trim( AV183brand) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"commYear\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Commyear) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"commNr\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Commnr) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"chassisNr\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Chassisnr) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"transportType\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Transporttype) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"transportNr\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Transportnr) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"transportWeight\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Transportweight) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"shipmentDate\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Shipmentdate) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"shipmentPlace\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Shipmentplace) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"zone\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Zone) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"vesselETA\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Vesseleta) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"loadingRegistration\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Loadingregistration) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"portOfDestCountry\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Portofdestcountry) + "\"," + StringUtil.NewLine( );
-					AV41Json = AV41Json + "   \"portOfDestPlace\": \"" + StringUtil.Trim( AV106SchTI_Det.gxTpr_Portofdestplace) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "    \"brand\": \"" + JsonText( StringUtil.Trim( AV183brand)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"commYear\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Commyear)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"commNr\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Commnr)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"chassisNr\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Chassisnr)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"transportType\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Transporttype)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"transportNr\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Transportnr)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"transportWeight\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Transportweight)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"shipmentDate\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Shipmentdate)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"shipmentPlace\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Shipmentplace)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"zone\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Zone)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"vesselETA\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Vesseleta)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"loadingRegistration\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Loadingregistration)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"portOfDestCountry\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Portofdestcountry)) + "\"," + StringUtil.NewLine( );
+					AV41Json = AV41Json + "   \"portOfDestPlace\": \"" + JsonText( StringUtil.Trim( AV106SchTI_Det.gxTpr_Portofdestplace)) + "\"," + StringUtil.NewLine( );
 					// Each detail is sent as not yet processed with an empty error, so the service
 					// can fill in schProcesado and schError in its reply.
 					AV41Json = AV41Json + "   \"schProcesado\": false," + StringUtil.NewLine( );
