@@ -112,6 +112,8 @@ namespace GeneXus.Programs {
       public void executeSubmit( ref string aP0_tbcountry ,
                                  ref string aP1_Op )
       {
+         this.AV23tbcountry = aP0_tbcountry;
+         this.AV31Op = aP1_Op;
          aberichtco objaberichtco;
          objaberichtco = new aberichtco();
          objaberichtco.AV23tbcountry = aP0_tbcountry;

@@ -131,6 +131,9 @@ namespace GeneXus.Programs {
                                  ref string aP1_Op ,
                                  ref short aP2_Zip )
       {
+         this.AV23tbcountry = aP0_tbcountry;
+         this.AV32Op = aP1_Op;
+         this.AV30Zip = aP2_Zip;
          acargamasiva objacargamasiva;
          objacargamasiva = new acargamasiva();
          objacargamasiva.AV23tbcountry = aP0_tbcountry;

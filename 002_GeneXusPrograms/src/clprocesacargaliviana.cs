@@ -54,6 +54,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public void executeSubmit( ref string aP0_Archivo )
 		{
+			this.AV9Archivo = aP0_Archivo;
 			clprocesacargaliviana objclprocesacargaliviana;
 			objclprocesacargaliviana = new clprocesacargaliviana();
 			objclprocesacargaliviana.AV9Archivo = aP0_Archivo;

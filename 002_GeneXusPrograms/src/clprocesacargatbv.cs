@@ -50,6 +50,7 @@ namespace GeneXus.Programs {
 
 		public void executeSubmit( ref string aP0_Archivo )
 		{
+			this.AV28Archivo = aP0_Archivo;
 			clprocesacargatbv objclprocesacargatbv;
 			objclprocesacargatbv = new clprocesacargatbv();
 			objclprocesacargatbv.AV28Archivo = aP0_Archivo;

@@ -108,6 +108,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public void executeSubmit( ref string aP0_tbFabrikat )
       {
+         this.AV12tbFabrikat = aP0_tbFabrikat;
          aediferencias objaediferencias;
          objaediferencias = new aediferencias();
          objaediferencias.AV12tbFabrikat = aP0_tbFabrikat;

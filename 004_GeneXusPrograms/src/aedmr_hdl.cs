@@ -181,6 +181,12 @@ namespace GeneXus.Programs {
                                  ref short aP4_mes ,
                                  ref short aP5_tipo )
       {
+         this.AV13tbcountry = aP0_tbcountry;
+         this.AV18fabfab = aP1_fabfab;
+         this.AV19hdl = aP2_hdl;
+         this.AV20anho = aP3_anho;
+         this.AV21mes = aP4_mes;
+         this.AV73tipo = aP5_tipo;
          aedmr_hdl objaedmr_hdl;
          objaedmr_hdl = new aedmr_hdl();
          objaedmr_hdl.AV13tbcountry = aP0_tbcountry;

@@ -111,6 +111,15 @@ namespace GeneXus.Programs {
 		                           ref GXBaseCollection<SdtSdtDMR_ccs_SdtDMR_ccsItem> aP7_sdtdmr_ccs ,
 		                           ref GXBaseCollection<SdtSdtDMR_ccs_SdtDMR_ccsItem> aP8_sdtdmr_mdl )
 		{
+			this.AV59tbCountry = aP0_tbCountry;
+			this.AV29fabFab = aP1_fabFab;
+			this.AV8HDL = aP2_HDL;
+			this.AV22anho = aP3_anho;
+			this.AV42mes = aP4_mes;
+			this.AV71tipo = aP5_tipo;
+			this.AV63usrCod = aP6_usrCod;
+			this.AV50sdtdmr_ccs = aP7_sdtdmr_ccs;
+			this.AV62sdtdmr_mdl = aP8_sdtdmr_mdl;
 			pdmr_hdl objpdmr_hdl;
 			objpdmr_hdl = new pdmr_hdl();
 			objpdmr_hdl.AV59tbCountry = aP0_tbCountry;

@@ -115,6 +115,8 @@ namespace GeneXus.Programs {
       public void executeSubmit( ref DateTime aP0_FacturadosFechaFactura ,
                                  ref string aP1_tbFabrikat )
       {
+         this.AV13FacturadosFechaFactura = aP0_FacturadosFechaFactura;
+         this.AV14tbFabrikat = aP1_tbFabrikat;
          aefacturados objaefacturados;
          objaefacturados = new aefacturados();
          objaefacturados.AV13FacturadosFechaFactura = aP0_FacturadosFechaFactura;

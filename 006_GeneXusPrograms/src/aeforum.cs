@@ -92,6 +92,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public void executeSubmit( ref string aP0_tbFabrikat )
 		{
+			this.AV11tbFabrikat = aP0_tbFabrikat;
 			aeforum objaeforum;
 			objaeforum = new aeforum();
 			objaeforum.AV11tbFabrikat = aP0_tbFabrikat;

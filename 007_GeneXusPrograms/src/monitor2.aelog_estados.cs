@@ -105,6 +105,8 @@ namespace GeneXus.Programs {
       public void executeSubmit( ref string aP0_tbcountry ,
                                  ref string aP1_Op )
       {
+         this.AV11tbcountry = aP0_tbcountry;
+         this.AV28Op = aP1_Op;
          aelog_estados objaelog_estados;
          objaelog_estados = new aelog_estados();
          objaelog_estados.AV11tbcountry = aP0_tbcountry;

@@ -118,6 +118,8 @@ namespace GeneXus.Programs
 		public void executeSubmit( ref string aP0_tbcountry ,
 								   ref string aP1_MJGI )
 		{
+			this.AV11tbcountry = aP0_tbcountry;
+			this.AV17MJGI = aP1_MJGI;
 			aebravarex objaebravarex;
 			objaebravarex = new aebravarex();
 			objaebravarex.AV11tbcountry = aP0_tbcountry;

@@ -113,6 +113,8 @@ namespace GeneXus.Programs
 		public void executeSubmit( ref string aP0_tbcountry ,
 								ref DateTime aP1_TB_DATUM )
 		{
+			this.AV13tbcountry = aP0_tbcountry;
+			this.AV18TB_DATUM = aP1_TB_DATUM;
 			aetagesbericht objaetagesbericht;
 			objaetagesbericht = new aetagesbericht();
 			objaetagesbericht.AV13tbcountry = aP0_tbcountry;

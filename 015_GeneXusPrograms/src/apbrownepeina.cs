@@ -133,6 +133,9 @@ namespace GeneXus.Programs {
                                  ref string aP1_Op ,
                                  ref string aP2_ArchivoMetodo )
       {
+         this.AV9tbCountry = aP0_tbCountry;
+         this.AV22Op = aP1_Op;
+         this.AV21ArchivoMetodo = aP2_ArchivoMetodo;
          apbrownepeina objapbrownepeina;
          objapbrownepeina = new apbrownepeina();
          objapbrownepeina.AV9tbCountry = aP0_tbCountry;

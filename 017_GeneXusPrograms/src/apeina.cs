@@ -97,6 +97,11 @@ public class apeina : GXProcedure
                               ref short aP3_dd ,
                               ref string aP4_Op )
 	{
+		this.AV23schMetodo = aP0_schMetodo;
+		this.AV20aa = aP1_aa;
+		this.AV21mm = aP2_mm;
+		this.AV22dd = aP3_dd;
+		this.AV34Op = aP4_Op;
 		apeina objapeina;
 		objapeina = new apeina();
 		objapeina.AV23schMetodo = aP0_schMetodo;

@@ -124,6 +124,8 @@ namespace GeneXus.Programs
 		public void executeSubmit( ref string aP0_tbCountry ,
                                    ref string aP1_Op )
 		{
+			this.AV8tbCountry = aP0_tbCountry;
+			this.AV10Op = aP1_Op;
 			aplog_tareas objaplog_tareas;
 			objaplog_tareas = new aplog_tareas();
 			objaplog_tareas.AV8tbCountry = aP0_tbCountry;

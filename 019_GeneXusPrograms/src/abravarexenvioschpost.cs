@@ -119,6 +119,9 @@ namespace GeneXus.Programs
 
         public void executeSubmit( ref string aP0_Op ,  ref string aP1_ftp ,  ref string aP2_ruta )
         {
+            this.AV186Op = aP0_Op;
+            this.AV175ftp = aP1_ftp;
+            this.AV174ruta = aP2_ruta;
             abravarexenvioschpost objabravarexenvioschpost;
             // A separate instance is built so the background run has its own context and working
             // fields, and its state is not shared with the calling instance.

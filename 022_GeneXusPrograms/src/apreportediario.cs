@@ -258,6 +258,11 @@ namespace GeneXus.Programs {
                                  ref short aP3_mm ,
                                  ref short aP4_dd )
       {
+         this.AV9tbcountry = aP0_tbcountry;
+         this.AV8TbArt = aP1_TbArt;
+         this.AV24aa = aP2_aa;
+         this.AV25mm = aP3_mm;
+         this.AV26dd = aP4_dd;
          apreportediario objapreportediario;
          objapreportediario = new apreportediario();
          objapreportediario.AV9tbcountry = aP0_tbcountry;

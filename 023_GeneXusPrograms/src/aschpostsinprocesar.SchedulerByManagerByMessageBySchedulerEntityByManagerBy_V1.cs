@@ -62,6 +62,10 @@ namespace GeneXus.Programs {
                                  ref string aP2_ArchivoNombre ,
                                  ref string aP3_ArchivoEventoMotivo )
       {
+         this.AV13tbcountry = aP0_tbcountry;
+         this.AV8ArchivosLinea = aP1_ArchivosLinea;
+         this.AV12ArchivoNombre = aP2_ArchivoNombre;
+         this.AV11ArchivoEventoMotivo = aP3_ArchivoEventoMotivo;
          parchivoevento objparchivoevento;
          objparchivoevento = new parchivoevento();
          objparchivoevento.AV13tbcountry = aP0_tbcountry;

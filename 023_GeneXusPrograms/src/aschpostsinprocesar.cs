@@ -96,6 +96,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public void executeSubmit( ref int aP0_ArchivosLinea )
       {
+         this.AV159ArchivosLinea = aP0_ArchivosLinea;
          aschpostsinprocesar objaschpostsinprocesar;
          objaschpostsinprocesar = new aschpostsinprocesar();
          objaschpostsinprocesar.AV159ArchivosLinea = aP0_ArchivosLinea;

@@ -50,6 +50,8 @@ public class pbrowneenviaarchivos: GXProcedure
    public void executeSubmit( ref string aP0_BrwInvoice ,
                               ref string aP1_Gx_msg )
    {
+      this.AV20BrwInvoice = aP0_BrwInvoice;
+      this.Gx_msg = aP1_Gx_msg;
       pbrowneenviaarchivos objpbrowneenviaarchivos;
       objpbrowneenviaarchivos = new pbrowneenviaarchivos();
       objpbrowneenviaarchivos.AV20BrwInvoice = aP0_BrwInvoice;

@@ -62,6 +62,8 @@ namespace GeneXus.Programs {
 		public void executeSubmit( ref string aP0_tbCountry ,
 		                           ref string aP1_Archivo )
 		{
+			this.AV8tbCountry = aP0_tbCountry;
+			this.AV9Archivo = aP1_Archivo;
 			clprocesaprcodigo objclprocesaprcodigo;
 			objclprocesaprcodigo = new clprocesaprcodigo();
 			objclprocesaprcodigo.AV8tbCountry = aP0_tbCountry;

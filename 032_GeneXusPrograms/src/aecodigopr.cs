@@ -118,6 +118,13 @@ namespace GeneXus.Programs {
                                  ref string aP5_RevisionCodigo ,
                                  ref string aP6_RevisionDescripcion )
       {
+         this.AV2CategoriaCodigo = aP0_CategoriaCodigo;
+         this.AV3CategoriaDescripcion = aP1_CategoriaDescripcion;
+         this.AV4FamiliaCodigo = aP2_FamiliaCodigo;
+         this.AV5FamiliaDescripcion = aP3_FamiliaDescripcion;
+         this.AV6PRCodigo = aP4_PRCodigo;
+         this.AV7RevisionCodigo = aP5_RevisionCodigo;
+         this.AV8RevisionDescripcion = aP6_RevisionDescripcion;
          aecodigopr objaecodigopr;
          objaecodigopr = new aecodigopr();
          objaecodigopr.AV2CategoriaCodigo = aP0_CategoriaCodigo;

@@ -93,6 +93,13 @@ namespace GeneXus.Programs
 		                           ref string aP5_archivotmp ,
 		                           ref string aP6_Op )
 		{
+			this.AV8BrwInvoice = aP0_BrwInvoice;
+			this.AV13BrwLinea = aP1_BrwLinea;
+			this.AV9BrwTipo = aP2_BrwTipo;
+			this.AV10BrwNombre = aP3_BrwNombre;
+			this.AV11BrwExtension = aP4_BrwExtension;
+			this.AV12archivotmp = aP5_archivotmp;
+			this.AV18Op = aP6_Op;
 			pbrowsesubir objpbrowsesubir;
 			objpbrowsesubir = new pbrowsesubir();
 			objpbrowsesubir.AV8BrwInvoice = aP0_BrwInvoice;

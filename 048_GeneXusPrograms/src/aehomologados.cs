@@ -78,6 +78,7 @@ namespace GeneXus.Programs {
 
       public void executeSubmit( ref string aP0_tbFabrikat )
       {
+         this.AV11tbFabrikat = aP0_tbFabrikat;
          aehomologados objaehomologados;
          objaehomologados = new aehomologados();
          objaehomologados.AV11tbFabrikat = aP0_tbFabrikat;

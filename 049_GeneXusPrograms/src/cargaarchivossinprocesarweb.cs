@@ -98,6 +98,11 @@ namespace GeneXus.Programs {
                                  ref string aP3_ArchivoCuerpo ,
                                  ref short aP4_tipo )
       {
+         this.AV10tbcountry = aP0_tbcountry;
+         this.AV8ArchivoNombre = aP1_ArchivoNombre;
+         this.AV13ArchivoDato = aP2_ArchivoDato;
+         this.AV14ArchivoCuerpo = aP3_ArchivoCuerpo;
+         this.AV9tipo = aP4_tipo;
          cargaarchivossinprocesarweb objcargaarchivossinprocesarweb;
          objcargaarchivossinprocesarweb = new cargaarchivossinprocesarweb();
          objcargaarchivossinprocesarweb.AV10tbcountry = aP0_tbcountry;

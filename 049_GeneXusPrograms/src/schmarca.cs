@@ -74,6 +74,9 @@ namespace GeneXus.Programs
 								   ref string aP1_ArchivoMetodo ,
 								   ref string aP2_ArchivoNombre )
 		{
+			this.AV17tbCountry = aP0_tbCountry;
+			this.AV9ArchivoMetodo = aP1_ArchivoMetodo;
+			this.AV10ArchivoNombre = aP2_ArchivoNombre;
 			schmarca objschmarca;
 			objschmarca = new schmarca();
 			objschmarca.AV17tbCountry = aP0_tbCountry;

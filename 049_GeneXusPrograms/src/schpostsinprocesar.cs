@@ -61,6 +61,7 @@ namespace GeneXus.Programs {
 
 		public void executeSubmit( ref int aP0_ArchivosLinea )
 		{
+			this.AV2ArchivosLinea = aP0_ArchivosLinea;
 			schpostsinprocesar objschpostsinprocesar;
 			objschpostsinprocesar = new schpostsinprocesar();
 			objschpostsinprocesar.AV2ArchivosLinea = aP0_ArchivosLinea;

@@ -88,6 +88,12 @@ namespace GeneXus.Programs {
 								  ref string aP4_sw ,
 								  ref short aP5_UsrTipAccEst )
 		{
+			this.AV15TBCOUNTRY = aP0_TBCOUNTRY;
+			this.AV8UsrCod = aP1_UsrCod;
+			this.AV11TipoAccCod = aP2_TipoAccCod;
+			this.AV12TipoAccObjCod = aP3_TipoAccObjCod;
+			this.AV10sw = aP4_sw;
+			this.AV9UsrTipAccEst = aP5_UsrTipAccEst;
 			ingresousuariostiposaccesoobj objingresousuariostiposaccesoobj;
 			objingresousuariostiposaccesoobj = new ingresousuariostiposaccesoobj();
 			objingresousuariostiposaccesoobj.AV15TBCOUNTRY = aP0_TBCOUNTRY;

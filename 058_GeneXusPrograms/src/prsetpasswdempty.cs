@@ -51,6 +51,7 @@ public class prsetpasswdempty : GXProcedure
     /// </summary>
     public void executeSubmit( ref string aP0_SERVER )
     {
+      this.AV10SERVER = aP0_SERVER;
       prsetpasswdempty objprsetpasswdempty;
       objprsetpasswdempty = new prsetpasswdempty();
       objprsetpasswdempty.AV10SERVER = aP0_SERVER;

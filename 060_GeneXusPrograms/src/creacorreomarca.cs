@@ -74,6 +74,9 @@ namespace GeneXus.Programs {
                                  ref string aP1_tbFabrikat ,
                                  ref short aP2_CorreosCodigo )
       {
+         this.AV9tbCountry = aP0_tbCountry;
+         this.AV10tbFabrikat = aP1_tbFabrikat;
+         this.AV8CorreosCodigo = aP2_CorreosCodigo;
          creacorreomarca objcreacorreomarca;
          objcreacorreomarca = new creacorreomarca();
          objcreacorreomarca.AV9tbCountry = aP0_tbCountry;

@@ -71,6 +71,9 @@ namespace GeneXus.Programs {
                                  ref string aP1_usrCod ,
                                  ref string aP2_TipoAccCod )
       {
+         this.AV13tbCountry = aP0_tbCountry;
+         this.AV12usrCod = aP1_usrCod;
+         this.AV9TipoAccCod = aP2_TipoAccCod;
          eliminausuariostiposaccesoobj objeliminausuariostiposaccesoobj;
          objeliminausuariostiposaccesoobj = new eliminausuariostiposaccesoobj();
          objeliminausuariostiposaccesoobj.AV13tbCountry = aP0_tbCountry;

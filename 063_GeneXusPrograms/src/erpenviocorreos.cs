@@ -76,6 +76,10 @@ namespace GeneXus.Programs {
                                  ref GeneXus.Mail.GXMailMessage aP2_mailMsg ,
                                  ref string aP3_error )
       {
+         this.AV12tbCountry = aP0_tbCountry;
+         this.AV11CorreosCodigo = aP1_CorreosCodigo;
+         this.AV9mailMsg = aP2_mailMsg;
+         this.AV10error = aP3_error;
          erpenviocorreos objerpenviocorreos;
          objerpenviocorreos = new erpenviocorreos();
          objerpenviocorreos.AV12tbCountry = aP0_tbCountry;

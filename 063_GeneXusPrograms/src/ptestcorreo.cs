@@ -74,6 +74,9 @@ namespace GeneXus.Programs {
                                  ref String aP1_tbFabrikat ,
                                  ref String aP2_error )
       {
+         this.AV8CorreosCodigo = aP0_CorreosCodigo;
+         this.AV9tbFabrikat = aP1_tbFabrikat;
+         this.AV14error = aP2_error;
          ptestcorreo objptestcorreo;
          objptestcorreo = new ptestcorreo();
          objptestcorreo.AV8CorreosCodigo = aP0_CorreosCodigo;

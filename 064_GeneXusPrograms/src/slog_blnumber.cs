@@ -65,6 +65,9 @@ public class slog_blnumber : GXProcedure
 				   ref string aP1_Tgt_FVDTNR ,
 				   ref DateTime aP2_Sch_BLFechaETA )
 	{
+		this.AV10tbCountry = aP0_tbCountry;
+		this.AV9Tgt_FVDTNR = aP1_Tgt_FVDTNR;
+		this.AV8Sch_BLFechaETA = aP2_Sch_BLFechaETA;
 		slog_blnumber objslog_blnumber;
 		objslog_blnumber = new slog_blnumber();
 		objslog_blnumber.AV10tbCountry = aP0_tbCountry;
@@ -238,6 +241,9 @@ public class plog_blnumber : GXProcedure
 				   ref string aP1_Tgt_FVDTNR ,
 				   ref DateTime aP2_Sch_BLFechaETA )
 	{
+		this.AV8tbCountry = aP0_tbCountry;
+		this.AV9Tgt_FVDTNR = aP1_Tgt_FVDTNR;
+		this.AV10Sch_BLFechaETA = aP2_Sch_BLFechaETA;
 		plog_blnumber objplog_blnumber;
 		objplog_blnumber = new plog_blnumber();
 		objplog_blnumber.AV8tbCountry = aP0_tbCountry;

@@ -109,6 +109,16 @@ namespace GeneXus.Programs {
                                  ref string aP8_CCSGrupoMatriz ,
                                  ref short aP9_CCSGrupoOrden )
       {
+         this.AV12tbCountry = aP0_tbCountry;
+         this.AV11CCSGrupoID = aP1_CCSGrupoID;
+         this.AV10CCSCodigo = aP2_CCSCodigo;
+         this.AV9CCSNombreCorto = aP3_CCSNombreCorto;
+         this.AV8CCSEstado = aP4_CCSEstado;
+         this.AV17Op = aP5_Op;
+         this.AV13CCSGrupoDescripcion = aP6_CCSGrupoDescripcion;
+         this.AV14CCSGrupoEstado = aP7_CCSGrupoEstado;
+         this.AV15CCSGrupoMatriz = aP8_CCSGrupoMatriz;
+         this.AV16CCSGrupoOrden = aP9_CCSGrupoOrden;
          slog_ccsgrupo executor = new slog_ccsgrupo();
          executor.AV12tbCountry = aP0_tbCountry;
          executor.AV11CCSGrupoID = aP1_CCSGrupoID;

@@ -107,6 +107,15 @@ namespace GeneXus.Programs {
                                  ref short aP7_Sch_GrupoEstadoFlag ,
                                  ref string aP8_Op )
       {
+         this.AV8tbCountry = aP0_tbCountry;
+         this.AV15Sch_grupoestadoid = aP1_Sch_grupoestadoid;
+         this.AV9Sch_GrupoEstadoNombre = aP2_Sch_GrupoEstadoNombre;
+         this.AV10Sch_GrupoEstadoDias = aP3_Sch_GrupoEstadoDias;
+         this.AV11Sch_GrupoEstadoGlosa = aP4_Sch_GrupoEstadoGlosa;
+         this.AV12Sch_GrupoEstadoOrden = aP5_Sch_GrupoEstadoOrden;
+         this.AV13Sch_GrupoEstadoIndicador = aP6_Sch_GrupoEstadoIndicador;
+         this.AV14Sch_GrupoEstadoFlag = aP7_Sch_GrupoEstadoFlag;
+         this.AV16Op = aP8_Op;
          slog_grupoestado objslog_grupoestado;
          objslog_grupoestado = new slog_grupoestado();
          objslog_grupoestado.AV8tbCountry = aP0_tbCountry;

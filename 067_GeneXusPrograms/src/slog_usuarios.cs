@@ -99,6 +99,15 @@ namespace GeneXus.Programs {
                                  ref string aP7_UsrUserCoreCodigo ,
                                  ref string aP8_Op )
       {
+         this.AV15tbCountry = aP0_tbCountry;
+         this.AV14UsrCod = aP1_UsrCod;
+         this.AV13UsrName = aP2_UsrName;
+         this.AV12UsrEMail = aP3_UsrEMail;
+         this.AV11UsrEst = aP4_UsrEst;
+         this.AV10UsrPerfil = aP5_UsrPerfil;
+         this.AV9UsrFono = aP6_UsrFono;
+         this.AV8UsrUserCoreCodigo = aP7_UsrUserCoreCodigo;
+         this.AV16Op = aP8_Op;
          slog_usuarios objslog_usuarios;
          objslog_usuarios = new slog_usuarios();
          objslog_usuarios.AV15tbCountry = aP0_tbCountry;

@@ -88,6 +88,12 @@ namespace GeneXus.Programs {
                                  ref short aP4_CCSUsrEstado ,
                                  ref string aP5_Op )
       {
+         this.AV12tbcountry = aP0_tbcountry;
+         this.AV11CCSUsrCodigo = aP1_CCSUsrCodigo;
+         this.AV10CCSGrupoID = aP2_CCSGrupoID;
+         this.AV9CCSUsrNombre = aP3_CCSUsrNombre;
+         this.AV8CCSUsrEstado = aP4_CCSUsrEstado;
+         this.AV13Op = aP5_Op;
          slog_usuarioccs objslog_usuarioccs;
          objslog_usuarioccs = new slog_usuarioccs();
          objslog_usuarioccs.AV12tbcountry = aP0_tbcountry;

@@ -72,6 +72,10 @@ namespace GeneXus.Programs {
                                  ref string aP2_tbFabrikat ,
                                  ref string aP3_Op )
       {
+         this.AV8tbCountry = aP0_tbCountry;
+         this.AV9CCSUsrCodigo = aP1_CCSUsrCodigo;
+         this.AV10tbFabrikat = aP2_tbFabrikat;
+         this.AV11Op = aP3_Op;
          slog_marca objslog_marca;
          objslog_marca = new slog_marca();
          objslog_marca.AV8tbCountry = aP0_tbCountry;

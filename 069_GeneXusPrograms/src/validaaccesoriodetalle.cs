@@ -73,6 +73,11 @@ namespace GeneXus.Programs {
 									ref string aP3_busca ,
 									ref bool aP4_flag )
 		{
+			this.AV10tbCountry = aP0_tbCountry;
+			this.AV16ZubPartNumber = aP1_ZubPartNumber;
+			this.AV15ZubOwner = aP2_ZubOwner;
+			this.AV8busca = aP3_busca;
+			this.AV9flag = aP4_flag;
 			validaaccesoriodetalle objvalidaaccesoriodetalle;
 			objvalidaaccesoriodetalle = new validaaccesoriodetalle();
 			objvalidaaccesoriodetalle.AV10tbCountry = aP0_tbCountry;

@@ -174,6 +174,13 @@ namespace GeneXus.Programs {
                                  ref string aP5_VUPRDC ,
                                  ref string aP6_Modo )
       {
+         this.AV10tbCountry = aP0_tbCountry;
+         this.AV11tbFabrikat = aP1_tbFabrikat;
+         this.AV12tbModGrup = aP2_tbModGrup;
+         this.AV13teModCode = aP3_teModCode;
+         this.AV15ZubOwner = aP4_ZubOwner;
+         this.AV14VUPRDC = aP5_VUPRDC;
+         this.AV8Modo = aP6_Modo;
          accesoriosmodelos objaccesoriosmodelos;
          objaccesoriosmodelos = new accesoriosmodelos();
          objaccesoriosmodelos.AV10tbCountry = aP0_tbCountry;

@@ -109,6 +109,14 @@ namespace GeneXus.Programs
                                  ref string aP6_busca ,
                                  ref bool aP7_flag )
 		{
+			this.AV11tbCountry = aP0_tbCountry;
+			this.AV12tbFabrikat = aP1_tbFabrikat;
+			this.AV15tbModGrup = aP2_tbModGrup;
+			this.AV13teModCode = aP3_teModCode;
+			this.AV10ZubOwner = aP4_ZubOwner;
+			this.AV8VUPRDC = aP5_VUPRDC;
+			this.AV14busca = aP6_busca;
+			this.AV9flag = aP7_flag;
 			validaaccesorio objvalidaaccesorio;
 			objvalidaaccesorio = new validaaccesorio();
 			objvalidaaccesorio.AV11tbCountry = aP0_tbCountry;

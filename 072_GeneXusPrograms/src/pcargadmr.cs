@@ -61,6 +61,10 @@ namespace GeneXus.Programs {
 								   ref short aP2_Ahno ,
 								   ref string aP3_FABFAB )
 		{
+			this.AV9tbCountry = aP0_tbCountry;
+			this.AV10CodigoAgente = aP1_CodigoAgente;
+			this.AV11Ahno = aP2_Ahno;
+			this.AV8FABFAB = aP3_FABFAB;
 			pcargadmr objpcargadmr;
 			objpcargadmr = new pcargadmr();
 			objpcargadmr.AV9tbCountry = aP0_tbCountry;

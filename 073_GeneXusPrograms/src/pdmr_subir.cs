@@ -83,6 +83,11 @@ namespace GeneXus.Programs
 								   ref string aP3_Archivo1 ,
 								   ref string aP4_Archivo )
 		{
+			this.AV19tbCountry = aP0_tbCountry;
+			this.AV23usrCod = aP1_usrCod;
+			this.AV21tbYear = aP2_tbYear;
+			this.AV12Archivo1 = aP3_Archivo1;
+			this.AV11Archivo = aP4_Archivo;
 			pdmr_subir objpdmr_subir;
 			objpdmr_subir = new pdmr_subir();
 			objpdmr_subir.AV19tbCountry = aP0_tbCountry;

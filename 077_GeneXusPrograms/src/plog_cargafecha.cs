@@ -101,6 +101,12 @@ namespace GeneXus.Programs
 								   ref DateTime aP4_FechaIni ,
 								   ref GXBaseCollection<SdtsdtFecha_sdtFechaItem> aP5_SdtFecha )
 		{
+			this.AV9tbCountry = aP0_tbCountry;
+			this.AV10CCSGrupoId = aP1_CCSGrupoId;
+			this.AV19CCSCodigo = aP2_CCSCodigo;
+			this.AV23Sch_DestinoGD = aP3_Sch_DestinoGD;
+			this.AV12FechaIni = aP4_FechaIni;
+			this.AV15SdtFecha = aP5_SdtFecha;
 			plog_cargafecha objplog_cargafecha;
 			objplog_cargafecha = new plog_cargafecha();
 			objplog_cargafecha.AV9tbCountry = aP0_tbCountry;

@@ -63,6 +63,9 @@ namespace GeneXus.Programs {
                                  ref String aP1_Tgt_FVDTNR ,
                                  ref DateTime aP2_Sch_BLFechaETA )
       {
+         this.AV8tbCountry = aP0_tbCountry;
+         this.AV9Tgt_FVDTNR = aP1_Tgt_FVDTNR;
+         this.AV10Sch_BLFechaETA = aP2_Sch_BLFechaETA;
          plog_blnumber objplog_blnumber;
          objplog_blnumber = new plog_blnumber();
          objplog_blnumber.AV8tbCountry = aP0_tbCountry;

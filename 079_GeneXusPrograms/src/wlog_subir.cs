@@ -65,6 +65,10 @@ namespace GeneXus.Programs {
 								   ref string aP2_Archivo1 ,
 								   ref string aP3_Archivo )
 		{
+			this.AV19tbCountry = aP0_tbCountry;
+			this.AV26usrCod = aP1_usrCod;
+			this.AV9Archivo1 = aP2_Archivo1;
+			this.AV8Archivo = aP3_Archivo;
 			plog_subir objplog_subir;
 			objplog_subir = new plog_subir();
 			objplog_subir.AV19tbCountry = aP0_tbCountry;

@@ -62,6 +62,8 @@ namespace GeneXus.Programs {
       public void executeSubmit( ref string aP0_tbCountry ,
                                  ref string aP1_Op )
       {
+         this.AV15tbCountry = aP0_tbCountry;
+         this.AV41Op = aP1_Op;
          plog_cargavin objplog_cargavin;
          objplog_cargavin = new plog_cargavin();
          objplog_cargavin.AV15tbCountry = aP0_tbCountry;

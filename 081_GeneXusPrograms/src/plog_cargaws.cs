@@ -69,6 +69,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public void executeSubmit( ref string aP0_tbcountry )
 		{
+			this.AV8tbcountry = aP0_tbcountry;
 			plog_cargaws objplog_cargaws;
 			objplog_cargaws = new plog_cargaws();
 			objplog_cargaws.AV8tbcountry = aP0_tbcountry;

@@ -65,6 +65,10 @@ namespace GeneXus.Programs
                                  ref string aP2_PASSW ,
                                  ref string aP3_Op )
       {
+         this.AV12tbCountry = aP0_tbCountry;
+         this.AV11UsrCod = aP1_UsrCod;
+         this.AV10PASSW = aP2_PASSW;
+         this.AV13Op = aP3_Op;
          pactualizacontrasena objpactualizacontrasena;
          objpactualizacontrasena = new pactualizacontrasena();
          objpactualizacontrasena.AV12tbCountry = aP0_tbCountry;

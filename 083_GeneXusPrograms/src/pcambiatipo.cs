@@ -58,6 +58,9 @@ namespace GeneXus.Programs
 		                           ref string aP1_Sch_Vin ,
 		                           ref string aP2_UsrCod )
 		{
+			this.AV9tbCountry = aP0_tbCountry;
+			this.AV10Sch_Vin = aP1_Sch_Vin;
+			this.AV8UsrCod = aP2_UsrCod;
 			pcambiatipo objpcambiatipo;
 			objpcambiatipo = new pcambiatipo();
 			objpcambiatipo.AV9tbCountry = aP0_tbCountry;

@@ -71,6 +71,8 @@ namespace GeneXus.Programs {
       public void executeSubmit( ref String aP0_tbcountry ,
                                  ref GXBaseCollection<SdtJsonVins_JsonVinsItem> aP1_jsonvins )
       {
+         this.AV10tbcountry = aP0_tbcountry;
+         this.AV34jsonvins = aP1_jsonvins;
          plog_pasovin objplog_pasovin;
          objplog_pasovin = new plog_pasovin();
          objplog_pasovin.AV10tbcountry = aP0_tbcountry;

@@ -68,6 +68,9 @@ namespace GeneXus.Programs {
                                  ref string aP1_Sch_Vin ,
                                  ref string aP2_Sch_EstadoID )
       {
+         this.AV19tbCountry = aP0_tbCountry;
+         this.AV27Sch_Vin = aP1_Sch_Vin;
+         this.AV28Sch_EstadoID = aP2_Sch_EstadoID;
          plog_vincerrar objplog_vincerrar;
          objplog_vincerrar = new plog_vincerrar();
          objplog_vincerrar.AV19tbCountry = aP0_tbCountry;

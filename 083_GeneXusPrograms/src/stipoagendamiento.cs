@@ -133,6 +133,11 @@ namespace GeneXus.Programs {
                                    ref short aP3_Sch_EstadoAgendamiento ,
                                    ref string aP4_Op )
 		{
+			this.AV8tbCountry = aP0_tbCountry;
+			this.AV9Sch_TipoAgendamiento = aP1_Sch_TipoAgendamiento;
+			this.AV10Sch_NombreAgendamiento = aP2_Sch_NombreAgendamiento;
+			this.AV11Sch_EstadoAgendamiento = aP3_Sch_EstadoAgendamiento;
+			this.AV12Op = aP4_Op;
 			stipoagendamiento objstipoagendamiento;
 			objstipoagendamiento = new stipoagendamiento();
 			objstipoagendamiento.AV8tbCountry = aP0_tbCountry;

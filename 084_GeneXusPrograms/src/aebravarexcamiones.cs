@@ -81,6 +81,7 @@ namespace GeneXus.Programs
 
 		public void executeSubmit( ref string aP0_tbcountry )
 		{
+			this.AV11tbcountry = aP0_tbcountry;
 			aebravarexcamiones objaebravarexcamiones;
 			objaebravarexcamiones = new aebravarexcamiones();
 			objaebravarexcamiones.AV11tbcountry = aP0_tbcountry;

@@ -61,6 +61,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public void executeSubmit( ref string aP0_tbcountry )
       {
+         this.AV2tbcountry = aP0_tbcountry;
          ebravarexcamiones objebravarexcamiones;
          objebravarexcamiones = new ebravarexcamiones();
          objebravarexcamiones.AV2tbcountry = aP0_tbcountry;

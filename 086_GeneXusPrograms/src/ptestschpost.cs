@@ -65,6 +65,8 @@ namespace GeneXus.Programs
                                    out string aP3_Texto ,
                                    ref string aP4_url )
 		{
+			this.AV42token = aP2_token;
+			this.AV28url = aP4_url;
 			ptestschpost objptestschpost;
 			objptestschpost = new ptestschpost();
 			objptestschpost.AV46opcion = aP0_opcion;
