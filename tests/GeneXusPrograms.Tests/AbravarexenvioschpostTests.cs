@@ -92,5 +92,32 @@ namespace GeneXusPrograms.Tests
          Assert.Equal((short)0, Db.Scalar("Default", "SELECT ArchivoProcesado FROM ERPArchivosProcesados WHERE ArchivoNombre='SCH_AV_0003.xml'"));
          Assert.Equal("", Sch.Records());
       }
+
+      [Fact]
+      public void FilesWithoutVehiclesEndTheRun()
+      {
+         Sch.Reset();
+         Sch.Write("SCH_AV_0004.xml", "AV", "");
+         Sch.Write("SCH_DO_0002.xml", "DO", "");
+
+         var run = System.Threading.Tasks.Task.Run(() => abravarexenvioschpost.Main(new[] { "S" }));
+
+         Assert.True(run.Wait(System.TimeSpan.FromMinutes(1)), "the run stays in the XML loops");
+         Assert.Equal(0, run.Result);
+         Assert.Contains("ERROR Solo Cuerpo", Sch.Events("SCH_AV_0004.xml"));
+         Assert.Contains("ERROR Solo Cuerpo", Sch.Events("SCH_DO_0002.xml"));
+      }
+
+      [Fact]
+      public void ADealerNameWithQuotesIsPostedAsValidJson()
+      {
+         Sch.Reset();
+         Sch.Write("SCH_DL_0001.xml", "DL", "<Item><AddressType>H</AddressType><DealerNr>101</DealerNr><DealerName>Automotora \"Sur\"</DealerName></Item>");
+
+         Assert.Equal(0, abravarexenvioschpost.Main(new[] { "S" }));
+
+         Assert.Contains("POST OK", Sch.Events("SCH_DL_0001.xml"));
+         Assert.Contains("Automotora \\\"Sur\\\"", Sch.Records());
+      }
    }
 }

@@ -123,5 +123,35 @@ namespace GeneXusPrograms.Tests
 
          Assert.Contains("1-RecordType DL is not that of setmo", MailSink.Message("Envio SCH 5"));
       }
+
+      [Fact]
+      public void AFileWithoutItemsEndsTheRun()
+      {
+         XmlSch.Reset("Envio SCH 6", usaFtp: "N", usaWs: "N");
+         XmlSch.Write(Config.MapPath(XmlSch.In), "MO_0110.xml", "MO", "<Items></Items>");
+
+         var run = System.Threading.Tasks.Task.Run(() => abravarexenvioxmlsch.Main(new string[0]));
+
+         Assert.True(run.Wait(System.TimeSpan.FromMinutes(1)), "the run stays in the XML loops");
+         Assert.Equal((short)1, XmlSch.Processed("MO_0110.xml"));
+      }
+
+      [Fact]
+      public void EachMailGoesOnlyToItsOwnMethodsAddresses()
+      {
+         // The kept mails stay from run to run: the subject is this run's own.
+         string subject = "Envio SCH 7 " + System.DateTime.Now.Ticks;
+         XmlSch.Reset(subject, usaFtp: "N", usaWs: "N");
+         Db.Exec("Default", "INSERT INTO Schedule(tbCountry, SchMetodo, SchCorreo1) VALUES('CL', 'MO', 'mo@bmt.example'), ('CL', 'DO', 'do@bmt.example')");
+         XmlSch.Write(Config.MapPath(XmlSch.In), "MO_0111.xml", "MO", XmlSch.Mo);
+         XmlSch.Write(Config.MapPath(XmlSch.In), "DO_0111.xml", "DO", "<Items>\r\n<Item><Brand>V</Brand><ChassisNr>WVWZZZ1KZAW000111</ChassisNr><OrderNr>4500111</OrderNr></Item>\r\n</Items>");
+
+         Assert.Equal(0, abravarexenvioxmlsch.Main(new string[0]));
+
+         string[] mails = MailSink.Messages(subject);
+         Assert.Equal(2, mails.Length);
+         Assert.Single(mails, m => m.Contains("mo@bmt.example"));
+         Assert.Single(mails, m => m.Contains("do@bmt.example"));
+      }
    }
 }

@@ -109,6 +109,24 @@ namespace GeneXusPrograms.Tests
          Assert.Equal(1L, Db.Scalar("Default", "SELECT COUNT(*) FROM bericht WHERE tbCountry='PE' AND tbModGrup='XYZ'"));
          Assert.Equal("1TBN", Register("TBN_0105.TXT"));
          Assert.Equal("1XXX", Register("INFO_PE.DOC"));
+         // The ftp scripts, which hold the server's password, are gone.
+         Assert.False(File.Exists(Config.MapPath(@"c:\galnetra\LeeFTP.cfg")));
+         Assert.False(File.Exists(Config.MapPath(@"c:\galnetra\GetFTP.cfg")));
+      }
+
+      [Fact]
+      public void FetchesAListedFileWhoseNameIsInLowerCase()
+      {
+         Settings("S");
+         string server = Path.Combine(Config.Folder, Config.Get("FtpServer.Root"), "ftpserver");
+         if (Directory.Exists(server)) Directory.Delete(server, true);
+         Directory.CreateDirectory(server);
+         File.WriteAllText(Path.Combine(server, "tbn_0106.txt"), Tbn() + "\r\n");
+
+         Assert.Equal(0, acargamasiva.Main(new[] { "PE", "2" }));
+
+         Assert.True(File.Exists(Path.Combine(Config.MapPath(Read), "TBN_0106.TXT")));
+         Assert.Equal(1L, Db.Scalar("Default", "SELECT COUNT(*) FROM bericht WHERE tbCountry='PE' AND tbModGrup='XYZ'"));
       }
 
       [Fact]

@@ -57,6 +57,17 @@ namespace GeneXusPrograms.Tests
       }
 
       [Fact]
+      public void TheLoadKeepsTheFeedsInvoiceDateOfAKnownVehicle()
+      {
+         Feed();
+         string country = "AR", op = "T";
+
+         new plog_cargavin().execute(ref country, ref op);
+
+         Assert.Equal(new DateTime(2024, 3, 1), Db.Scalar("Default", "SELECT Tgt_FakDat FROM Log_Privotro WHERE tbCountry='AR' AND Sch_Vin=@p0", Vin1));
+      }
+
+      [Fact]
       public void ACountryWithoutDataChangesNothing()
       {
          Clear("XX");

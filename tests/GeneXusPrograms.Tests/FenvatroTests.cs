@@ -54,6 +54,7 @@ namespace GeneXusPrograms.Tests
          Assert.Equal(type, xml.DocumentElement.GetAttribute("schemaID"));
          Assert.Equal("FW&1", xml.SelectSingleNode("/*/Head/ForwarderNr").InnerText);
          Assert.Equal(value, xml.SelectSingleNode("/*/Head/Items/Item/" + element).InnerText);
+         Assert.Equal(1, xml.SelectNodes("/*/Head/Items/Item/" + element).Count);
       }
 
       [Fact]

@@ -31,9 +31,15 @@ namespace GeneXusPrograms.Tests
       /// <summary>The kept message whose subject is the one given (null when there is none).</summary>
       public static string Message(string subject)
       {
-         if (!Directory.Exists(Folder)) return null;
+         return Messages(subject).FirstOrDefault();
+      }
+
+      /// <summary>All kept messages whose subject is the one given.</summary>
+      public static string[] Messages(string subject)
+      {
+         if (!Directory.Exists(Folder)) return new string[0];
          return Directory.GetFiles(Folder, "*.eml").Select(File.ReadAllText)
-            .FirstOrDefault(m => Regex.IsMatch(m, "^Subject: " + Regex.Escape(subject) + "\r?$", RegexOptions.Multiline));
+            .Where(m => Regex.IsMatch(m, "^Subject: " + Regex.Escape(subject) + "\r?$", RegexOptions.Multiline)).ToArray();
       }
 
       /// <summary>The content of the attached file of that name.</summary>

@@ -27,6 +27,7 @@ namespace GeneXusPrograms.Tests
          Assert.Equal(new object[] { (short)1, "MOX" }, Db.Rows("Default", "SELECT ArchivoProcesado, ArchivoDato FROM ERPArchivosProcesados WHERE ArchivoCountry='SM'")[0]);
          Assert.Equal("<MO/>", File.ReadAllText(Path.Combine(server, "data", "in", "MO_7.xml")));
          Assert.False(File.Exists(Path.Combine(server, "up", "MO_7.xml")));
+         Assert.False(File.Exists(Config.MapPath(@"c:\bmt\CpySch.cfg")));
       }
 
       [Fact]
