@@ -181,6 +181,12 @@ namespace GeneXus.Programs {
                                  ref short aP4_mes ,
                                  ref short aP5_tipo )
       {
+         this.AV13tbcountry = aP0_tbcountry;
+         this.AV18fabfab = aP1_fabfab;
+         this.AV19hdl = aP2_hdl;
+         this.AV20anho = aP3_anho;
+         this.AV21mes = aP4_mes;
+         this.AV73tipo = aP5_tipo;
          aedmr_hdl objaedmr_hdl;
          objaedmr_hdl = new aedmr_hdl();
          objaedmr_hdl.AV13tbcountry = aP0_tbcountry;
@@ -242,6 +248,10 @@ namespace GeneXus.Programs {
             A140tbFabrikat = P001A2_A140tbFabrikat[0];
             A257tbFabrikatEstado = P001A2_A257tbFabrikatEstado[0];
             n257tbFabrikatEstado = P001A2_n257tbFabrikatEstado[0];
+            if ( AV10i > AV14tbFabrikat.Length )
+            {
+               Array.Resize(ref AV14tbFabrikat, AV10i);
+            }
             AV14tbFabrikat[AV10i-1] = A140tbFabrikat;
             AV10i = (short)(AV10i+1);
             pr_default.readNext(0);
@@ -386,7 +396,7 @@ namespace GeneXus.Programs {
          else
          {
             ((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_Ak = NumberUtil.Round( AV77ak/ (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_I), 2);
-            ((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_J = NumberUtil.Round( (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_T)/ (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_I), 2);
+            ((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_J = NumberUtil.Round( (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_T)*100/ (decimal)(((SdtSdtDMR_ccs_SdtDMR_ccsItem)AV75sdtdmr_pcl.Item(1)).gxTpr_I), 2);
          }
          S141 ();
          if ( returnInSub )

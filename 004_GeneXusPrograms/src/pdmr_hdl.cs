@@ -92,6 +92,7 @@ namespace GeneXus.Programs {
 		                                                                  ref string aP6_usrCod ,
 		                                                                  ref GXBaseCollection<SdtSdtDMR_ccs_SdtDMR_ccsItem> aP7_sdtdmr_ccs )
 		{
+			aP8_sdtdmr_mdl = new GXBaseCollection<SdtSdtDMR_ccs_SdtDMR_ccsItem>( context, "SdtDMR_ccsItem", "DmrReport");
 			execute(ref aP0_tbCountry, ref aP1_fabFab, ref aP2_HDL, ref aP3_anho, ref aP4_mes, ref aP5_tipo, ref aP6_usrCod, ref aP7_sdtdmr_ccs, ref aP8_sdtdmr_mdl);
 			return AV62sdtdmr_mdl ;
 		}
@@ -110,6 +111,15 @@ namespace GeneXus.Programs {
 		                           ref GXBaseCollection<SdtSdtDMR_ccs_SdtDMR_ccsItem> aP7_sdtdmr_ccs ,
 		                           ref GXBaseCollection<SdtSdtDMR_ccs_SdtDMR_ccsItem> aP8_sdtdmr_mdl )
 		{
+			this.AV59tbCountry = aP0_tbCountry;
+			this.AV29fabFab = aP1_fabFab;
+			this.AV8HDL = aP2_HDL;
+			this.AV22anho = aP3_anho;
+			this.AV42mes = aP4_mes;
+			this.AV71tipo = aP5_tipo;
+			this.AV63usrCod = aP6_usrCod;
+			this.AV50sdtdmr_ccs = aP7_sdtdmr_ccs;
+			this.AV62sdtdmr_mdl = aP8_sdtdmr_mdl;
 			pdmr_hdl objpdmr_hdl;
 			objpdmr_hdl = new pdmr_hdl();
 			objpdmr_hdl.AV59tbCountry = aP0_tbCountry;
@@ -193,7 +203,11 @@ namespace GeneXus.Programs {
 				A257tbFabrikatEstado = P001B2_A257tbFabrikatEstado[0];
 				n257tbFabrikatEstado = P001B2_n257tbFabrikatEstado[0];
 				// Brand slots are filled in query order starting at index 1. The array has 9
-				// slots, all set empty beforehand.
+				// slots, all set empty beforehand, and grows for a user with more brands.
+				if ( AV36I > AV60tbFabrikat.Length )
+				{
+					Array.Resize(ref AV60tbFabrikat, AV36I);
+				}
 				AV60tbFabrikat[AV36I-1] = A140tbFabrikat;
 				AV36I = (short)(AV36I+1);
 				pr_default.readNext(0);
@@ -853,9 +867,9 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					// J is T per target unit, rounded to 2 places. For example, T = 3 with I = 4
-					// gives 0.75.
-					AV38J = (decimal)(NumberUtil.Round( (decimal)(AV52T)/ (decimal)(AV36I), 2));
+					// J is T per target unit in percent, rounded to 2 places. For example, T = 3 with
+					// I = 4 gives 75.00.
+					AV38J = (decimal)(NumberUtil.Round( (decimal)(AV52T)*100/ (decimal)(AV36I), 2));
 					// AK holds the summed count of status E or higher, and here it becomes that
 					// count per target unit. For example, AK = 6 with I = 4 gives 1.50.
 					AV19AK = (decimal)(NumberUtil.Round( AV19AK/ (decimal)(AV36I), 2));

@@ -115,6 +115,8 @@ namespace GeneXus.Programs {
       public void executeSubmit( ref DateTime aP0_FacturadosFechaFactura ,
                                  ref string aP1_tbFabrikat )
       {
+         this.AV13FacturadosFechaFactura = aP0_FacturadosFechaFactura;
+         this.AV14tbFabrikat = aP1_tbFabrikat;
          aefacturados objaefacturados;
          objaefacturados = new aefacturados();
          objaefacturados.AV13FacturadosFechaFactura = aP0_FacturadosFechaFactura;
@@ -154,7 +156,7 @@ namespace GeneXus.Programs {
          {
             AV9response.AppendHeader("Content-Type", "application/vnd.ms-excel");
          }
-         AV8FileName = "Facturados.xlsx";
+         AV8FileName = "Facturados.xls";
          if ( ! (context.isAjaxRequest( )) )
          {
             // The header sends the file as "inline" with the fixed name. Trim keeps padding from

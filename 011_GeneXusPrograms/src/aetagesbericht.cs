@@ -113,6 +113,8 @@ namespace GeneXus.Programs
 		public void executeSubmit( ref string aP0_tbcountry ,
 								ref DateTime aP1_TB_DATUM )
 		{
+			this.AV13tbcountry = aP0_tbcountry;
+			this.AV18TB_DATUM = aP1_TB_DATUM;
 			aetagesbericht objaetagesbericht;
 			objaetagesbericht = new aetagesbericht();
 			objaetagesbericht.AV13tbcountry = aP0_tbcountry;
@@ -172,7 +174,11 @@ namespace GeneXus.Programs
 				A257tbFabrikatEstado = P002I2_A257tbFabrikatEstado[0];
 				n257tbFabrikatEstado = P002I2_n257tbFabrikatEstado[0];
 				// AV10i starts at 1 and the array is zero-based, hence the -1. The array has
-				// exactly 10 entries.
+				// 10 entries and grows for a user with more brands.
+				if ( AV10i > AV14tbFabrikat.Length )
+				{
+					Array.Resize(ref AV14tbFabrikat, AV10i);
+				}
 				AV14tbFabrikat[AV10i-1] = A140tbFabrikat;
 				AV10i = (short)(AV10i+1);
 				pr_default.readNext(0);

@@ -78,6 +78,7 @@ namespace GeneXus.Programs {
 
       public void executeSubmit( ref string aP0_tbFabrikat )
       {
+         this.AV11tbFabrikat = aP0_tbFabrikat;
          aehomologados objaehomologados;
          objaehomologados = new aehomologados();
          objaehomologados.AV11tbFabrikat = aP0_tbFabrikat;
@@ -107,7 +108,7 @@ namespace GeneXus.Programs {
          {
             AV9response.AppendHeader("Content-Type", "application/vnd.ms-excel");
          }
-         AV8FileName = "Homologados.xlsx";
+         AV8FileName = "Homologados.xls";
          if ( ! context.isAjaxRequest( ) )
          {
             AV9response.AppendHeader("Content-Disposition", "inline;filename="+StringUtil.Trim( AV8FileName));
