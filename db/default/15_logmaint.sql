@@ -1,4 +1,4 @@
--- The logistics maintenance pages and procedures (issue 15): dealer groups, CCS users with their
+-- The logistics maintenance pages and procedures: dealer groups, CCS users with their
 -- branches and brands, and the part tables that validaaccesorio and validaaccesoriodetalle read.
 
 -- The dealer groups of a country (the dealers of each are in CCSGrupoLista).
