@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the program: the database (and, as they join, the stand-ins and the web host).
+# Starts the program: the database, the stand-ins and the web host.
 set -euo pipefail
 ROOT="$(cd "$(dirname "$0")" && pwd)"
 cd "$ROOT"
