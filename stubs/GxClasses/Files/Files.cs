@@ -238,19 +238,19 @@ namespace GeneXus.Utils
       public short dfrgnum(out decimal value)
       {
          string s;
-         int rc = dfrgtxt(out s, 0);
+         short rc = dfrgtxt(out s, 0);
          value = NumberUtil.Val(s, ".");
-         return (short)rc;
+         return rc;
       }
 
-      public short dfrgnum(out short value) { decimal d; int rc = dfrgnum(out d); value = (short)d; return (short)rc; }
-      public short dfrgnum(out int value) { decimal d; int rc = dfrgnum(out d); value = (int)d; return (short)rc; }
-      public short dfrgnum(out long value) { decimal d; int rc = dfrgnum(out d); value = (long)d; return (short)rc; }
+      public short dfrgnum(out short value) { decimal d; short rc = dfrgnum(out d); value = (short)d; return rc; }
+      public short dfrgnum(out int value) { decimal d; short rc = dfrgnum(out d); value = (int)d; return rc; }
+      public short dfrgnum(out long value) { decimal d; short rc = dfrgnum(out d); value = (long)d; return rc; }
 
       public short dfrgdate(out DateTime value, string fmt, string sep)
       {
          string s;
-         int rc = dfrgtxt(out s, 0);
+         short rc = dfrgtxt(out s, 0);
          string[] p = System.Text.RegularExpressions.Regex.Split((s ?? "").Trim(), "[^0-9]+");
          string f = string.IsNullOrEmpty(fmt) ? "dmy" : fmt.ToLowerInvariant();
          int y = 0, m = 0, d = 0;
@@ -261,7 +261,7 @@ namespace GeneXus.Utils
             if (f[i] == 'y') y = n; else if (f[i] == 'm') m = n; else d = n;
          }
          value = new LocalUtil().YMDToD(y, m, d);
-         return (short)rc;
+         return rc;
       }
 
       public short dfrclose()
