@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using GeneXus.Encryption;
@@ -68,6 +69,9 @@ namespace GeneXusPrograms.Tests
          }
          return rows;
       }
+
+      /// <summary>The VINs of the rows of grid Grid1 of the last page.</summary>
+      public static IEnumerable<string> Vins(Browser b) { return Grid(b, "Grid1").Select(r => r["SCH_VIN"]); }
 
       /// <summary>The HTML of the cells of each row of a grid of the last page.</summary>
       public static List<string> Rows(Browser b, string grid)

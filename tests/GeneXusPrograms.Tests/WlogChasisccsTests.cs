@@ -21,8 +21,6 @@ namespace GeneXusPrograms.Tests
          Db.Exec("Default", "UPDATE Log_Privotro SET Sch_FechaDespacho='2024-03-08' WHERE Sch_Vin=@p0", TrackingData.Vin2);
       }
 
-      static IEnumerable<string> Vins(Browser b) { return TrackingData.Grid(b, "Grid1").Select(r => r["SCH_VIN"]); }
-
       static Dictionary<string, string> Filters(string estado, string tipo = "1", string desde = "", string hasta = "", string marca = "")
       {
          return new Dictionary<string, string> { ["vSCH_GRUPOESTADOID"] = estado, ["vTIPO"] = tipo, ["vFECHAINI"] = desde, ["vFECHATER"] = hasta, ["vTGT_FABFAB"] = marca };
@@ -46,12 +44,12 @@ namespace GeneXusPrograms.Tests
          var row = Assert.Single(TrackingData.Grid(b, "Grid1"));
          Assert.Equal(new[] { TrackingData.Vin1, "101", "SANTIAGO", "05/03/2024" }, new[] { row["SCH_VIN"], row["TGT_HDL"], row["SCH_DESTINOGD"], row["SCH_FECHAENTREGA"] });
          b.Post(Page, "EENTER.", Filters("3"));
-         Assert.Equal(new[] { TrackingData.Vin2 }, Vins(b));
+         Assert.Equal(new[] { TrackingData.Vin2 }, TrackingData.Vins(b));
          b.Post(Page, "EENTER.", Filters("3", marca: "AU"));
-         Assert.Empty(Vins(b));
+         Assert.Empty(TrackingData.Vins(b));
          // The dealer 102 of the third vehicle is in no dealer group: it is never listed.
          b.Post(Page, "EENTER.", Filters("1"));
-         Assert.Empty(Vins(b));
+         Assert.Empty(TrackingData.Vins(b));
       }
 
       [Fact]
@@ -60,11 +58,11 @@ namespace GeneXusPrograms.Tests
          var b = TrackingData.SignIn("ADMIN", "ADM");
          b.Get(Page);
          b.Post(Page, "EENTER.", Filters("3", "1", "01/03/2024", "07/03/2024"));
-         Assert.Equal(new[] { TrackingData.Vin2 }, Vins(b));
+         Assert.Equal(new[] { TrackingData.Vin2 }, TrackingData.Vins(b));
          b.Post(Page, "EENTER.", Filters("3", "2", "01/03/2024", "07/03/2024"));
-         Assert.Empty(Vins(b));
+         Assert.Empty(TrackingData.Vins(b));
          b.Post(Page, "EENTER.", Filters("3", "2", "08/03/2024", ""));
-         Assert.Equal(new[] { TrackingData.Vin2 }, Vins(b));
+         Assert.Equal(new[] { TrackingData.Vin2 }, TrackingData.Vins(b));
       }
 
       [Fact]
@@ -75,15 +73,15 @@ namespace GeneXusPrograms.Tests
          var b = TrackingData.SignIn("ADMIN", "ADM");
          b.Get(Page);
          b.Post(Page, "EENTER.", Filters("2"));
-         Assert.Equal(30, Vins(b).Count());
+         Assert.Equal(30, TrackingData.Vins(b).Count());
          var page2 = new[] { "WVWZZZ1KZ9W000030", "WVWZZZ1KZ9W000031", "WVWZZZ1KZ9W000032" };
          foreach (var step in new[] { "NEXT", "PREV", "LAST", "FIRST" })
          {
             var filters = Filters("2");
             filters["GRID1PAGING"] = step;
             b.Post(Page, "EGRID1PAGING.", filters);
-            if (step == "NEXT" || step == "LAST") Assert.Equal(page2, Vins(b));
-            else Assert.Equal(TrackingData.Vin1, Vins(b).First());
+            if (step == "NEXT" || step == "LAST") Assert.Equal(page2, TrackingData.Vins(b));
+            else Assert.Equal(TrackingData.Vin1, TrackingData.Vins(b).First());
          }
       }
 

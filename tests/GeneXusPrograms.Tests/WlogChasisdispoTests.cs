@@ -12,8 +12,6 @@ namespace GeneXusPrograms.Tests
 
       public WlogChasisdispoTests() { TrackingData.Load(); }
 
-      static IEnumerable<string> Vins(Browser b) { return TrackingData.Grid(b, "Grid1").Select(r => r["SCH_VIN"]); }
-
       [Fact]
       public void AVisitorWithoutAUserIsSentToTheSignIn()
       {
@@ -33,9 +31,9 @@ namespace GeneXusPrograms.Tests
          Assert.Equal(new[] { "1", TrackingData.Vin1, "K0000001", "05/03/2024", "En patio" }, new[] { row["vCONTAR"], row["SCH_VIN"], row["TGT_FZGKOMM"], row["SCH_FECHAENTREGA"], row["SCH_GRUPOESTADONOMBRE"].Trim() });
 
          b.Post(Page, "EENTER.", new Dictionary<string, string> { ["vSCH_GRUPOESTADOID"] = "3", ["vFECHAINI"] = "06/03/2024" });
-         Assert.Equal(new[] { TrackingData.Vin2 }, Vins(b));
+         Assert.Equal(new[] { TrackingData.Vin2 }, TrackingData.Vins(b));
          b.Post(Page, "EENTER.", new Dictionary<string, string> { ["vSCH_GRUPOESTADOID"] = "3", ["vFECHATER"] = "06/03/2024" });
-         Assert.Empty(Vins(b));
+         Assert.Empty(TrackingData.Vins(b));
 
          b.Get(Page);
          Assert.Equal(new[] { "3", "06/03/2024", "06/03/2024" }, new[] { b.Value("GXH_vSCH_GRUPOESTADOID"), b.Value("vFECHAINI"), b.Value("vFECHATER") });

@@ -18,8 +18,6 @@ namespace GeneXusPrograms.Tests
          Db.Exec("Default", "DELETE FROM ERPUsuarioTipoObjetoObjeto WHERE tbCountry='CL'");
       }
 
-      static IEnumerable<string> Vins(Browser b) { return TrackingData.Grid(b, "Grid1").Select(r => r["SCH_VIN"]); }
-
       static Dictionary<string, string> Filters(string estado, string agente = "0", string venta = "", string despacho = "0")
       {
          return new Dictionary<string, string> { ["vSCH_GRUPOESTADOID"] = estado, ["vCODIGOAGENTE"] = agente, ["vTGT_VKZ"] = venta, ["vSCH_NUMERODESPACHO"] = despacho, ["vTGT_FABFAB"] = "", ["vTGT_HDL"] = "" };
@@ -40,17 +38,17 @@ namespace GeneXusPrograms.Tests
          b.Get(Page);
          Assert.Contains("<option value=\"101\">101-Automotora Uno</option>", b.Html);
          b.Post(Page, "EENTER.", Filters("2"));
-         Assert.Equal(new[] { TrackingData.Vin1 }, Vins(b));
+         Assert.Equal(new[] { TrackingData.Vin1 }, TrackingData.Vins(b));
          b.Post(Page, "EENTER.", Filters("3", "101"));
-         Assert.Equal(new[] { TrackingData.Vin2 }, Vins(b));
+         Assert.Equal(new[] { TrackingData.Vin2 }, TrackingData.Vins(b));
          Assert.Equal("101", b.Value("GXH_vTGT_HDL"));
          b.Post(Page, "EENTER.", Filters("3", "101", despacho: "9999"));
-         Assert.Empty(Vins(b));
+         Assert.Empty(TrackingData.Vins(b));
          b.Post(Page, "EENTER.", Filters("1", venta: "R"));
          var row = Assert.Single(TrackingData.Grid(b, "Grid1"));
          Assert.Equal(new[] { TrackingData.Vin3, "102", "R", "1" }, new[] { row["SCH_VIN"], row["TGT_HDL"], row["TGT_VKZ"], row["vFILA"] });
          b.Post(Page, "EENTER.", Filters("1", venta: "V"));
-         Assert.Empty(Vins(b));
+         Assert.Empty(TrackingData.Vins(b));
       }
 
       [Fact]
