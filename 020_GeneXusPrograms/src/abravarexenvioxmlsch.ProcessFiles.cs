@@ -54,8 +54,8 @@ namespace GeneXus.Programs {
             n215CorreosBody = P00312_n215CorreosBody[0];
             A224CorreosPie = P00312_A224CorreosPie[0];
             n224CorreosPie = P00312_n224CorreosPie[0];
-            // The message is cleared only here. Every later step adds recipients and text to this
-            // same object.
+            // The message is cleared here. Each file's mail below sets its To addresses back to
+            // this main recipient before adding its method's own.
             AV40MailMsg.Clear();
             // The main recipient is added only when it has a name. An address with a blank name is
             // skipped.
@@ -413,8 +413,8 @@ namespace GeneXus.Programs {
                         AV40MailMsg.HTMLText = AV40MailMsg.HTMLText + StringUtil.Trim( AV115TextoXml);
                         AV40MailMsg.HTMLText = AV40MailMsg.HTMLText + "<br>";
                         AV40MailMsg.HTMLText = AV40MailMsg.HTMLText + AV18CorreosPie;
-                        // S121 adds the method's own To addresses to the message before it is
-                        // handed to erpenviocorreos.
+                        // The To addresses go back to the template's main recipient, then S121 adds
+                        // the method's own before the message is handed to erpenviocorreos.
                         AV40MailMsg.To.Clear();
                         if ( StringUtil.RTrim( A223CorreosParaName) != "" )
                         {
