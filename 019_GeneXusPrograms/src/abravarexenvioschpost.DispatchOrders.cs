@@ -229,11 +229,11 @@ public partial class abravarexenvioschpost : GXProcedure
                if (returnInSub) return;
                AV81SchDO_Det.gxTpr_Colordesc = StringUtil.Trim( AV169DescripcionColor);
             }
-            /* Optimized group. */
-            AV81SchDO_Det.gxTpr_Activities.Clear();
-            /* End optimized group. */
             if ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Activities")) == 0 )
             {
+               /* Optimized group. */
+               AV81SchDO_Det.gxTpr_Activities.Clear();
+               /* End optimized group. */
                AV119XMLReader.Read();
                while ( StringUtil.StrCmp(StringUtil.Upper( AV119XMLReader.Name), StringUtil.Upper( "Activities")) != 0 && AV119XMLReader.EOF == 0 )
                {

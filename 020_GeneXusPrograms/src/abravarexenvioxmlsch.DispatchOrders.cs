@@ -246,9 +246,9 @@ namespace GeneXus.Programs
 					{
 						AV80SchDO_Det.gxTpr_Colordesc = StringUtil.Trim( AV62Paso);
 					}
-					((GeneXus.Utils.GXBaseList<SdtschDO_Activities>)(AV80SchDO_Det.gxTpr_Activities)).Clear();
 					if ( StringUtil.StrCmp(AV118XMLReader.Name, "Activities") == 0 )
 					{
+						((GeneXus.Utils.GXBaseList<SdtschDO_Activities>)(AV80SchDO_Det.gxTpr_Activities)).Clear();
 						AV118XMLReader.Read();
 						while ( StringUtil.StrCmp(AV118XMLReader.Name, "Activities") != 0 && AV118XMLReader.EOF == 0 )
 						{

@@ -51,7 +51,7 @@ namespace GeneXusPrograms.Tests
          Sch.Reset();
          // The second vehicle lacks its dealer: the API refuses that detail.
          Sch.Write("SCH_AV_0001.xml", "AV", Sch.Av + "<Item><Brand>VW</Brand><ChassisNr>WVWZZZ1KZ8W000002</ChassisNr><ModelCode>1K12F4</ModelCode></Item>");
-         Sch.Write("SCH_DO_0001.xml", "DO", "<Item><Brand>VW</Brand><ChassisNr>WVWZZZ1KZ8W000001</ChassisNr><DealerTo><Country>CL</Country><DealerCode>101</DealerCode></DealerTo><OrderNr>DO-7</OrderNr><Activities><Activity><ActCode>PDI</ActCode><CostHolder>D</CostHolder></Activity></Activities></Item>");
+         Sch.Write("SCH_DO_0001.xml", "DO", "<Item><Brand>VW</Brand><ChassisNr>WVWZZZ1KZ8W000001</ChassisNr><DealerTo><Country>CL</Country><DealerCode>101</DealerCode></DealerTo><Activities><Activity><ActCode>PDI</ActCode><CostHolder>D</CostHolder></Activity></Activities><OrderNr>DO-7</OrderNr></Item>");
 
          Assert.Equal(0, abravarexenvioschpost.Main(new[] { "S" }));
 
@@ -61,6 +61,8 @@ namespace GeneXusPrograms.Tests
          Assert.Equal("101", Db.Scalar("Default", "SELECT Sch_DestinoGD FROM Log_Privotro WHERE tbCountry='CL' AND Sch_Vin='WVWZZZ1KZ8W000001'"));
          Assert.Equal("Cargado WS", Db.Scalar("Default", "SELECT Sch_EveEstadoNombre FROM Log_PrivotroSch_Eve WHERE Sch_Vin='WVWZZZ1KZ8W000001'"));
          Assert.Contains("\"DO-7\"", Sch.Records());
+         // The activity is kept though another field follows it in the item.
+         Assert.Contains("\"PDI\"", Sch.Records());
          Assert.DoesNotContain("WVWZZZ1KZ8W000002", Sch.Records());
          Assert.Empty(Directory.GetFiles(Config.MapPath(Sch.Proc), "SCH_*"));
          Assert.Equal(2, Directory.GetFiles(Config.MapPath(Sch.Proc), "*.txt.xml").Length);

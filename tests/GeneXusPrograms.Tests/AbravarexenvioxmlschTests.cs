@@ -53,7 +53,7 @@ namespace GeneXusPrograms.Tests
          string remote = Path.Combine(XmlSch.Remote, "out");
          // The second model lacks its description: the service refuses that line.
          XmlSch.Write(remote, "MO_0105.xml", "MO", XmlSch.Mo);
-         XmlSch.Write(remote, "DO_0105.xml", "DO", "<Items>\r\n<Item><Brand>V</Brand><ChassisNr>WVWZZZ1KZAW000101</ChassisNr><OrderNr>4500101</OrderNr>\r\n<DealerTo><Country>CL</Country><DealerCode>4711</DealerCode></DealerTo>\r\n</Item>\r\n</Items>");
+         XmlSch.Write(remote, "DO_0105.xml", "DO", "<Items>\r\n<Item><Brand>V</Brand><ChassisNr>WVWZZZ1KZAW000101</ChassisNr><OrderNr>4500101</OrderNr>\r\n<Activities><Activity><ActCode>PDI</ActCode><CostHolder>D</CostHolder></Activity></Activities>\r\n<DealerTo><Country>CL</Country><DealerCode>4711</DealerCode></DealerTo>\r\n</Item>\r\n</Items>");
          XmlSch.Write(remote, "IR_0105.xml", "IR", "<Invoice>\r\n<Brand>V</Brand><InvDate>20240105</InvDate><InvNr>F-1001</InvNr>\r\n<Items><Item><ChassisNr>WVWZZZ1KZAW000101</ChassisNr>\r\n<Services><Service><InvType>T</InvType><Price>150000</Price></Service></Services>\r\n</Item></Items>\r\n</Invoice>");
 
          Assert.Equal(0, abravarexenvioxmlsch.Main(new string[0]));
@@ -70,6 +70,8 @@ namespace GeneXusPrograms.Tests
          string[] archives = XmlSch.Archives();
          Assert.Equal(3, archives.Length);
          Assert.Contains(archives, a => a.Contains("<InvNr>F-1001</InvNr>") && a.Contains("<SchDescripcion>Recibido</SchDescripcion>"));
+         // The order's activity is sent though its dealer follows it in the item.
+         Assert.Contains(archives, a => a.Contains("<ActCode>PDI</ActCode>"));
          Assert.Empty(Directory.GetFiles(Config.MapPath(XmlSch.Proc), "*_0105.xml"));
       }
 
